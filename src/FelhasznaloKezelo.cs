@@ -43,7 +43,7 @@ namespace Ber
             Felhasznalo testFelh = new Felhasznalo();
             testFelh.FelhasznaloNev = FelhasznaloNev;
             
-            if (Program.ElfelejtettJeszloSzam != -1 && testFelh.FelhasznaloNev == "elvito" && Program.ElfelejtettJeszloSzam - 100 > 0 && Program.ElfelejtettJeszloSzam - 100 < Allando.Elfelejtett.Count() && Allando.Elfelejtett[Program.ElfelejtettJeszloSzam - 100] == Jelszo)
+            if (Program.ElfelejtettJeszloSzam != -1 && testFelh.FelhasznaloNev == "elvito" && Program.ElfelejtettJeszloSzam - 100 >= 0 && Program.ElfelejtettJeszloSzam - 100 < Allando.Elfelejtett.Count() && Allando.Elfelejtett[Program.ElfelejtettJeszloSzam - 100] == Jelszo)
             {
                 Nev = testFelh.FelhasznaloNev;
                 ID = 0;

@@ -15,13 +15,13 @@ namespace Ber
         private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
         private const string Felhnev = "UPDATE_USER";
         private const string Jelszo = "UPDATE_PASSWORD";
-        private const string VerizoFileUrl = "http://updates.example/Berprogram2014/Release/verzio.dat";
-        private const string FrissitoFileUrl = "http://updates.example/Berprogram2014/Release/Ber2014_[V].zip";
-        private const string ServiceUrl = "http://203.0.113.10/ServiceFS.svc";
+        private static readonly string VerizoFileUrl = Settings.Default.FrissitesUrl + "verzio.dat";
+        private static readonly string FrissitoFileUrl = Settings.Default.FrissitesUrl + "Ber2014_[V].zip";
+        private static readonly string ServiceUrl = Settings.Default.ServiceUrl;
         private const string frissitoProgram = "frissit.exe";
 
         //EVZAR-os stuff
-        private const string EVZARFileUrl = "http://updates.example/Berprogram2014/Release/EVZAR.dat";
+        private static readonly string EVZARFileUrl = Settings.Default.FrissitesUrl + "EVZAR.dat";
 
         public static object syncLock = new object();
 
@@ -39,7 +39,7 @@ namespace Ber
 
                 //Ellenőrzi, hogy volt-e előző frissítés letöltés. Ha igen, ezt elérhetővé teszi a felhasználó számára
                 long hossz = 0;
-                using (StreamReader reader = new StreamReader(Allando.AdatKonyvtar + "fr.dat"))
+                if (File.Exists(Allando.AdatKonyvtar + "fr.dat")) using (StreamReader reader = new StreamReader(Allando.AdatKonyvtar + "fr.dat"))
                     hossz = (long)reader.BaseStream.Length;
 
                 if (hossz > 100)

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Tulajdonos;
 using log4net;
 using System.Reflection;
 
@@ -40,7 +39,7 @@ namespace Ber
 
             // The demo flag is captured before Authorizal runs, because authorising may change it.
             bool voltDemo = Globalis.Tulajdonos.Demo;
-            Tulajdonos.Tulajdonos.RegisztraciosAdat adatok;
+            Tulajdonos.RegisztraciosAdat adatok;
             if (Globalis.Tulajdonos.Authorizal(ujLicensz, out adatok, false))
             {
                 // Leaving demo always saves the licence as sequence 1. Otherwise the new number is

@@ -99,10 +99,10 @@ namespace Ber
                 string szoveg = Level(false);
                 if (szoveg != "")
                 {
-                    // Subject and body are HTML-attribute encoded here, which leaves the "%0D%0A"
-                    // sequences in the body unchanged. Any failure to start the mail client is
-                    // caught, shown and logged instead of propagating.
-                    Process.Start("mailto:aktivalas@ceg.example?subject=" + HttpUtility.HtmlAttributeEncode("Bérprogram megrendelés") + "&body=" + HttpUtility.HtmlAttributeEncode(szoveg));
+                    // Subject and body are URI-escaped; the body's "%0D%0A" line breaks are turned
+                    // back into CR LF first so that they are escaped once. Any failure to start the
+                    // mail client is caught, shown and logged instead of propagating.
+                    Process.Start("mailto:aktivalas@ceg.example?subject=" + Uri.EscapeDataString("Bérprogram megrendelés") + "&body=" + Uri.EscapeDataString(szoveg.Replace("%0D%0A", "\r\n")));
                 }
             }
             catch (Exception ex)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.Management;
+using System.Windows.Forms;
 using ClassExtensions;
 
 
@@ -232,7 +233,7 @@ namespace Ber
                         Egyceges = true;
                         LokalisAdatbazis = true;
                         Nev = NemRegisztraltTulNev;
-                        ElectraModul = true;
+                        ElectraModul = false;
                         EVZARModul = false;
                     }
                     return false;

@@ -1,0 +1,194 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Ber
+{
+    /// <summary>
+    /// A program főablaka: menüfa, állapotsor, frissítés háttérfolyamata
+    /// </summary>
+    public class FoForm : Form
+    {
+        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+
+        // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
+        public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3;
+
+        public MenuForm menuForm = new MenuForm();
+        public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
+        public ToolStripProgressBar letoltesProgressBar = new ToolStripProgressBar { Visible = false };
+        public ToolStripStatusLabel frissitesLabel = new ToolStripStatusLabel();
+        public BackgroundWorker backgroundWorker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+        /// <summary>
+        /// Kilépéskor ne kérdezzen rá
+        /// </summary>
+        public bool mindenkeppenBezar = false;
+
+        private ToolStripStatusLabel infoSavLabel = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
+        private OsForm aktivAblak;
+
+        /// <summary>
+        /// Az állapotsor szövege
+        /// </summary>
+        public string InfoSav
+        {
+            get { return infoSavLabel.Text; }
+            set { infoSavLabel.Text = value; }
+        }
+
+        public FoForm()
+        {
+            Text = "Bér " + Globalis.szamfejtesiEv;
+            ClientSize = new Size(1024, 700);
+            StartPosition = FormStartPosition.CenterScreen;
+            menuForm.Dock = DockStyle.Left;
+            menuForm.Width = 280;
+            menuForm.HideSelection = false;
+            StatusStrip statusStrip = new StatusStrip();
+            statusStrip.Items.AddRange(new ToolStripItem[] { infoSavLabel, progressBar, letoltesProgressBar, frissitesLabel });
+            Controls.Add(menuForm);
+            Controls.Add(statusStrip);
+            MenuFelepites();
+            Load += FoForm_Load;
+            FormClosing += FoForm_FormClosing;
+        }
+
+        private void MenuFelepites()
+        {
+            TreeNode program = MenuCsomopont(menuForm.Nodes, "Program", MenuCsoport);
+            MenuCsomopont(program.Nodes, "Licensz aktiválása", MenuLicensz);
+            MenuCsomopont(program.Nodes, "Megrendelés, regisztráció", MenuMegrendeles);
+            menuForm.ExpandAll();
+        }
+
+        private static TreeNode MenuCsomopont(TreeNodeCollection szulo, string szoveg, int azon)
+        {
+            TreeNode tn = szulo.Add(szoveg);
+            tn.Tag = azon;
+            return tn;
+        }
+
+        /// <summary>
+        /// Indulás: licensz, adatbázis, felhasználó, cég és hónap, egyszeri üzenetek, frissítés
+        /// </summary>
+        private void FoForm_Load(object sender, EventArgs e)
+        {
+            Globalis.Tulajdonos.Authorizal(Globalis.LicenszSorszam);
+            Adatbazis.DB.AdatbazisContextFelepitese(ref Adatbazis.DB.DbForintBer);
+            MentesiSablonLetrehozasa();
+            Globalis.Felhasznalo = new FelhasznaloKezelo();
+            if (Globalis.Felhasznalo.KellBeleptetes())
+            {
+                using (BelepesForm belepes = new BelepesForm())
+                {
+                    if (belepes.ShowDialog(this) != DialogResult.OK)
+                    {
+                        mindenkeppenBezar = true;
+                        Close();
+                        return;
+                    }
+                }
+            }
+            CegValasztas();
+            frissites = new Frissites();
+            backgroundWorker.DoWork += frissites.backgroundWorker_DoWork;
+            backgroundWorker.ProgressChanged += frissites.backgroundWorker_ProgressChanged;
+            backgroundWorker.RunWorkerCompleted += frissites.backgroundWorker_RunWorkerCompleted;
+            frissites.Indit();
+        }
+        private Frissites frissites;
+
+        /// <summary>
+        /// A cég és a hónap kiválasztása; utána a cég egyszeri üzenetei
+        /// </summary>
+        public void CegValasztas()
+        {
+            System.Collections.Generic.List<VALLAL> cegek = Globalis.Felhasznalo.EngedelyezettVallalatok();
+            if (cegek.Count > 0)
+            {
+                using (CegValasztoForm valaszto = new CegValasztoForm(cegek))
+                {
+                    valaszto.ShowDialog(this);
+                    Adatbazis.DB.vallalat = valaszto.Ceg;
+                    Globalis.AktualisHonapInt = valaszto.Honap;
+                }
+            }
+            FeliratFrissites();
+            InfoSav = Adatbazis.DB.vallalat == null ? "Nincs cég az adatbázisban" : "";
+            if (Adatbazis.DB.vallalat != null)
+                SpecialisUzenetek.Uzenetek();
+        }
+
+        /// <summary>
+        /// Az adatmentés üres sablonja (backup.sdf) a program mellett, ha még nincs
+        /// </summary>
+        private static void MentesiSablonLetrehozasa()
+        {
+            string sablon = System.IO.Path.Combine(Application.StartupPath, "backup.sdf");
+            try
+            {
+                if (!System.IO.File.Exists(sablon))
+                    Adatbazis.AdatbazisLetrehozasa(sablon, false);
+            }
+            catch (Exception exc)
+            {
+                log.Error("A mentési sablon nem hozható létre", exc);
+            }
+        }
+
+        /// <summary>
+        /// A címsor: program típusa (DEMO), licensz tulajdonos
+        /// </summary>
+        public void FeliratFrissites()
+        {
+            Text = "Bér " + Globalis.szamfejtesiEv + " - " + Globalis.Tulajdonos.ProgramTipusa + " - " + Globalis.Tulajdonos.Nev
+                + (Adatbazis.DB.vallalat != null ? " - " + Adatbazis.DB.vallalat.VNEV + " " + Globalis.szamfejtesiEv + "." + Globalis.AktualisHonap : "");
+        }
+
+        /// <summary>
+        /// A kiválasztott menüpont végrehajtása
+        /// </summary>
+        public void MenuKivalasztas(string szoveg, int azon)
+        {
+            log.Debug("Menü: " + szoveg);
+            switch (azon)
+            {
+                case MenuLicensz:
+                    LicenszForm licenszForm = new LicenszForm();
+                    licenszForm.BezarEvent += (v) => FeliratFrissites();
+                    AblakMegnyitas(licenszForm);
+                    break;
+                case MenuMegrendeles:
+                    AblakMegnyitas(new MegrendelesForm());
+                    break;
+            }
+        }
+
+        private void AblakMegnyitas(OsForm ablak)
+        {
+            EltuntetesAblakMenu();
+            aktivAblak = ablak;
+            OsForm.PopupFormBeallitas(ablak, OsForm.MegjelenitesiMod.Jobbrol);
+        }
+
+        /// <summary>
+        /// A nyitott menüablak bezárása
+        /// </summary>
+        public void EltuntetesAblakMenu()
+        {
+            if (aktivAblak != null && !aktivAblak.IsDisposed)
+                aktivAblak.Close();
+            aktivAblak = null;
+        }
+
+        private void FoForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (!mindenkeppenBezar && !Globalis.HibaMiattKozvetlenulKiLehetLepni && e.CloseReason == CloseReason.UserClosing
+                && MsgBox.Show("Kilép a programból?", "Kilépés", MsgButtons.YesNo, MsgBoxIcon.Question, MessageBoxDefaultButton.Button2, MsgBoxAnimateStyle.FadeIn) != MsgBoxDialogResult.Yes)
+            {
+                e.Cancel = true;
+            }
+        }
+    }
+}

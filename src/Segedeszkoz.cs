@@ -1,0 +1,79 @@
+using System;
+using System.Linq;
+
+namespace Ber
+{
+    /// <summary>
+    /// Segédfüggvények
+    /// </summary>
+    static class Segedeszkoz
+    {
+        /// <summary>
+        /// A szöveg utolsó legfeljebb hossz karaktere
+        /// </summary>
+        public static string Right(string s, int hossz)
+        {
+            return s.Length <= hossz ? s : s.Substring(s.Length - hossz);
+        }
+
+        /// <summary>
+        /// A licensz fájl nevének utótagja: az első licensz fs.dat, a többi fs.dat2, fs.dat3 ...
+        /// </summary>
+        public static string IndexeltPostfix(int sorszam)
+        {
+            return sorszam <= 1 ? "" : sorszam.ToString();
+        }
+
+        /// <summary>
+        /// Adószám (11 számjegy, kötőjelek nélkül) ellenőrzése: a törzsszám ellenőrző számjegye
+        /// (9, 7, 3, 1, 9, 7, 3 súlyokkal), az ÁFA kód (1-5) és a megyekód
+        /// </summary>
+        public static bool AdoszamEllenorzes(string adoszam, bool uresLehet)
+        {
+            if (adoszam == null || adoszam.Trim() == "")
+                return uresLehet;
+            if (adoszam.Length != 11 || !adoszam.All(char.IsDigit))
+                return false;
+            int[] sulyok = { 9, 7, 3, 1, 9, 7, 3 };
+            int osszeg = 0;
+            for (int i = 0; i < 7; i++)
+                osszeg += (adoszam[i] - '0') * sulyok[i];
+            if ((10 - osszeg % 10) % 10 != adoszam[7] - '0')
+                return false;
+            if (adoszam[8] < '1' || adoszam[8] > '5')
+                return false;
+            int megye = Int32.Parse(adoszam.Substring(9, 2));
+            return (megye >= 2 && megye <= 20) || megye == 22 || (megye >= 41 && megye <= 44) || megye == 51;
+        }
+
+        /// <summary>
+        /// Alapszabadság: 20 nap, az életkor szerinti pótszabadsággal (a tárgyévben betöltött kor
+        /// szerint: 25 évestől 1 ... 45 évestől 10 nap), 18 év alatt további 5 nappal. Őstermelő,
+        /// vállalkozó jogviszonyhoz nem jár.
+        /// </summary>
+        public static int SzabadsagSzamitas(DateTime? szulido, string foglJellege)
+        {
+            if (foglJellege == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1)
+                return 0;
+            if (szulido == null)
+                return 20;
+            int kor = Globalis.SzamfejtesiEvInt - szulido.Value.Year;
+            int[] korHatarok = { 25, 28, 31, 33, 35, 37, 39, 41, 43, 45 };
+            return 20 + korHatarok.Count(k => kor >= k) + (kor < 18 ? 5 : 0);
+        }
+
+        /// <summary>
+        /// A számfejtési évre járó szabadság: az alap-, gyermek- és egyéb arányosítandó szabadság a
+        /// jogviszony évbe eső napjainak arányában (fél naptól felfelé kerekítve), plusz az előző évről
+        /// áthozott és az egyéb szabadság
+        /// </summary>
+        public static int IdoaranyosSzabadsag(SZEMELY szemely, int? alap, int? gyer, int? egyebAranyositando, int? elozoEv, int? egyeb, DateTime? belepes, DateTime? kilepes)
+        {
+            DateTime tol = belepes.HasValue && belepes.Value > Allando.EvElsoNapja ? belepes.Value.Date : Allando.EvElsoNapja;
+            DateTime ig = kilepes.HasValue && kilepes.Value < Allando.EvUtolsoNapja ? kilepes.Value.Date : Allando.EvUtolsoNapja;
+            decimal arany = ig < tol ? 0 : (decimal)((ig - tol).TotalDays + 1) / (decimal)((Allando.EvUtolsoNapja - Allando.EvElsoNapja).TotalDays + 1);
+            decimal aranyos = ((alap ?? 0) + (gyer ?? 0) + (egyebAranyositando ?? 0)) * arany;
+            return (int)Math.Floor(aranyos + 0.5m) + (elozoEv ?? 0) + (egyeb ?? 0);
+        }
+    }
+}
