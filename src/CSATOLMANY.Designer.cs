@@ -5,10 +5,10 @@ namespace Ber
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="CSATOLMANY")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="CSATOLMANY")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class CSATOLMANY : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CSATOLMANY : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -28,7 +28,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -42,7 +42,7 @@ namespace Ber
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -55,7 +55,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 JOGAZON
         {
@@ -67,7 +67,7 @@ namespace Ber
             {
                 OnJOGAZONChanging(value);
                 ReportPropertyChanging("JOGAZON");
-                _JOGAZON = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _JOGAZON = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("JOGAZON");
                 OnJOGAZONChanged();
             }
@@ -79,19 +79,19 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] ICON
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_ICON);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_ICON);
             }
             set
             {
                 OnICONChanging(value);
                 ReportPropertyChanging("ICON");
-                _ICON = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ICON = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ICON");
                 OnICONChanged();
             }
@@ -103,7 +103,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FAJLNEV
         {
@@ -115,7 +115,7 @@ namespace Ber
             {
                 OnFAJLNEVChanging(value);
                 ReportPropertyChanging("FAJLNEV");
-                _FAJLNEV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FAJLNEV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FAJLNEV");
                 OnFAJLNEVChanged();
             }
@@ -127,7 +127,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FajlPath
         {
@@ -139,7 +139,7 @@ namespace Ber
             {
                 OnFajlPathChanging(value);
                 ReportPropertyChanging("FajlPath");
-                _FajlPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FajlPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FajlPath");
                 OnFajlPathChanged();
             }
@@ -151,7 +151,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MODDATE
         {
@@ -163,7 +163,7 @@ namespace Ber
             {
                 OnMODDATEChanging(value);
                 ReportPropertyChanging("MODDATE");
-                _MODDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MODDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MODDATE");
                 OnMODDATEChanged();
             }
@@ -175,7 +175,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MODNEV
         {
@@ -187,7 +187,7 @@ namespace Ber
             {
                 OnMODNEVChanging(value);
                 ReportPropertyChanging("MODNEV");
-                _MODNEV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MODNEV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MODNEV");
                 OnMODNEVChanged();
             }
@@ -199,7 +199,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UjOszlop
         {
@@ -211,7 +211,7 @@ namespace Ber
             {
                 OnUjOszlopChanging(value);
                 ReportPropertyChanging("UjOszlop");
-                _UjOszlop = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UjOszlop = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UjOszlop");
                 OnUjOszlopChanged();
             }
@@ -227,7 +227,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -235,11 +235,11 @@ namespace Ber
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY").Value = value;
             }
         }
         /// <summary>
@@ -247,17 +247,17 @@ namespace Ber
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Ber.JOGVISZONY> JOGVISZONYReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Ber.JOGVISZONY> JOGVISZONYReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_CSATOLMANY_JOGVISZONY", "JOGVISZONY", value);
                 }
             }
         }

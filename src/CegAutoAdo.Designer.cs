@@ -5,10 +5,10 @@ namespace Ber
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="CegAutoAdo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="CegAutoAdo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class CegAutoAdo : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CegAutoAdo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -35,7 +35,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -49,7 +49,7 @@ namespace Ber
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -62,7 +62,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Rendszam
         {
@@ -74,7 +74,7 @@ namespace Ber
             {
                 OnRendszamChanging(value);
                 ReportPropertyChanging("Rendszam");
-                _Rendszam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Rendszam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Rendszam");
                 OnRendszamChanged();
             }
@@ -86,7 +86,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Tol
         {
@@ -98,7 +98,7 @@ namespace Ber
             {
                 OnTolChanging(value);
                 ReportPropertyChanging("Tol");
-                _Tol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Tol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Tol");
                 OnTolChanged();
             }
@@ -110,7 +110,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Ig
         {
@@ -122,7 +122,7 @@ namespace Ber
             {
                 OnIgChanging(value);
                 ReportPropertyChanging("Ig");
-                _Ig = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Ig = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Ig");
                 OnIgChanged();
             }
@@ -134,7 +134,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 KW
         {
@@ -146,7 +146,7 @@ namespace Ber
             {
                 OnKWChanging(value);
                 ReportPropertyChanging("KW");
-                _KW = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KW = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KW");
                 OnKWChanged();
             }
@@ -158,7 +158,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 KornyVedelmiOsztaly
         {
@@ -170,7 +170,7 @@ namespace Ber
             {
                 OnKornyVedelmiOsztalyChanging(value);
                 ReportPropertyChanging("KornyVedelmiOsztaly");
-                _KornyVedelmiOsztaly = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KornyVedelmiOsztaly = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KornyVedelmiOsztaly");
                 OnKornyVedelmiOsztalyChanged();
             }
@@ -182,7 +182,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal TulajdoniHanyad
         {
@@ -194,7 +194,7 @@ namespace Ber
             {
                 OnTulajdoniHanyadChanging(value);
                 ReportPropertyChanging("TulajdoniHanyad");
-                _TulajdoniHanyad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TulajdoniHanyad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TulajdoniHanyad");
                 OnTulajdoniHanyadChanged();
             }
@@ -206,7 +206,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean NyilvNemSzerepel
         {
@@ -218,7 +218,7 @@ namespace Ber
             {
                 OnNyilvNemSzerepelChanging(value);
                 ReportPropertyChanging("NyilvNemSzerepel");
-                _NyilvNemSzerepel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NyilvNemSzerepel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NyilvNemSzerepel");
                 OnNyilvNemSzerepelChanged();
             }
@@ -230,7 +230,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal HaviAdoOsszege
         {
@@ -242,7 +242,7 @@ namespace Ber
             {
                 OnHaviAdoOsszegeChanging(value);
                 ReportPropertyChanging("HaviAdoOsszege");
-                _HaviAdoOsszege = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HaviAdoOsszege = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HaviAdoOsszege");
                 OnHaviAdoOsszegeChanged();
             }
@@ -254,7 +254,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MODDATE
         {
@@ -266,7 +266,7 @@ namespace Ber
             {
                 OnMODDATEChanging(value);
                 ReportPropertyChanging("MODDATE");
-                _MODDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MODDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MODDATE");
                 OnMODDATEChanged();
             }
@@ -278,7 +278,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MODNEV
         {
@@ -290,7 +290,7 @@ namespace Ber
             {
                 OnMODNEVChanging(value);
                 ReportPropertyChanging("MODNEV");
-                _MODNEV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MODNEV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MODNEV");
                 OnMODNEVChanged();
             }
@@ -302,7 +302,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String VAzon
         {
@@ -314,7 +314,7 @@ namespace Ber
             {
                 OnVAzonChanging(value);
                 ReportPropertyChanging("VAzon");
-                _VAzon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _VAzon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("VAzon");
                 OnVAzonChanged();
             }
@@ -332,17 +332,17 @@ namespace Ber
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_CEGAUTOADO_VALLALAT", "VALLAL")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_CEGAUTOADO_VALLALAT", "VALLAL")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Ber.VALLAL VALLAL
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL").Value = value;
             }
         }
         /// <summary>
@@ -350,17 +350,17 @@ namespace Ber
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Ber.VALLAL> VALLALReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Ber.VALLAL> VALLALReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ber.VALLAL>("DBForintBerModel.FK_CEGAUTOADO_VALLALAT", "VALLAL", value);
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace Ber
     /// </summary>
     public class CegValasztoForm : Form
     {
-        private ComboBox cegComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 300 };
+        private ComboBox cegComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 260 };
         private ComboBox honapComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 80 };
 
         public CegValasztoForm(List<VALLAL> cegek)
@@ -18,7 +18,7 @@ namespace Ber
             Text = "Cég és hónap választás";
             StartPosition = FormStartPosition.CenterScreen;
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            ClientSize = new System.Drawing.Size(420, 130);
+            ClientSize = new System.Drawing.Size(480, 100);
             FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(10) };
             Button okButton = new Button { Text = "OK", DialogResult = DialogResult.OK };
             panel.Controls.AddRange(new Control[] { new Label { Text = "Cég:", AutoSize = true }, cegComboBox,

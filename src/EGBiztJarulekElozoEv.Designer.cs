@@ -5,10 +5,10 @@ namespace Ber
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="EGBiztJarulekElozoEv")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="EGBiztJarulekElozoEv")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class EGBiztJarulekElozoEv : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class EGBiztJarulekElozoEv : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -31,7 +31,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -45,7 +45,7 @@ namespace Ber
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -58,7 +58,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 JOGAZON
         {
@@ -70,7 +70,7 @@ namespace Ber
             {
                 OnJOGAZONChanging(value);
                 ReportPropertyChanging("JOGAZON");
-                _JOGAZON = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _JOGAZON = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("JOGAZON");
                 OnJOGAZONChanged();
             }
@@ -82,7 +82,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ho
         {
@@ -94,7 +94,7 @@ namespace Ber
             {
                 OnHoChanging(value);
                 ReportPropertyChanging("Ho");
-                _Ho = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Ho = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Ho");
                 OnHoChanged();
             }
@@ -106,7 +106,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal RendszeresJarulekAlap
         {
@@ -118,7 +118,7 @@ namespace Ber
             {
                 OnRendszeresJarulekAlapChanging(value);
                 ReportPropertyChanging("RendszeresJarulekAlap");
-                _RendszeresJarulekAlap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RendszeresJarulekAlap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RendszeresJarulekAlap");
                 OnRendszeresJarulekAlapChanged();
             }
@@ -130,7 +130,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal NemRendszeresJarulekAlap
         {
@@ -142,7 +142,7 @@ namespace Ber
             {
                 OnNemRendszeresJarulekAlapChanging(value);
                 ReportPropertyChanging("NemRendszeresJarulekAlap");
-                _NemRendszeresJarulekAlap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NemRendszeresJarulekAlap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NemRendszeresJarulekAlap");
                 OnNemRendszeresJarulekAlapChanged();
             }
@@ -160,17 +160,17 @@ namespace Ber
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Ber.JOGVISZONY JOGVISZONY
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY").Value = value;
             }
         }
         /// <summary>
@@ -178,17 +178,17 @@ namespace Ber
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Ber.JOGVISZONY> JOGVISZONYReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Ber.JOGVISZONY> JOGVISZONYReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ber.JOGVISZONY>("DBForintBerModel.FK_EGBIZTJARULEK_JOGVISZONY", "JOGVISZONY", value);
                 }
             }
         }

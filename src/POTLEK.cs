@@ -5,10 +5,10 @@ namespace Ber
     /// <summary>
     /// Metadata information for the 'Ber.Store.POTLEK'.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="POTLEK")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="POTLEK")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class POTLEK : global::System.Data.Objects.DataClasses.EntityObject
+    public class POTLEK : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -36,7 +36,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 POTAZON
         {
@@ -59,7 +59,7 @@ namespace Ber
                     // POTAZON is the entity key; Entity Framework does not allow the key of an
                     // attached entity to change, so assign it only before the entity is added or
                     // attached.
-                    _POTAZON = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _POTAZON = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("POTAZON");
                 }
             }
@@ -69,7 +69,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String POTNEV
         {
@@ -81,7 +81,7 @@ namespace Ber
             {
                 ReportPropertyChanging("POTNEV");
                 // The true argument lets SetValidValue accept null, as the column is nullable.
-                _POTNEV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _POTNEV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("POTNEV");
             }
         }
@@ -90,7 +90,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String POTLJELL
         {
@@ -101,7 +101,7 @@ namespace Ber
             set
             {
                 ReportPropertyChanging("POTLJELL");
-                _POTLJELL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _POTLJELL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("POTLJELL");
             }
         }
@@ -110,7 +110,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TAVDIJBA
         {
@@ -121,7 +121,7 @@ namespace Ber
             set
             {
                 ReportPropertyChanging("TAVDIJBA");
-                _TAVDIJBA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TAVDIJBA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TAVDIJBA");
             }
         }
@@ -130,7 +130,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> TAVDIJSP
         {
@@ -141,7 +141,7 @@ namespace Ber
             set
             {
                 ReportPropertyChanging("TAVDIJSP");
-                _TAVDIJSP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TAVDIJSP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TAVDIJSP");
             }
         }
@@ -150,7 +150,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> TAVDTTBE
         {
@@ -161,7 +161,7 @@ namespace Ber
             set
             {
                 ReportPropertyChanging("TAVDTTBE");
-                _TAVDTTBE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TAVDTTBE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TAVDTTBE");
             }
         }
@@ -170,7 +170,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean TULORABA
         {
@@ -183,7 +183,7 @@ namespace Ber
                 ReportPropertyChanging("TULORABA");
                 // TULORABA is non-nullable, so a new entity holds false here until it is set; the
                 // factory requires a value so the flag is chosen explicitly.
-                _TULORABA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TULORABA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TULORABA");
             }
         }
@@ -192,7 +192,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> EUTUL48
         {
@@ -205,7 +205,7 @@ namespace Ber
                 ReportPropertyChanging("EUTUL48");
                 // EUTUL48 is a nullable Boolean, so code reading it has three states to handle:
                 // true, false and not set.
-                _EUTUL48 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EUTUL48 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EUTUL48");
             }
         }
@@ -214,7 +214,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String POTMOD
         {
@@ -228,7 +228,7 @@ namespace Ber
                 // Passing false makes SetValidValue throw when the value is null, matching
                 // IsNullable=false on POTMOD, so a supplement type cannot be saved or even built
                 // without a calculation mode string.
-                _POTMOD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _POTMOD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("POTMOD");
             }
         }
@@ -237,7 +237,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int16> POTSZORZO
         {
@@ -251,7 +251,7 @@ namespace Ber
                 // POTSZORZO is stored as a 16-bit value, so it holds whole numbers from -32768 to
                 // 32767 only; a fractional multiplier cannot be kept here without a scaling agreed
                 // elsewhere.
-                _POTSZORZO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _POTSZORZO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("POTSZORZO");
             }
         }
@@ -260,7 +260,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MODDATE
         {
@@ -273,7 +273,7 @@ namespace Ber
                 ReportPropertyChanging("MODDATE");
                 // MODDATE and MODNEV are not filled by this class; whatever saves the record has
                 // to set them, otherwise they keep their previous values or stay null.
-                _MODDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MODDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MODDATE");
             }
         }
@@ -282,7 +282,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MODNEV
         {
@@ -293,7 +293,7 @@ namespace Ber
             set
             {
                 ReportPropertyChanging("MODNEV");
-                _MODNEV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MODNEV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MODNEV");
             }
         }
@@ -302,7 +302,7 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Tulora100AlattAltMunkarend
         {
@@ -316,7 +316,7 @@ namespace Ber
                 // Tulora100AlattAltMunkarend is non-nullable and is one of the four factory
                 // parameters, so every new supplement type states this overtime rule switch
                 // explicitly.
-                _Tulora100AlattAltMunkarend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Tulora100AlattAltMunkarend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Tulora100AlattAltMunkarend");
             }
         }
@@ -327,18 +327,18 @@ namespace Ber
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_JOGPOTLEK_POTLEK", "JOGPOTLEK")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_JOGPOTLEK_POTLEK", "JOGPOTLEK")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Ber.JOGPOTLEK> JOGPOTLEK
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Ber.JOGPOTLEK> JOGPOTLEK
         {
             get
             {
                 // The collection is taken from the relationship manager on every read and is not
                 // cached in a field; related rows appear only if they were loaded or attached in
                 // the same context.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ber.JOGPOTLEK>("DBForintBerModel.FK_JOGPOTLEK_POTLEK", "JOGPOTLEK");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ber.JOGPOTLEK>("DBForintBerModel.FK_JOGPOTLEK_POTLEK", "JOGPOTLEK");
             }
             set
             {
@@ -346,24 +346,24 @@ namespace Ber
                 // null; the non-null branch exists so deserialization can hand over a collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ber.JOGPOTLEK>("DBForintBerModel.FK_JOGPOTLEK_POTLEK", "JOGPOTLEK", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ber.JOGPOTLEK>("DBForintBerModel.FK_JOGPOTLEK_POTLEK", "JOGPOTLEK", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_OLMBEALLITAS_POTLEK", "OLMImportBeallitas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_OLMBEALLITAS_POTLEK", "OLMImportBeallitas")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Ber.OLMImportBeallitas> OLMImportBeallitas
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Ber.OLMImportBeallitas> OLMImportBeallitas
         {
             get
             {
                 // Reads related import settings through the FK_OLMBEALLITAS_POTLEK relationship;
                 // what is returned depends on what the context has loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ber.OLMImportBeallitas>("DBForintBerModel.FK_OLMBEALLITAS_POTLEK", "OLMImportBeallitas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ber.OLMImportBeallitas>("DBForintBerModel.FK_OLMBEALLITAS_POTLEK", "OLMImportBeallitas");
             }
             set
             {
@@ -371,25 +371,25 @@ namespace Ber
                 // is kept.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ber.OLMImportBeallitas>("DBForintBerModel.FK_OLMBEALLITAS_POTLEK", "OLMImportBeallitas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ber.OLMImportBeallitas>("DBForintBerModel.FK_OLMBEALLITAS_POTLEK", "OLMImportBeallitas", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_BERPOTLEK_POTLEK", "SZBERPOT")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBForintBerModel", "FK_BERPOTLEK_POTLEK", "SZBERPOT")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Ber.SZBERPOT> SZBERPOT
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Ber.SZBERPOT> SZBERPOT
         {
             get
             {
                 // The relationship is named FK_BERPOTLEK_POTLEK while the navigation target is
                 // SZBERPOT; both strings must match the model exactly or the lookup fails at
                 // runtime.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ber.SZBERPOT>("DBForintBerModel.FK_BERPOTLEK_POTLEK", "SZBERPOT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ber.SZBERPOT>("DBForintBerModel.FK_BERPOTLEK_POTLEK", "SZBERPOT");
             }
             set
             {
@@ -397,7 +397,7 @@ namespace Ber
                 // assigning null.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ber.SZBERPOT>("DBForintBerModel.FK_BERPOTLEK_POTLEK", "SZBERPOT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ber.SZBERPOT>("DBForintBerModel.FK_BERPOTLEK_POTLEK", "SZBERPOT", value);
                 }
             }
         }

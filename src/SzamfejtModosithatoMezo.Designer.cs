@@ -1,7 +1,7 @@
 namespace Ber {
     using System;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     
@@ -9,7 +9,7 @@ namespace Ber {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="SzamfejtModosithatoMezo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="SzamfejtModosithatoMezo")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class SzamfejtModosithatoMezo : EntityObject {

@@ -1,16 +1,16 @@
 using System;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-namespace Ber.ElozoEviDB
+namespace Ber
 {
     #region Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DBForintBerElozoEvModel", Name="VERZIO")]
+    [EdmEntityTypeAttribute(NamespaceName="DBForintBerModel", Name="VERZIO")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class VERZIO : EntityObject
