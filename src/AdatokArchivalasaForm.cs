@@ -78,7 +78,7 @@ namespace Ber
                     if (v.IRSZAM != "")
                         cim = Ber.Segedeszkoz.TeljesCim(v);
                     var alakul = v.ALAKUL.toStringSpecHu();
-                    var rowsel = GridView.Rows.Add(Globalis.Tulajdonos.Egyceges ? 1 : 0, kod, v.VNEV, cim, alakul, Segedeszkoz.AdoszamFormazasa(v.ADOSZAM));
+                    var rowsel = GridView.Rows.Add(Globalis.Tulajdonos.Egyceges, kod, v.VNEV, cim, alakul, Segedeszkoz.AdoszamFormazasa(v.ADOSZAM));
                     GridView.Rows[rowsel].Tag = v.VAzon;
                 }
             }
@@ -245,6 +245,7 @@ namespace Ber
         {
             this.Cursor = Cursors.WaitCursor;
             visszatoltes = new Visszatoltes(dirPathTextBox.Text);
+            azonCsereLista.Clear();
 
             List<VALLAL> vallalatok = new List<VALLAL>();
             // On error the archive object stays assigned, so a following Indít click still runs
@@ -260,11 +261,14 @@ namespace Ber
             this.ActiveControl = GridView;
         }
 
-        private void TorzsEllenorzese(Allando.TorzsTipus tipus, IEnumerable<System.Data.Objects.DataClasses.EntityObject> lehetosegek)
+        private void TorzsEllenorzese(Allando.TorzsTipus tipus, IEnumerable<System.Data.Entity.Core.Objects.DataClasses.EntityObject> lehetosegek)
         {
             var hasznaltok = visszatoltes.HasznaltTorzsBejegyzesek(tipus);
             foreach (var sor in hasznaltok)
             {
+                // A row already decided in an earlier (failed) Indít keeps that decision.
+                if (azonCsereLista.Any(c => c.Tipus == tipus && c.cserelendoAzonosito == (int)sor.EntityKey.EntityKeyValues[0].Value))
+                    continue;
                 var sorOsszehasonlito = new SorOsszehasonlito(sor, lehetosegek);
                 var eredmenyLista = sorOsszehasonlito.Hasonlit();
                 // Ask only when no candidate exists or the best one still differs; the first

@@ -19,6 +19,11 @@ namespace Ber
         /// </summary>
         public static readonly string[] Elfelejtett = new string[19];
 
+        /// <summary>
+        /// A visszatöltéskor egyeztetett törzstáblák
+        /// </summary>
+        public enum TorzsTipus { Berpotlek, Biztosito, EgyebJuttatas, NemRendszeresJovedelem, Levonas, TBellatas }
+
         public static DateTime EvElsoNapja { get { return new DateTime(Globalis.SzamfejtesiEvInt, 1, 1); } }
         public static DateTime EvUtolsoNapja { get { return new DateTime(Globalis.SzamfejtesiEvInt, 12, 31); } }
 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Ber
@@ -13,7 +14,7 @@ namespace Ber
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
-        public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3;
+        public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -59,6 +60,8 @@ namespace Ber
             TreeNode program = MenuCsomopont(menuForm.Nodes, "Program", MenuCsoport);
             MenuCsomopont(program.Nodes, "Licensz aktiválása", MenuLicensz);
             MenuCsomopont(program.Nodes, "Megrendelés, regisztráció", MenuMegrendeles);
+            MenuCsomopont(program.Nodes, "Adatmentés", MenuMentes);
+            MenuCsomopont(program.Nodes, "Adatvisszatöltés", MenuVisszatoltes);
             menuForm.ExpandAll();
         }
 
@@ -121,6 +124,19 @@ namespace Ber
         }
 
         /// <summary>
+        /// Visszatöltés után a kiválasztott cég az adatbázisból újra; ha már nincs, új választás
+        /// </summary>
+        private void CegUjratoltese()
+        {
+            string vazon = Globalis.AktualisVAzon;
+            Adatbazis.DB.vallalat = vazon == null ? null : Adatbazis.DB.DbForintBer.VALLAL.FirstOrDefault(v => v.VAzon == vazon);
+            if (Adatbazis.DB.vallalat == null)
+                CegValasztas();
+            else
+                FeliratFrissites();
+        }
+
+        /// <summary>
         /// Az adatmentés üres sablonja (backup.sdf) a program mellett, ha még nincs
         /// </summary>
         private static void MentesiSablonLetrehozasa()
@@ -161,6 +177,14 @@ namespace Ber
                     break;
                 case MenuMegrendeles:
                     AblakMegnyitas(new MegrendelesForm());
+                    break;
+                case MenuMentes:
+                    AblakMegnyitas(new AdatokArchivalasaForm(true));
+                    break;
+                case MenuVisszatoltes:
+                    AdatokArchivalasaForm visszatoltes = new AdatokArchivalasaForm(false);
+                    visszatoltes.BezarEvent += CegUjratoltese;
+                    AblakMegnyitas(visszatoltes);
                     break;
             }
         }

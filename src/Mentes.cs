@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using System.Data;
 using log4net;
 using System.Reflection;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 using System.IO;
 using Ionic.Zip;
 using System.Runtime.InteropServices;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using ClassExtensions;
 
 namespace Ber
@@ -358,6 +358,16 @@ namespace Ber
             {
                 SorMasolasa(o);
             }
+
+            foreach (Felhasznalo rr in Adatbazis.DB.DbForintBer.Felhasznalo)
+            {
+                Felhasznalo ujfelhaszn = (Felhasznalo)rr.Clone();
+                BackupDB.AddToFelhasznalo(ujfelhaszn);
+                foreach (var s in rr.FelhasznaloCege)
+                {
+                    ujfelhaszn.FelhasznaloCege.Add((FelhasznaloCege)s.Clone());
+                }
+            }
         }
 
         /// <summary>
@@ -407,16 +417,6 @@ namespace Ber
             foreach (var q in eredetivallal.OnellenorzesAdatlapAdat)
             {
                 uj.OnellenorzesAdatlapAdat.Add((OnellenorzesAdatlapAdat)q.Clone());
-            }
-
-            foreach (Felhasznalo rr in Adatbazis.DB.DbForintBer.Felhasznalo)
-            {
-                Felhasznalo ujfelhaszn = (Felhasznalo)rr.Clone();
-                BackupDB.AddToFelhasznalo(ujfelhaszn);
-                foreach (var s in rr.FelhasznaloCege)
-                {
-                    ujfelhaszn.FelhasznaloCege.Add((FelhasznaloCege)s.Clone());
-                }
             }
 
             foreach (KontirElemAdat elem in eredetivallal.KontirElemAdat)

@@ -25,6 +25,37 @@ namespace Ber
         }
 
         /// <summary>
+        /// A cég azonosítója (ügyfélszáma) megjelenítésre: számként háromjegyűre töltve ("0001" → "001")
+        /// </summary>
+        public static string VAzonMegjelenitFormara(string vazon)
+        {
+            int szam;
+            return Int32.TryParse(vazon, out szam) ? szam.ToString("000") : (vazon ?? "").Trim();
+        }
+
+        /// <summary>
+        /// A cég címe egy sorban: "1234 Helység, Utca közterület házszám. ép. lh. em. ajtó"
+        /// </summary>
+        public static string TeljesCim(VALLAL v)
+        {
+            string utca = string.Join(" ", new[] { v.UTCA, v.KOZTER, string.IsNullOrEmpty(v.HAZSZAM) ? "" : v.HAZSZAM.TrimEnd('.') + "." }.Where(s => !string.IsNullOrEmpty(s)));
+            string[] reszek = { v.EPULET, v.LEPCSO, v.EMELET, v.AJTO };
+            string[] jelek = { " ép.", " lh.", " em.", " ajtó" };
+            string tobbi = string.Concat(reszek.Select((r, i) => string.IsNullOrEmpty(r) ? "" : " " + r + jelek[i]));
+            return ((v.IRSZAM ?? "") + " " + (v.HELYSEG ?? "")).Trim() + (utca != "" ? ", " + utca : "") + tobbi;
+        }
+
+        /// <summary>
+        /// Adószám kötőjelekkel (12345678-1-42); ha nem 11 számjegy, változatlanul
+        /// </summary>
+        public static string AdoszamFormazasa(string adoszam)
+        {
+            if (adoszam == null || adoszam.Length != 11 || !adoszam.All(char.IsDigit))
+                return adoszam ?? "";
+            return adoszam.Substring(0, 8) + "-" + adoszam.Substring(8, 1) + "-" + adoszam.Substring(9, 2);
+        }
+
+        /// <summary>
         /// Adószám (11 számjegy, kötőjelek nélkül) ellenőrzése: a törzsszám ellenőrző számjegye
         /// (9, 7, 3, 1, 9, 7, 3 súlyokkal), az ÁFA kód (1-5) és a megyekód
         /// </summary>

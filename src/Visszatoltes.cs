@@ -6,7 +6,7 @@ using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using Ionic.Zip;
 using System.Reflection;
 using log4net;
@@ -51,13 +51,15 @@ namespace Ber
                     }
                     BackupDB.Connection.Dispose();
                     BackupDB.Dispose();
+                    BackupDB = null;
                 }
 
                 // The extracted temporary database is deleted whenever a path has been set,
-                // whether or not the load succeeded.
+                // whether or not the load succeeded, and only once.
                 if (TeljesFileNev != null)
                 {
                     System.IO.File.Delete(TeljesFileNev);
+                    TeljesFileNev = null;
                 }
             }
             catch (Exception ex)
@@ -72,10 +74,7 @@ namespace Ber
             try
             {
                 CelMappa = PathEx.GetDirectoryNameEx(TeljesFileNevZip);
-                // This provisional path assumes the .sdf has the same base name as the zip. It is
-                // replaced after extraction.
-                TeljesFileNev = Path.Combine(CelMappa, Path.GetFileNameWithoutExtension(TeljesFileNevZip) + ".sdf");
-                FileNev = Path.GetFileName(TeljesFileNev);
+                FileNev = Path.GetFileNameWithoutExtension(TeljesFileNevZip) + ".sdf";
                 if (!System.IO.File.Exists(TeljesFileNevZip))
                 {
                     return "A megadott állomáy " + TeljesFileNevZip + "nem található vagy nem olvasható!";
@@ -107,9 +106,8 @@ namespace Ber
                     }
 
                     zip.ExtractAll(CelMappa);
-                    // The working path is switched to the extracted entry's real name, which may
-                    // differ from the zip-derived name set above. Takaritas deletes whatever path
-                    // is stored here.
+                    // The working path is set only once the entry is extracted, so Takaritas deletes
+                    // the extracted file and never a file that was there before.
                     TeljesFileNev = Path.Combine(CelMappa, entry.FileName);
                 }
 
@@ -196,6 +194,7 @@ namespace Ber
                 try
                 {
                     azonCsereLista = AzonCsereLista;
+                    SZAMFDict.Clear();
                     Program.foForm.progressBar.Value = 0;
                     Program.foForm.progressBar.Visible = true;
 
@@ -235,6 +234,26 @@ namespace Ber
                         // exist only after the first save.
                         Adatbazis.DB.DbForintBer.SaveChanges();
                     }
+
+                    // The backup's users are restored once, after the companies: a user missing by
+                    // name is added, and each gets back its rights to the restored companies, which
+                    // went with the deleted live companies.
+                    foreach (Felhasznalo lap in BackupDB.Felhasznalo)
+                    {
+                        string nev = lap.FelhasznaloNev;
+                        Felhasznalo cloneFelhasznalo = Adatbazis.DB.DbForintBer.Felhasznalo.FirstOrDefault(f => f.FelhasznaloNev == nev);
+                        if (cloneFelhasznalo == null)
+                        {
+                            cloneFelhasznalo = (Felhasznalo)lap.Clone();
+                            Adatbazis.DB.DbForintBer.AddToFelhasznalo(cloneFelhasznalo);
+                        }
+
+                        foreach (FelhasznaloCege fLap in lap.FelhasznaloCege.Where(c => Vallalatok.Contains(c.VAzon) && !cloneFelhasznalo.FelhasznaloCege.Any(e => e.VAzon == c.VAzon)).ToList())
+                        {
+                            cloneFelhasznalo.FelhasznaloCege.Add((FelhasznaloCege)fLap.Clone());
+                        }
+                    }
+                    Adatbazis.DB.DbForintBer.SaveChanges();
 
                     tran.Commit();
 
@@ -344,17 +363,6 @@ namespace Ber
             foreach (OnellenorzesAdatlapAdat lap in backupVallal.OnellenorzesAdatlapAdat)
             {
                 cloneVallal.OnellenorzesAdatlapAdat.Add((OnellenorzesAdatlapAdat)lap.Clone());
-            }
-
-            foreach (Felhasznalo lap in Adatbazis.DB.DbForintBer.Felhasznalo)
-            {
-                Felhasznalo cloneFelhasznalo = (Felhasznalo)lap.Clone();
-                Adatbazis.DB.DbForintBer.AddToFelhasznalo(cloneFelhasznalo);
-
-                foreach (FelhasznaloCege fLap in lap.FelhasznaloCege)
-                {
-                    cloneFelhasznalo.FelhasznaloCege.Add((FelhasznaloCege)fLap.Clone());
-                }
             }
 
             foreach (KontirElemAdat lap in backupVallal.KontirElemAdat)
