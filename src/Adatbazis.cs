@@ -230,6 +230,14 @@ namespace Ber
         }
 
         /// <summary>
+        /// A kiválasztott cég adott fajtájú jogviszonyai; csakAktivak: a számfejtési évben élők
+        /// </summary>
+        public IEnumerable<JOGVISZONY> Jogviszonyok(Szamfejtes.Tipus tipus, bool csakAktivak)
+        {
+            return Jogviszonyok(csakAktivak, false).ToList().Where(j => Szamfejtes.TipusJellegbol(j.FoglalkozasJellege) == tipus);
+        }
+
+        /// <summary>
         /// A kiválasztott cég érvényes (AKTUALIS) számfejtései a tolHo..igHo hónapokban;
         /// berelolegek: a hó közi bérelőleg számfejtések, különben a rendesek; osszes: mindkettő
         /// </summary>
