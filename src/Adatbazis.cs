@@ -73,7 +73,7 @@ namespace Ber
             string vazon = vallalat != null ? vallalat.VAzon : null;
             AdatbazisContextFelepitese(ref ctx);
             if (vallalatUjratoltes && vazon != null)
-                vallalat = DbForintBer.VALLAL.FirstOrDefault(v => v.VAzon == vazon);
+                vallalat = ctx.VALLAL.FirstOrDefault(v => v.VAzon == vazon);
         }
 
         /// <summary>

@@ -21,14 +21,12 @@ namespace Ber
         /// </summary>
         public string HalozatiAdatbazis = "";
 
-        [XmlIgnore]
         public static string KozosAdatTerulet = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Ber2014") + Path.DirectorySeparatorChar;
         private static string AdatFile { get { return KozosAdatTerulet + "kozos.xml"; } }
 
         /// <summary>
         /// A használt adatbázis fájl
         /// </summary>
-        [XmlIgnore]
         public string AdatbazisFile
         {
             get { return LokalisHasznalat || HalozatiAdatbazis == "" ? Allando.AdatKonyvtar + "Ber2014.sdf" : HalozatiAdatbazis; }
