@@ -6,7 +6,7 @@ namespace Ber
     /// <summary>
     /// Állandók és kódlisták
     /// </summary>
-    static class Allando
+    static partial class Allando
     {
         /// <summary>
         /// A felhasználó adatkönyvtára (licensz, frissítés, adatbázis), elválasztóval a végén
@@ -50,6 +50,18 @@ namespace Ber
             public static ListBoxDataSource Egyeb5 = new ListBoxDataSource("5", "Egyéb");
             public static ListBoxDataSource EgyszerusitettFoglalkoztats6 = new ListBoxDataSource("6", "Egyszerűsített foglalkoztatás");
             public static ListBoxDataSource Bedolgozo7 = new ListBoxDataSource("7", "Bedolgozó");
+        }
+    }
+}
+
+namespace Ber
+{
+    static partial class Allando
+    {
+        public class NemRendszJelleg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource SzabadsagMegv5 = new ListBoxDataSource("5", "Szabadság megváltás");
+            public static ListBoxDataSource TulvettSzabadsag7 = new ListBoxDataSource("7", "Túlvett szabadság levonása");
         }
     }
 }

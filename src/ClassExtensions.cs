@@ -3,7 +3,7 @@ namespace Ber
     /// <summary>
     /// Bővítő metódusok
     /// </summary>
-    public static class MyExtensions
+    public static partial class MyExtensions
     {
         /// <summary>
         /// A szöveg első legfeljebb hossz karaktere
@@ -37,4 +37,24 @@ namespace Ber.ClassExtensions
 
 namespace ClassExtensions
 {
+}
+
+namespace Ber
+{
+    public static partial class MyExtensions
+    {
+        /// <summary>
+        /// Összeg magyar formában: tizedes vesszővel, tagolt: ezres csoportokban szóközzel; szelesseg: balról szóközzel kitöltve
+        /// </summary>
+        public static string toStringHu(this decimal d, int szelesseg = 0, int tizedes = 0, bool tagolt = true)
+        {
+            System.Globalization.NumberFormatInfo nf = new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = " ", NegativeSign = "-" };
+            return d.ToString((tagolt ? "N" : "F") + tizedes, nf).PadLeft(szelesseg);
+        }
+
+        public static string toStringHu(this decimal? d, int szelesseg = 0, int tizedes = 0, bool tagolt = true)
+        {
+            return (d ?? 0).toStringHu(szelesseg, tizedes, tagolt);
+        }
+    }
 }

@@ -15,6 +15,7 @@ namespace Ber
 
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
+        public const int MenuSzabadsagHavi = 15, MenuSzabadsagOsszesito = 16, MenuSzemelyek = 17, MenuTBKifizetohelyi = 20;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -62,6 +63,11 @@ namespace Ber
             MenuCsomopont(program.Nodes, "Megrendelés, regisztráció", MenuMegrendeles);
             MenuCsomopont(program.Nodes, "Adatmentés", MenuMentes);
             MenuCsomopont(program.Nodes, "Adatvisszatöltés", MenuVisszatoltes);
+            TreeNode riportok = MenuCsomopont(menuForm.Nodes, "Riportok", MenuCsoport);
+            MenuCsomopont(riportok.Nodes, "Szabadság havi bontás", MenuSzabadsagHavi);
+            MenuCsomopont(riportok.Nodes, "Szabadság összesítő", MenuSzabadsagOsszesito);
+            MenuCsomopont(riportok.Nodes, "Személyek listája", MenuSzemelyek);
+            MenuCsomopont(riportok.Nodes, "TB kifizetőhelyi elszámolás", MenuTBKifizetohelyi);
             menuForm.ExpandAll();
         }
 
@@ -185,6 +191,18 @@ namespace Ber
                     AdatokArchivalasaForm visszatoltes = new AdatokArchivalasaForm(false);
                     visszatoltes.BezarEvent += CegUjratoltese;
                     AblakMegnyitas(visszatoltes);
+                    break;
+                case MenuSzabadsagHavi:
+                    AblakMegnyitas(new RiportForm(szoveg, f => new SzabadsagHaviBontasRiport(f.Koltseghelyenkent, f.CsakAktivak) { TavolletAzon = f.TavolletAzon }, true, true));
+                    break;
+                case MenuSzabadsagOsszesito:
+                    AblakMegnyitas(new RiportForm(szoveg, f => new SzabadsagOsszesitoRiport(f.Koltseghelyenkent, f.CsakAktivak), true, false));
+                    break;
+                case MenuSzemelyek:
+                    AblakMegnyitas(new RiportForm(szoveg, f => new SzemelyekRiport(), false, false));
+                    break;
+                case MenuTBKifizetohelyi:
+                    AblakMegnyitas(new TBKifizetohelyiElszamolasForm());
                     break;
             }
         }

@@ -1,8 +1,4 @@
-using Ber.MonthlyAndYearlyReports;
-using Ber.Riportok;
 using ClassExtensions;
-using PdfSharp.Pdf;
-using SendReport;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +6,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using Ber.Adatbazis;
 using Microsoft.Win32;
 using System.Management;
 
@@ -171,7 +166,7 @@ namespace Ber
 				MezoErtekek[x] += dt;
 			}
 			//BTTAMOGATAS
-			keztamogatottelszamolas = MezoErtekek["601001"] + MezoErtekek["601002"] + MezoErtekek["601003"] + MezoErtekek["601004"] + MezoErtekek["601005"] + MezoErtekek["601006"] + MezoErtekek["601007"] + MezoErtekek["601010"] + MezoErtekek["601011"] + MezoErtekek["601008"] + MezoErtekek["601009"] + MezoErtekek["601301"] + MezoErtekek["601302"] + MezoErtekek["601101"] + MezoErtekek["601102"] + MezoErtekek["601103"] + MezoErtekek["601104"] + MezoErtekek["601111"] + MezoErtekek["601112"] + MezoErtekek["601105"] + MezoErtekek["601106"] + MezoErtekek["601107"] + MezoErtekek["601108"] + MezoErtekek["601109"] + MezoErtekek["601109"] + MezoErtekek["601110"] + MezoErtekek["601503"] + MezoErtekek["601504"];
+			keztamogatottelszamolas = MezoErtekek["601001"] + MezoErtekek["601002"] + MezoErtekek["601003"] + MezoErtekek["601004"] + MezoErtekek["601005"] + MezoErtekek["601006"] + MezoErtekek["601007"] + MezoErtekek["601010"] + MezoErtekek["601011"] + MezoErtekek["601008"] + MezoErtekek["601009"] + MezoErtekek["601301"] + MezoErtekek["601302"] + MezoErtekek["601101"] + MezoErtekek["601102"] + MezoErtekek["601103"] + MezoErtekek["601104"] + MezoErtekek["601111"] + MezoErtekek["601112"] + MezoErtekek["601105"] + MezoErtekek["601106"] + MezoErtekek["601107"] + MezoErtekek["601108"] + MezoErtekek["601109"] + MezoErtekek["601110"] + MezoErtekek["601503"] + MezoErtekek["601504"];
 			// The cost refund is 1% of the summed benefit lines. For example, 250000 gives 2500,
 			// added on top of any amount already booked under 601201.
 			MezoErtekek["601201"] += keztamogatottelszamolas * 0.01m;

@@ -6,7 +6,7 @@ namespace Ber
     /// <summary>
     /// Segédfüggvények
     /// </summary>
-    static class Segedeszkoz
+    static partial class Segedeszkoz
     {
         /// <summary>
         /// A szöveg utolsó legfeljebb hossz karaktere
@@ -105,6 +105,50 @@ namespace Ber
             decimal arany = ig < tol ? 0 : (decimal)((ig - tol).TotalDays + 1) / (decimal)((Allando.EvUtolsoNapja - Allando.EvElsoNapja).TotalDays + 1);
             decimal aranyos = ((alap ?? 0) + (gyer ?? 0) + (egyebAranyositando ?? 0)) * arany;
             return (int)Math.Floor(aranyos + 0.5m) + (elozoEv ?? 0) + (egyeb ?? 0);
+        }
+    }
+}
+
+namespace Ber
+{
+    static partial class Segedeszkoz
+    {
+        public enum NevTipus { Mostani, Anyja }
+
+        /// <summary>
+        /// A személy mostani (titulussal) vagy anyja neve
+        /// </summary>
+        public static string TeljesNev(SZEMELY sz, NevTipus tipus)
+        {
+            string[] reszek = tipus == NevTipus.Anyja ? new[] { sz.AVEZNEV, sz.AUTONEV } : new[] { sz.TITULUS, sz.VEZNEV, sz.UTONEV };
+            return string.Join(" ", reszek.Where(r => !string.IsNullOrEmpty(r)));
+        }
+
+        /// <summary>
+        /// A személy lakcíme egy sorban, mint a cégé
+        /// </summary>
+        public static string TeljesCim(SZEMELY sz)
+        {
+            return TeljesCim(new VALLAL { IRSZAM = sz.IRSZAM, HELYSEG = sz.HELYSEG, UTCA = sz.KOZTNEV, KOZTER = sz.KOZTER, HAZSZAM = sz.HAZSZAM, EPULET = sz.EPULET, LEPCSO = sz.LEPCSO, EMELET = sz.EMELET, AJTO = sz.AJTO });
+        }
+
+        /// <summary>
+        /// TAJ szám hármas csoportokban (123 456 789); ha nem 9 számjegy, változatlanul
+        /// </summary>
+        public static string TAJFormazas(string taj)
+        {
+            if (taj == null || taj.Length != 9 || !taj.All(char.IsDigit))
+                return taj ?? "";
+            return taj.Substring(0, 3) + " " + taj.Substring(3, 3) + " " + taj.Substring(6, 3);
+        }
+
+        /// <summary>
+        /// Fájlnév rész: a cég azonosítója és a dátum (ha nincs megadva, a számfejtési év és hónap)
+        /// </summary>
+        public static string CegDatumosString(VALLAL ceg, DateTime? datum)
+        {
+            ceg = ceg ?? Adatbazis.DB.vallalat;
+            return (ceg != null ? VAzonMegjelenitFormara(ceg.VAzon) + "_" : "") + (datum.HasValue ? datum.Value.ToString("yyyyMMdd") : Globalis.szamfejtesiEv + Globalis.AktualisHonap);
         }
     }
 }

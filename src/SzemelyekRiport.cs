@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Microsoft.Reporting.WinForms;
-using Allando;
-using Adatbazis;
+using static Ber.Allando;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using System.Data;
 

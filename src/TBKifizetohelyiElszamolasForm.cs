@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Ber.CustomControls;
-using Ber.CustomControls.Language;
 using log4net;
-using UIControls;
 
 namespace Ber
 {

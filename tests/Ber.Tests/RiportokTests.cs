@@ -1,0 +1,122 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    public class RiportokTests
+    {
+        internal static void Var(Func<bool> feltetel)
+        {
+            DateTime hatar = DateTime.Now.AddSeconds(20);
+            while (!feltetel() && DateTime.Now < hatar)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(feltetel());
+        }
+
+        /// <summary>
+        /// An employment since 2014.01.01 with 20 days of leave, and its March payroll: 3 days of paid leave,
+        /// 2 days of leave redeemed in cash and the given health-insurance benefits (code, amount); the main window
+        /// on March
+        /// </summary>
+        internal static SZAMFEJT Adatok(params object[] ellatasok)
+        {
+            AdatbazisTests.UjAdatbazis();
+            JOGVISZONY jogviszony = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 1, 1));
+            jogviszony.ALAPSZAB = 20;
+            jogviszony.SZEMELY.TAJ = "123456789";
+            SZAMFEJT szamfejt = new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, SzamfejtesKezdet = new DateTime(2014, 3, 1), SzamfejtesVeg = new DateTime(2014, 3, 31) };
+            szamfejt.SZTAVOL.Add(new SZTAVOL { TAVOK = new TAVOK { TAVOKAZ = 17, NEV = "Fizetett szabadság" }, NapokSzama = 3 });
+            szamfejt.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 1, NEMRNEV = "Szabadság megváltás" }, NEMRJELL = Allando.NemRendszJelleg.SzabadsagMegv5, NAPOK = 2, OSSZEG = 20000 });
+            for (int i = 0; i < ellatasok.Length; i += 2)
+                szamfejt.SZTBEL.Add(new SZTBEL { TBELLATAS = new TBELLATAS { ELLAZON = i + 1, BEVKOD = (string)ellatasok[i], ELLNEV = "Ellátás" }, ELLATAS = (decimal)ellatasok[i + 1] });
+            jogviszony.SZAMFEJT.Add(szamfejt);
+            Adatbazis.DB.SaveDB(false, true);
+            Globalis.Tulajdonos = new Tulajdonos();
+            Globalis.AktualisHonapInt = 3;
+            Program.foForm = new FoForm();
+            return szamfejt;
+        }
+
+        /// <summary>
+        /// The report window opened from the menu, once it shows its data: the main data source's rows
+        /// </summary>
+        private static DataTable RiportSorok(int menu)
+        {
+            Program.foForm.MenuKivalasztas("", menu);
+            RiportForm form = Application.OpenForms.OfType<RiportForm>().Last();
+            Var(() => form.ReportViewer.LocalReport.DataSources.Count > 0);
+            DataTable tabla = ReportViewer.Tabla(form.ReportViewer.LocalReport.DataSources.Single(d => d.Name == "DataSet").Value);
+            form.Close();
+            return tabla;
+        }
+
+        [Fact]
+        public void SzabadsagHaviBontasAJogcimSoraiban()
+        {
+            Adatok();
+            DataRow sor = RiportSorok(FoForm.MenuSzabadsagHavi).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Fizetett szabadság", sor["Jogcim"]);
+            Assert.Equal(3m, sor["Honap3"]);
+            Assert.Equal(0m, sor["Honap4"]);
+            Assert.Equal(20m, sor["OsszesKiveheto"]);
+            Assert.Equal(15m, sor["Kivet"]);
+        }
+
+        [Fact]
+        public void SzabadsagOsszesitoAMaradekot()
+        {
+            Adatok();
+            DataRow sor = RiportSorok(FoForm.MenuSzabadsagOsszesito).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Kovács Árpád", sor["SzemelyNev"]);
+            Assert.Equal(3m, sor["Kivet"]);
+            Assert.Equal(2m, sor["PenzbenMegvaltott"]);
+            Assert.Equal(15m, sor["Maradek"]);
+        }
+
+        [Fact]
+        public void SzemelyekJogviszonyonkent()
+        {
+            Adatok();
+            DataRow sor = RiportSorok(FoForm.MenuSzemelyek).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Kovács Árpád", sor["SzemelyNev"]);
+            Assert.Equal("123 456 789", sor["TAJ"]);
+            Assert.Equal("2014.01.01.", sor["Beleps"]);
+            Assert.Equal("Alkalmazott", sor["FoglJelleg"]);
+        }
+
+        /// <summary>
+        /// Sick pay 601003 and 601109: the 1% refund counts each once, one third of the sick pay is taken off
+        /// </summary>
+        [Fact]
+        public void TBKifizetohelyiElszamolasKitoltve()
+        {
+            Adatok("601003", 30000m, "601109", 10000m);
+            using (DialogusValaszolo valaszolo = new DialogusValaszolo("OK"))
+            {
+                Program.foForm.MenuKivalasztas("", FoForm.MenuTBKifizetohelyi);
+                TBKifizetohelyiElszamolasForm form = Application.OpenForms.OfType<TBKifizetohelyiElszamolasForm>().Last();
+                CustomControls.RTFViewer viewer = InditasTests.Mezo<CustomControls.RTFViewer>(form, "RTFViewer");
+                Var(() => viewer.Szoveg.Contains("601003"));
+                Var(() => valaszolo.Szovegek.Count == 1);
+                string[] sorok = viewer.Szoveg.Split('\n');
+                Assert.Contains("CEGNEV: Teszt Kft.", sorok);
+                Assert.Contains("601003: 30 000", sorok);
+                Assert.Contains("601201: 400", sorok);
+                Assert.Contains("602001: 10 000", sorok);
+                Assert.Contains("E30: 40 400", sorok);
+                Assert.Contains("E46: 30 400", sorok);
+                Assert.Contains("601001: ", sorok);
+                Assert.Contains("F16: 0", sorok);
+                form.Close();
+            }
+        }
+    }
+}
