@@ -57,7 +57,7 @@ namespace Ber
                 OTP178RadioButton.Enabled = true;
                 OKButton.Enabled = true;
                 // The due date defaults to the next working day after the current payroll date.
-                esedekesTextBox.Text = ClassExtensions.MyExtensions.toStringSpecHu(Segedeszkoz.KovektezoMunkanap(Globalis.AktualisSzamfejtesiDatum));
+                esedekesTextBox.Text = MyExtensions.toStringSpecHu(Segedeszkoz.KovektezoMunkanap(Globalis.AktualisSzamfejtesiDatum));
             }
             Atutalandok = atutalandok;
         }

@@ -16,6 +16,7 @@ namespace Ber
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
         public const int MenuSzabadsagHavi = 15, MenuSzabadsagOsszesito = 16, MenuSzemelyek = 17, MenuTBKifizetohelyi = 20;
+        public const int MenuElektronikusUtalas = 30;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -68,6 +69,7 @@ namespace Ber
             MenuCsomopont(riportok.Nodes, "Szabadság összesítő", MenuSzabadsagOsszesito);
             MenuCsomopont(riportok.Nodes, "Személyek listája", MenuSzemelyek);
             MenuCsomopont(riportok.Nodes, "TB kifizetőhelyi elszámolás", MenuTBKifizetohelyi);
+            MenuCsomopont(riportok.Nodes, "Elektronikus banki utalás", MenuElektronikusUtalas);
             menuForm.ExpandAll();
         }
 
@@ -203,6 +205,9 @@ namespace Ber
                     break;
                 case MenuTBKifizetohelyi:
                     AblakMegnyitas(new TBKifizetohelyiElszamolasForm());
+                    break;
+                case MenuElektronikusUtalas:
+                    AblakMegnyitas(new ElektronikusUtalasForm(CustomControls.AtutalasiMegbizasControl.Atutalandok()));
                     break;
             }
         }

@@ -152,3 +152,20 @@ namespace Ber
         }
     }
 }
+
+namespace Ber
+{
+    static partial class Segedeszkoz
+    {
+        /// <summary>
+        /// A dátumot követő első hétköznap
+        /// </summary>
+        public static DateTime KovektezoMunkanap(DateTime datum)
+        {
+            DateTime nap = datum.Date.AddDays(1);
+            while (nap.DayOfWeek == DayOfWeek.Saturday || nap.DayOfWeek == DayOfWeek.Sunday)
+                nap = nap.AddDays(1);
+            return nap;
+        }
+    }
+}

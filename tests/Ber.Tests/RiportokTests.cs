@@ -118,5 +118,23 @@ namespace Ber.Tests
                 form.Close();
             }
         }
+    
+        /// <summary>
+        /// DEMO: the transfer window opens on the month's transfers, but no format can be chosen and OK is off
+        /// </summary>
+        [Fact]
+        public void ElektronikusUtalasDemobanLetiltva()
+        {
+            SZAMFEJT szamfejt = Adatok();
+            szamfejt.KifizetedoOsszeg = 150000;
+            szamfejt.JOGVISZONY.SZEMELY.BANKSZ = "117730161111111800000000";
+            Adatbazis.DB.SaveDB(false, true);
+            Program.foForm.MenuKivalasztas("", FoForm.MenuElektronikusUtalas);
+            ElektronikusUtalasForm form = Application.OpenForms.OfType<ElektronikusUtalasForm>().Last();
+            Assert.Equal(150000m, InditasTests.Mezo<System.Collections.Generic.List<CustomControls.AtutalasiMegbizasControl.AtutalandoElem>>(form, "Atutalandok").Single().Osszeg);
+            Assert.False(InditasTests.Mezo<Button>(form, "OKButton").Enabled);
+            Assert.False(InditasTests.Mezo<RadioButton>(form, "OTP178RadioButton").Enabled);
+            form.Close();
+        }
     }
 }
