@@ -58,3 +58,17 @@ namespace Ber
         }
     }
 }
+
+namespace Ber
+{
+    public static partial class MyExtensions
+    {
+        /// <summary>
+        /// Legfeljebb hossz karakter; null helyett üres szöveg
+        /// </summary>
+        public static string Levag(this string s, int hossz)
+        {
+            return (s ?? "").Left(hossz);
+        }
+    }
+}

@@ -17,6 +17,7 @@ namespace Ber
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
         public const int MenuSzabadsagHavi = 15, MenuSzabadsagOsszesito = 16, MenuSzemelyek = 17, MenuTBKifizetohelyi = 20;
         public const int MenuElektronikusUtalas = 30;
+        public const int MenuBejelentesIgazolas = 22;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -70,6 +71,7 @@ namespace Ber
             MenuCsomopont(riportok.Nodes, "Személyek listája", MenuSzemelyek);
             MenuCsomopont(riportok.Nodes, "TB kifizetőhelyi elszámolás", MenuTBKifizetohelyi);
             MenuCsomopont(riportok.Nodes, "Elektronikus banki utalás", MenuElektronikusUtalas);
+            MenuCsomopont(riportok.Nodes, "Igazolás a biztosított bejelentéséről", MenuBejelentesIgazolas);
             menuForm.ExpandAll();
         }
 
@@ -208,6 +210,11 @@ namespace Ber
                     break;
                 case MenuElektronikusUtalas:
                     AblakMegnyitas(new ElektronikusUtalasForm(CustomControls.AtutalasiMegbizasControl.Atutalandok()));
+                    break;
+                case MenuBejelentesIgazolas:
+                    RTFRiportForm bejelentes = RTFRiportForm.BejelentesIgazolas();
+                    if (bejelentes != null)
+                        AblakMegnyitas(bejelentes);
                     break;
             }
         }

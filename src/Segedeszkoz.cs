@@ -169,3 +169,31 @@ namespace Ber
         }
     }
 }
+
+namespace Ber
+{
+    static partial class Segedeszkoz
+    {
+        /// <summary>
+        /// A jogviszony mostani FEOR száma
+        /// </summary>
+        public static string AktualisFEOR(JOGVISZONY j)
+        {
+            return j.FEORSZAM ?? "";
+        }
+
+        public static string AktualisFEORMegnevezes(JOGVISZONY j)
+        {
+            return FEORMegnevezes(AktualisFEOR(j), false);
+        }
+
+        /// <summary>
+        /// A FEOR (regi: FEOR-93) kód megnevezése. A FEOR táblák csak azonosítót tárolnak, a kódlista
+        /// megnevezései nincsenek az adatbázisban, így a megnevezés üres.
+        /// </summary>
+        public static string FEORMegnevezes(string feor, bool regi)
+        {
+            return "";
+        }
+    }
+}

@@ -136,5 +136,38 @@ namespace Ber.Tests
             Assert.False(InditasTests.Mezo<RadioButton>(form, "OTP178RadioButton").Enabled);
             form.Close();
         }
+    
+        /// <summary>
+        /// The RTF document of the report window opened from the menu, once filled, as lines
+        /// </summary>
+        private static string[] RTFSorok(int menu, params string[] gombok)
+        {
+            using (new DialogusValaszolo(gombok))
+            {
+                Program.foForm.MenuKivalasztas("", menu);
+                RTFRiportForm form = Application.OpenForms.OfType<RTFRiportForm>().Last();
+                Var(() => form.RTFViewer.Szoveg.Contains("NEV"));
+                form.Close();
+                return form.RTFViewer.Szoveg.Split('\n');
+            }
+        }
+
+        [Fact]
+        public void BejelentesIgazolasABelepesrol()
+        {
+            SZAMFEJT szamfejt = Adatok();
+            szamfejt.JOGVISZONY.JOGCIMAZON = "20";
+            szamfejt.JOGVISZONY.FEORSZAM = "2511";
+            szamfejt.JOGVISZONY.HETIMIDO = 40;
+            Adatbazis.DB.SaveDB(false, true);
+            string[] sorok = RTFSorok(FoForm.MenuBejelentesIgazolas, "OK", "OK");
+            Assert.Contains("NEV: Kovács Árpád", sorok);
+            Assert.Contains("BELEPES_NAPJA_U: 2014.01.01.", sorok);
+            Assert.Contains("JOGVISZONYKOD_U: 20", sorok);
+            Assert.Contains("FEOR_U: 2511", sorok);
+            Assert.Contains("HETI_MUNKAIDO_U:  40,00", sorok);
+            Assert.Contains("VALTOZAS_HATALY: 2014.01.01.", sorok);
+            Assert.Contains("KILEPES_NAPJA_R: ", sorok);
+        }
     }
 }
