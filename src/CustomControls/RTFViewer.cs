@@ -43,9 +43,10 @@ namespace Ber.CustomControls
         }
 
         /// <summary>
-        /// A (szerkesztett) dokumentum RTF-ben és szövegként
+        /// A (szerkesztett) dokumentum RTF-ben (a szövegéből, mert a Mono RichTextBox az ékezetes betűket
+        /// hibásan írja RTF-be) és szövegként
         /// </summary>
-        public string Rtf { get { return richTextBox.Rtf; } }
+        public string Rtf { get { return "{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0 Courier New;}}\\f0\\fs20\n" + RtfSzoveg(richTextBox.Text).Replace("\\line ", "\\par\n") + "}"; } }
         public string Szoveg { get { return richTextBox.Text; } }
 
         /// <summary>
