@@ -65,3 +65,40 @@ namespace Ber
         }
     }
 }
+
+namespace Ber
+{
+    static partial class Allando
+    {
+        public class VallalkozasTipusa : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Tarsas1 = new ListBoxDataSource("1", "Társas vállalkozás");
+        }
+
+        public class EgyebjutSzamitasiMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource NemPenzbeni3 = new ListBoxDataSource("3", "Nem pénzbeli juttatás");
+        }
+
+        public class EltartottMegosztasMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Nincs1 = new ListBoxDataSource("1", "Nincs megosztás");
+        }
+
+        /// <summary>
+        /// A kilépő adatlap "n" mezője: a kedvezményt egyedül vagy megosztva veszi igénybe
+        /// </summary>
+        public class EltartottMegosztasAdatlap : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Egyedul1 = new ListBoxDataSource("1", "Egyedül");
+            public static ListBoxDataSource Megosztva2 = new ListBoxDataSource("2", "Megosztva");
+        }
+
+        public class KoltsegelszamoloasiNyilatkozat : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource BizonylatNelkul2 = new ListBoxDataSource("2", "Bizonylat nélkül");
+            public static ListBoxDataSource BizNelkulA4 = new ListBoxDataSource("4", "Bizonylat nélkül (A)");
+            public static ListBoxDataSource BizNelkulB5 = new ListBoxDataSource("5", "Bizonylat nélkül (B)");
+        }
+    }
+}

@@ -72,3 +72,22 @@ namespace Ber
         }
     }
 }
+
+namespace Ber
+{
+    public static partial class MyExtensions
+    {
+        /// <summary>
+        /// Egész forintra kerekítés (a fél felfelé)
+        /// </summary>
+        public static decimal Kerekit(this decimal d)
+        {
+            return System.Math.Round(d, 0, System.MidpointRounding.AwayFromZero);
+        }
+
+        public static decimal HaNegativLegyenNulla(this decimal d)
+        {
+            return d < 0 ? 0 : d;
+        }
+    }
+}

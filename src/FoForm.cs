@@ -18,6 +18,7 @@ namespace Ber
         public const int MenuSzabadsagHavi = 15, MenuSzabadsagOsszesito = 16, MenuSzemelyek = 17, MenuTBKifizetohelyi = 20;
         public const int MenuElektronikusUtalas = 30;
         public const int MenuBejelentesIgazolas = 22;
+        public const int MenuKilepoAdatlap = 21;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -72,6 +73,7 @@ namespace Ber
             MenuCsomopont(riportok.Nodes, "TB kifizetőhelyi elszámolás", MenuTBKifizetohelyi);
             MenuCsomopont(riportok.Nodes, "Elektronikus banki utalás", MenuElektronikusUtalas);
             MenuCsomopont(riportok.Nodes, "Igazolás a biztosított bejelentéséről", MenuBejelentesIgazolas);
+            MenuCsomopont(riportok.Nodes, "Kilépő adatlap", MenuKilepoAdatlap);
             menuForm.ExpandAll();
         }
 
@@ -215,6 +217,11 @@ namespace Ber
                     RTFRiportForm bejelentes = RTFRiportForm.BejelentesIgazolas();
                     if (bejelentes != null)
                         AblakMegnyitas(bejelentes);
+                    break;
+                case MenuKilepoAdatlap:
+                    RTFRiportForm kilepo = RTFRiportForm.KilepoAdatlap();
+                    if (kilepo != null)
+                        AblakMegnyitas(kilepo);
                     break;
             }
         }

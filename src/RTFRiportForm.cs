@@ -82,5 +82,19 @@ namespace Ber
                 return null;
             return new RTFRiportForm("Igazolás a biztosított bejelentéséről", new BejelentesBiztositottakrol(valasztott[0].Value));
         }
+
+        /// <summary>
+        /// Kilépő adatlap a választott jogviszonyokról
+        /// </summary>
+        public static RTFRiportForm KilepoAdatlap()
+        {
+            List<JOGVISZONY> jogviszonyok = ValasztoForm.Valaszt("Jogviszonyok", Adatbazis.DB.Jogviszonyok().ToList(),
+                j => Segedeszkoz.TeljesNev(j.SZEMELY, Segedeszkoz.NevTipus.Mostani) + " " + j.BELEPES.toStringSpecHu() + " - " + j.KILEPES.toStringSpecHu(), true);
+            if (jogviszonyok.Count == 0)
+                return null;
+            KilepoAdatlapRiport riport = new KilepoAdatlapRiport(jogviszonyok.Select(j => j.JOGAZON).ToList());
+            riport.Szamol(true);
+            return new RTFRiportForm("Kilépő adatlap", riport);
+        }
     }
 }

@@ -169,5 +169,32 @@ namespace Ber.Tests
             Assert.Contains("VALTOZAS_HATALY: 2014.01.01.", sorok);
             Assert.Contains("KILEPES_NAPJA_R: ", sorok);
         }
+    
+        /// <summary>
+        /// A 200 000 Ft wage and a benefit on sheet row 2 (cost statement "without receipt B", sheet code 2): the
+        /// wage row, the 16% tax on it, row 2 with its columns and code
+        /// </summary>
+        [Fact]
+        public void KilepoAdatlapKitoltve()
+        {
+            SZAMFEJT szamfejt = Adatok();
+            szamfejt.AlapBer = 200000;
+            szamfejt.SZJAMerteke = 32000;
+            szamfejt.SZEJUT.Add(new SZEJUT { EGYEBJUT = new EGYEBJUT { EGYEBAZ = 1, EGYEBNEV = "Költségtérítés" }, AdatlapSor = "2", OSSZEG = 50000, AdoAlap = 45000 });
+            szamfejt.JOGVISZONY.KILEPES = new DateTime(2014, 3, 31);
+            szamfejt.JOGVISZONY.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.BizNelkulB5;
+            Adatbazis.DB.SaveDB(false, true);
+            string[] sorok = RTFSorok(FoForm.MenuKilepoAdatlap, "OK");
+            Assert.Contains("NEV: Kovács Árpád", sorok);
+            Assert.Contains("MUNKAVISZONY_MEGSZUN_DATUM: 2014.03.31.", sorok);
+            Assert.Contains("1-D: 200 000", sorok);
+            Assert.Contains("2: 2", sorok);
+            Assert.Contains("2-B: 50 000", sorok);
+            Assert.Contains("2-C: 5 000", sorok);
+            Assert.Contains("17-D: 245 000", sorok);
+            Assert.Contains("29-B: 39 200", sorok);
+            Assert.Contains("55-B: 32 000", sorok);
+            Assert.Contains("KORABBI_JOV: ", sorok);
+        }
     }
 }
