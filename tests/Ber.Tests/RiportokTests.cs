@@ -196,5 +196,28 @@ namespace Ber.Tests
             Assert.Contains("55-B: 32 000", sorok);
             Assert.Contains("KORABBI_JOV: ", sorok);
         }
+    
+        /// <summary>
+        /// Leave taken beyond the entitlement (1 day withdrawn) offsets the days redeemed in cash; listing every
+        /// code skips the codes without days, while one chosen code is listed even without days
+        /// </summary>
+        [Fact]
+        public void SzabadsagSzabalyok()
+        {
+            SZAMFEJT szamfejt = Adatok();
+            szamfejt.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 2, NEMRNEV = "Túlvett szabadság" }, NEMRJELL = Allando.NemRendszJelleg.TulvettSzabadsag7, NAPOK = 1, OSSZEG = -10000 });
+            Adatbazis.DB.DbForintBer.TAVOK.AddObject(new TAVOK { TAVOKAZ = 18, NEV = "Betegszabadság" });
+            Adatbazis.DB.SaveDB(false, true);
+
+            DataRow osszesito = ReportViewer.Tabla(new SzabadsagOsszesitoRiport(false, true).AdatForras().Single().Value).Rows[0];
+            Assert.Equal(1m, osszesito["PenzbenMegvaltott"]);
+            Assert.Equal(16m, osszesito["Maradek"]);
+
+            DataTable mind = ReportViewer.Tabla(new SzabadsagHaviBontasRiport(false, true) { TavolletAzon = -1 }.AdatForras().Single().Value);
+            Assert.Equal("Fizetett szabadság", mind.Rows.Cast<DataRow>().Single()["Jogcim"]);
+            Assert.Equal(16m, mind.Rows[0]["Kivet"]);
+            DataTable egy = ReportViewer.Tabla(new SzabadsagHaviBontasRiport(false, true) { TavolletAzon = 18 }.AdatForras().Single().Value);
+            Assert.Equal(0m, egy.Rows.Cast<DataRow>().Single()["PenzbenMegvaltott"]);
+        }
     }
 }
