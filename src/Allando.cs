@@ -6,7 +6,7 @@ namespace Ber
     /// <summary>
     /// Állandók és kódlisták
     /// </summary>
-    static class Allando
+    static partial class Allando
     {
         /// <summary>
         /// A felhasználó adatkönyvtára (licensz, frissítés, adatbázis), elválasztóval a végén
@@ -50,6 +50,55 @@ namespace Ber
             public static ListBoxDataSource Egyeb5 = new ListBoxDataSource("5", "Egyéb");
             public static ListBoxDataSource EgyszerusitettFoglalkoztats6 = new ListBoxDataSource("6", "Egyszerűsített foglalkoztatás");
             public static ListBoxDataSource Bedolgozo7 = new ListBoxDataSource("7", "Bedolgozó");
+        }
+    }
+}
+
+namespace Ber
+{
+    static partial class Allando
+    {
+        public class NemRendszJelleg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource SzabadsagMegv5 = new ListBoxDataSource("5", "Szabadság megváltás");
+            public static ListBoxDataSource TulvettSzabadsag7 = new ListBoxDataSource("7", "Túlvett szabadság levonása");
+        }
+    }
+}
+
+namespace Ber
+{
+    static partial class Allando
+    {
+        public class VallalkozasTipusa : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Tarsas1 = new ListBoxDataSource("1", "Társas vállalkozás");
+        }
+
+        public class EgyebjutSzamitasiMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource NemPenzbeni3 = new ListBoxDataSource("3", "Nem pénzbeli juttatás");
+        }
+
+        public class EltartottMegosztasMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Nincs1 = new ListBoxDataSource("1", "Nincs megosztás");
+        }
+
+        /// <summary>
+        /// A kilépő adatlap "n" mezője: a kedvezményt egyedül vagy megosztva veszi igénybe
+        /// </summary>
+        public class EltartottMegosztasAdatlap : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Egyedul1 = new ListBoxDataSource("1", "Egyedül");
+            public static ListBoxDataSource Megosztva2 = new ListBoxDataSource("2", "Megosztva");
+        }
+
+        public class KoltsegelszamoloasiNyilatkozat : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource BizonylatNelkul2 = new ListBoxDataSource("2", "Bizonylat nélkül");
+            public static ListBoxDataSource BizNelkulA4 = new ListBoxDataSource("4", "Bizonylat nélkül (A)");
+            public static ListBoxDataSource BizNelkulB5 = new ListBoxDataSource("5", "Bizonylat nélkül (B)");
         }
     }
 }
