@@ -6,7 +6,7 @@ namespace Ber
     /// <summary>
     /// Állandók és kódlisták
     /// </summary>
-    static class Allando
+    static partial class Allando
     {
         /// <summary>
         /// A felhasználó adatkönyvtára (licensz, frissítés, adatbázis), elválasztóval a végén
@@ -50,6 +50,122 @@ namespace Ber
             public static ListBoxDataSource Egyeb5 = new ListBoxDataSource("5", "Egyéb");
             public static ListBoxDataSource EgyszerusitettFoglalkoztats6 = new ListBoxDataSource("6", "Egyszerűsített foglalkoztatás");
             public static ListBoxDataSource Bedolgozo7 = new ListBoxDataSource("7", "Bedolgozó");
+        }
+    }
+
+    /// <summary>
+    /// A számfejtés kódlistái
+    /// </summary>
+    static partial class Allando
+    {
+        public class FoglalkoztatasModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Alkalmi6 = new ListBoxDataSource("6", "Alkalmi munka");
+            public static ListBoxDataSource MezogazdIdeny7 = new ListBoxDataSource("7", "Mezőgazdasági idénymunka");
+            public static ListBoxDataSource TurisztIdeny8 = new ListBoxDataSource("8", "Turisztikai idénymunka");
+            public static ListBoxDataSource FilmipariStatiszta9 = new ListBoxDataSource("9", "Filmipari statiszta");
+        }
+
+        public class EgyszFoglKodja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource MezogazdIdeny3 = new ListBoxDataSource("3", "Mezőgazdasági idénymunka");
+            public static ListBoxDataSource TurisztIdeny5 = new ListBoxDataSource("5", "Turisztikai idénymunka");
+            public static ListBoxDataSource Alkalmi6 = new ListBoxDataSource("6", "Alkalmi munka");
+            public static ListBoxDataSource FilmipariStatiszta7 = new ListBoxDataSource("7", "Filmipari statiszta");
+        }
+
+        public class BerpotlekSzamitasModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource FixOsszeg1 = new ListBoxDataSource("1", "Fix összeg");
+            public static ListBoxDataSource HaviOsszegNapArany2 = new ListBoxDataSource("2", "Havi összeg napokkal arányosan");
+            public static ListBoxDataSource Szazalek3 = new ListBoxDataSource("3", "Százalék");
+            public static ListBoxDataSource OrazberSzorzo4 = new ListBoxDataSource("4", "Órabér szorzó");
+            public static ListBoxDataSource Napiosszeg5 = new ListBoxDataSource("5", "Napi összeg");
+        }
+
+        public class BerpotlekTavolletTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource NemSzamit0 = new ListBoxDataSource("0", "Nem számít bele");
+            public static ListBoxDataSource MuszakEjszakai1 = new ListBoxDataSource("1", "Műszak-, éjszakai pótlék");
+            public static ListBoxDataSource UgyeletKeszenlet2 = new ListBoxDataSource("2", "Ügyelet, készenlét");
+            public static ListBoxDataSource EgyebPotlek3 = new ListBoxDataSource("3", "Egyéb pótlék");
+            public static ListBoxDataSource VasarnapiPotlek4 = new ListBoxDataSource("4", "Vasárnapi pótlék");
+        }
+
+        public class BerpotlekJelleg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Tulora1 = new ListBoxDataSource("1", "Túlóra");
+        }
+
+        public class EgyebjutSzamitasiMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Osszevon1 = new ListBoxDataSource("1", "Összevonandó");
+            public static ListBoxDataSource NemOsszevon2 = new ListBoxDataSource("2", "Nem összevonandó");
+            public static ListBoxDataSource Ekho5 = new ListBoxDataSource("5", "EKHO");
+        }
+
+        public class NemRendszJelleg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Jutalom1 = new ListBoxDataSource("1", "Jutalom");
+            public static ListBoxDataSource SzabadsagMegv5 = new ListBoxDataSource("5", "Szabadság megváltás");
+            public static ListBoxDataSource Vegkielegites6 = new ListBoxDataSource("6", "Végkielégítés");
+            public static ListBoxDataSource TulvettSzabadsag7 = new ListBoxDataSource("7", "Túlvett szabadság levonása");
+        }
+
+        /// <summary>
+        /// Távollét kódok (TAVOK.TAVOKAZ)
+        /// </summary>
+        public enum TavolletKaz { Felmentes = 20, ElozolegSzabadsag = 22, ElozolegBetegszabadsag = 23 }
+        public enum TavolletTipus { Betegszabadsag = 16, FelmentesiIdo = 20 }
+
+        public class KoltseghelyTipusa : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Nincs1 = new ListBoxDataSource("1", "Nincs költséghely");
+        }
+
+        public class NaptarTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Munkanap_M = new ListBoxDataSource("M", "Munkanap");
+            public static ListBoxDataSource Munkaszuneti_U = new ListBoxDataSource("U", "Munkaszüneti nap");
+            public static ListBoxDataSource Pihenonap_P = new ListBoxDataSource("P", "Pihenőnap");
+        }
+
+        public class SZJAFizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource NemN = new ListBoxDataSource("N", "Nem von le adóelőleget");
+        }
+
+        public class SzakmunkasTanJarulekFiz : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource MasodikFelevtol2 = new ListBoxDataSource("2", "Második félévtől");
+            public static ListBoxDataSource NemBiztositott3 = new ListBoxDataSource("3", "Nem biztosított");
+        }
+
+        public class SzakmunkasTanKikepIdeje : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Mentes_13_1 = new ListBoxDataSource("1", "1 év");
+            public static ListBoxDataSource Mentes_12_2 = new ListBoxDataSource("2", "2 év");
+            public static ListBoxDataSource Mentes_11_3 = new ListBoxDataSource("3", "3 év");
+            public static ListBoxDataSource Mentes_10_4 = new ListBoxDataSource("4", "4 év");
+            public static ListBoxDataSource Mentes_09_5 = new ListBoxDataSource("5", "5 év");
+            public static ListBoxDataSource Mentes_08_6 = new ListBoxDataSource("6", "6 év");
+            public static ListBoxDataSource Mentes_07_7 = new ListBoxDataSource("7", "7 év");
+        }
+
+        public class IskolaiVegzettseg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Foiskola8 = new ListBoxDataSource("8", "Főiskola");
+            public static ListBoxDataSource Egyetem9 = new ListBoxDataSource("9", "Egyetem");
+        }
+
+        public class SzerzodesTipusaEgyebSzamf : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Felhasznalasi2 = new ListBoxDataSource("2", "Felhasználási szerződés");
+        }
+
+        public class BerezesiForma : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Ido1 = new ListBoxDataSource("1", "Időbér");
         }
     }
 }

@@ -28,11 +28,60 @@ namespace Ber
         {
             return d.HasValue ? d.Value.toStringSpecHu() : "";
         }
+
+        /// <summary>
+        /// Kerekítés egész forintra (fél forinttól felfelé)
+        /// </summary>
+        public static decimal Kerekit(this decimal d)
+        {
+            return System.Math.Round(d, 0, System.MidpointRounding.AwayFromZero);
+        }
+
+        public static decimal Kerekit(this decimal? d)
+        {
+            return (d ?? 0).Kerekit();
+        }
+
+        public static decimal HaNegativLegyenNulla(this decimal d)
+        {
+            return d < 0 ? 0 : d;
+        }
+
+        /// <summary>
+        /// Kerekítés egész forintra; üres érték üres marad
+        /// </summary>
+        public static decimal? KerekitNull(this decimal? d)
+        {
+            return d.HasValue ? d.Value.Kerekit() : (decimal?)null;
+        }
+
+        /// <summary>
+        /// Összeg magyar formában, szóközös ezres tagolással: "131 000"
+        /// </summary>
+        public static string toStringHu(this decimal d)
+        {
+            return d.ToString("#,0", new System.Globalization.NumberFormatInfo { NumberGroupSeparator = " " });
+        }
     }
 }
 
 namespace Ber.ClassExtensions
 {
+    /// <summary>
+    /// A kerekítés nem bővítő alakja (Ber.ClassExtensions.MyExtensions.Kerekit(x) hívásokhoz)
+    /// </summary>
+    public static class MyExtensions
+    {
+        public static decimal Kerekit(decimal d)
+        {
+            return Ber.MyExtensions.Kerekit(d);
+        }
+
+        public static decimal Kerekit(decimal? d)
+        {
+            return Ber.MyExtensions.Kerekit(d);
+        }
+    }
 }
 
 namespace ClassExtensions

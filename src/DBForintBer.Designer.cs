@@ -3025,6 +3025,10 @@ namespace Ber
         [DataMemberAttribute()]
         public Nullable<global::System.Decimal> KeziOraber { get { return _KeziOraber; } set { ReportPropertyChanging("KeziOraber"); _KeziOraber = StructuralObject.SetValidValue(value); ReportPropertyChanged("KeziOraber"); } }
         private Nullable<global::System.Decimal> _KeziOraber;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Decimal Nap { get { return _Nap; } set { ReportPropertyChanging("Nap"); _Nap = StructuralObject.SetValidValue(value); ReportPropertyChanged("Nap"); } }
+        private global::System.Decimal _Nap;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Decimal> KeziOsszeg { get { return _KeziOsszeg; } set { ReportPropertyChanging("KeziOsszeg"); _KeziOsszeg = StructuralObject.SetValidValue(value); ReportPropertyChanged("KeziOsszeg"); } }

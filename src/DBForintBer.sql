@@ -857,6 +857,7 @@ CREATE TABLE [SZBERPOT] (
     [ID] INTEGER PRIMARY KEY AUTOINCREMENT,
     [SZAMFAZON] int NOT NULL,
     [KeziOraber] decimal(18,4),
+    [Nap] decimal(18,4) NOT NULL DEFAULT 0,
     [KeziOsszeg] decimal(18,4),
     [Mertek] decimal(18,4),
     [MODDATE] datetime,

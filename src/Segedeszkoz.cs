@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Ber
@@ -106,5 +107,124 @@ namespace Ber
             decimal aranyos = ((alap ?? 0) + (gyer ?? 0) + (egyebAranyositando ?? 0)) * arany;
             return (int)Math.Floor(aranyos + 0.5m) + (elozoEv ?? 0) + (egyeb ?? 0);
         }
+
+        #region Dátumok, időszakok (számfejtés)
+        /// <summary>
+        /// Távoli jövőbeli dátum: a nyitott végű időszakok vége
+        /// </summary>
+        public static readonly DateTime TavoliJovo = new DateTime(9999, 12, 31);
+
+        /// <summary>
+        /// A számfejtési év adott hónapjának első napja
+        /// </summary>
+        public static DateTime HonapEleje(int honap)
+        {
+            return new DateTime(Globalis.SzamfejtesiEvInt, honap, 1);
+        }
+
+        /// <summary>
+        /// A számfejtési év adott hónapjának utolsó napja
+        /// </summary>
+        public static DateTime HonapVege(int honap)
+        {
+            return HonapEleje(honap).AddMonths(1).AddDays(-1);
+        }
+
+        public static DateTime Korabbi(this DateTime a, DateTime b)
+        {
+            return a < b ? a : b;
+        }
+
+        public static DateTime Kesobbi(this DateTime a, DateTime b)
+        {
+            return a > b ? a : b;
+        }
+
+        /// <summary>
+        /// Van-e közös nap a két időszakban; a hiányzó kezdet a távoli múlt, a hiányzó vég a távoli jövő
+        /// </summary>
+        public static bool VanAtfedesazIdoszakokKozott(DateTime? tol1, DateTime? ig1, DateTime? tol2, DateTime? ig2)
+        {
+            return (tol1 ?? DateTime.MinValue) <= (ig2 ?? TavoliJovo) && (tol2 ?? DateTime.MinValue) <= (ig1 ?? TavoliJovo);
+        }
+
+        /// <summary>
+        /// A két dátum közötti naptári napok száma, mindkét végét beleszámítva
+        /// </summary>
+        public static int NaptariNapokSzama(DateTime tol, DateTime ig)
+        {
+            return (int)(ig.Date - tol.Date).TotalDays + 1;
+        }
+
+        /// <summary>
+        /// Az időszak számfejtési évbe eső naptári napjainak aránya az év napjaihoz
+        /// </summary>
+        public static decimal NaptariNapAranyEv(DateTime tol, DateTime ig)
+        {
+            tol = Kesobbi(tol, Allando.EvElsoNapja);
+            ig = Korabbi(ig, Allando.EvUtolsoNapja);
+            return ig < tol ? 0 : (decimal)NaptariNapokSzama(tol, ig) / NaptariNapokSzama(Allando.EvElsoNapja, Allando.EvUtolsoNapja);
+        }
+
+        /// <summary>
+        /// Kerekítés egész forintra (fél forinttól felfelé)
+        /// </summary>
+        public static decimal Kerekit(decimal d)
+        {
+            return Math.Round(d, 0, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// Hány hónappal van a tol hónapja az ig hónapja előtt
+        /// </summary>
+        public static int MonthDifference(DateTime ig, DateTime tol)
+        {
+            return (ig.Year - tol.Year) * 12 + ig.Month - tol.Month;
+        }
+
+        public static bool EzVasarnap(int ev, int honap, int nap)
+        {
+            return new DateTime(ev, honap, nap).DayOfWeek == DayOfWeek.Sunday;
+        }
+
+        /// <summary>
+        /// A tol és ig között megkezdett évek száma (a betöltött évek, és ha utánuk még maradt nap, eggyel több)
+        /// </summary>
+        public static int MegkezdettEvKulonbseg(DateTime tol, DateTime ig)
+        {
+            int ev = ig.Year - tol.Year;
+            if (tol.AddYears(ev) > ig)
+                ev--;
+            return tol.AddYears(ev) < ig ? ev + 1 : ev;
+        }
+
+        /// <summary>
+        /// A jogviszony egy adata egy időszakban: Kezdet..Veg között az Ertek érvényes
+        /// </summary>
+        public class OsszefuzottHistory
+        {
+            public DateTime Kezdet;
+            public DateTime Veg;
+            public decimal Ertek;
+        }
+
+        /// <summary>
+        /// A heti munkaidő a tol..ig időszakban. A jogviszony a munkaidő változásait nem tárolja
+        /// (EMUNKAIDO-ban nincs érték), ezért egy szakasz a jogviszony heti munkaidejével.
+        /// </summary>
+        public static List<OsszefuzottHistory> OsszefuzMunkaido(JOGVISZONY jogviszony, DateTime tol, DateTime ig)
+        {
+            return new List<OsszefuzottHistory> { new OsszefuzottHistory { Kezdet = tol, Veg = ig, Ertek = jogviszony.HETIMIDO } };
+        }
+
+        /// <summary>
+        /// A havi bér a tol..ig időszakban: egy szakasz a jogviszony havi bérével (a korábbi bérek
+        /// EHAVIBER sorairól nem tudni, mettől érvényesek)
+        /// </summary>
+        public static List<OsszefuzottHistory> OsszefuzHaviBer(JOGVISZONY jogviszony, DateTime tol, DateTime ig)
+        {
+            return new List<OsszefuzottHistory> { new OsszefuzottHistory { Kezdet = tol, Veg = ig, Ertek = jogviszony.HAVIBER ?? 0 } };
+        }
+        #endregion
     }
 }

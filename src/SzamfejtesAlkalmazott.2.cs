@@ -312,7 +312,7 @@ namespace Ber
 
             // The nullable cast with ?? 0 yields 0 when no earlier payroll has matching rows.
             szDB.ElozolegKivettBetegszabadsagNapok = elozoSzamfejtesek.SelectMany(s => s.SZTAVOL).Where(ek => ek.TAVOKAZ == (byte)Allando.TavolletKaz.ElozolegBetegszabadsag).Sum(ek => (int?)(int)ek.NapokSzama) ?? 0;
-            szDB.ElozolegKivetBetegszabadsagKorrNapok = elozoSzamfejtesek.Sum(k => k.BetegszabadsagKorrekcioNap) ?? 0;
+            szDB.ElozolegKivetBetegszabadsagKorrNapok = elozoSzamfejtesek.Sum(k => (decimal?)k.BetegszabadsagKorrekcioNap) ?? 0;
             szDB.OsszesLehetsegesSzabadsag = KivehetoSzabadsagJogviszonybol();
 
             szDB.ElozolegKivettSzabadsagNapok = elozoSzamfejtesek.SelectMany(s => s.SZTAVOL).Where(ek => ek.TAVOKAZ == (byte)Allando.TavolletKaz.ElozolegSzabadsag).Sum(ek => (decimal?)ek.NapokSzama) ?? 0;

@@ -1,4 +1,4 @@
-using Adatbazis;
+using static Ber.Adatbazis;
 
 using System;
 using System.Collections.Generic;
@@ -349,7 +349,7 @@ namespace Ber
             }
             if (honapok.Count != 0)
             {
-                ret = DB.DbForintBer.SZAMFEJT.Where(s => s.JOGAZON == szDB.JOGAZON && s.AKTUALIS == true && s.HOKOZI == false && honapok.Contains((int)s.IDOSZAK)).Sum(s => s.TeljesitmenyBer) ?? 0;
+                ret = DB.DbForintBer.SZAMFEJT.Where(s => s.JOGAZON == szDB.JOGAZON && s.AKTUALIS == true && s.HOKOZI == false && honapok.Contains((int)s.IDOSZAK)).Sum(s => (decimal?)s.TeljesitmenyBer) ?? 0;
                 // The divisor is the number of months asked for, not the number of payroll rows
                 // found, so a missing month lowers the average.
                 ret = ret / honapok.Count;

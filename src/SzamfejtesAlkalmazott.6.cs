@@ -1,14 +1,7 @@
 using System;
 using System.Linq;
-using TXTextControl;
-using Adatbazis;
+using static Ber.Adatbazis;
 using System.Data.Entity;
-using BusinessLibrary.SzamfejtesUtils;
-using BusinessLibrary.SzamfejtesUtils.Tarsadalombiztositas;
-using BusinessLibrary.SzamfejtesUtils.SzemelyiJovedelemado;
-using utils;
-using Segedeszkozok;
-using Utils;
 
 namespace Ber
 {
@@ -513,8 +506,8 @@ namespace Ber
         /// </summary>
         protected int NemFizetettTavolletNapokSzama(DateTime tol, DateTime ig)
         {
-            tol = Adatbazis.Segedeszkoz.Korabbi(this.SzamfejtesVeg, tol);
-            ig = Adatbazis.Segedeszkoz.Kesobbi(this.SzamfejtesKezdet, ig);
+            tol = Segedeszkoz.Korabbi(this.SzamfejtesVeg, tol);
+            ig = Segedeszkoz.Kesobbi(this.SzamfejtesKezdet, ig);
             int Napok = 0;
             NaptarFrissit(SzamfejtesNaptar.NemFizetettTavollet, -1);
             for (int i = (tol.Day - 1); i <= ig.Day - 1; i++) // a nemfizetett távollét naptarba
@@ -576,7 +569,7 @@ namespace Ber
             string NaptarString = NaptarForm.NaptarStringbe(munkaegesunnepnapok);
             int kiesonapokSzama = 0;
             int i = 0;
-            while (i < Adatbazis.Segedeszkoz.HonapVege(honap).Day) 
+            while (i < Segedeszkoz.HonapVege(honap).Day) 
             {
                 if (
                     (i + 1) < SzamfejtesKezdet.Day  

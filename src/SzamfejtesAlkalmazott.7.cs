@@ -2,15 +2,13 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Xml.Serialization;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
-using Segedeszkoz;
 using System.Reflection;
 using ClassExtensions;
 
-using Selvotra.MyClasses;
 
 
 
@@ -26,7 +24,7 @@ namespace Ber
         /// total to one absence type, and null means all types. TolIgbolSzamol recounts the days
         /// from the TOL–IG range instead of using the stored day count.
         /// </summary>
-        public decimal FizetettTavolletNapokSzama(int? Azonosito, Boolean TolIgbolSzamol = false)
+        public decimal FizetettTavolletNapokSzama(int? Azonosito = null, Boolean TolIgbolSzamol = false)
         {
             decimal nedd2 = 0;
             var FizetettTavollet = szDB.SZTAVOL.Where(t => t.FIZETETT == true && t.TOL != 0);

@@ -1,4 +1,3 @@
-using ne.hu;
 using System;
 using System.Linq;
 using System.Data;
@@ -7,7 +6,7 @@ using log4net;
 
 namespace Ber
 {
-    public class SzamfejtesAlkalmazott : Szamfejtes
+    public partial class SzamfejtesAlkalmazott : Szamfejtes
     {
         private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 

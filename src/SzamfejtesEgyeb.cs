@@ -132,7 +132,7 @@ namespace Ber
 
       decimal SzocHoOsszeg = 0;
 
-            SzocHoAdoAlap = szDB.SZEJUT.Where(n => n.SzocialisHozAdoKoteles).Sum(n => n.KeziAdoAlap ?? n.AdoAlap) ?? 0;
+            SzocHoAdoAlap = szDB.SZEJUT.Where(n => n.SzocialisHozAdoKoteles).Sum(n => (decimal?)(n.KeziAdoAlap ?? n.AdoAlap)) ?? 0;
 
       // Under a usage contract only the fee share of the base is taxed at 27 percent. Example:
       // base 100000 and ratio 40 give 40000 and tax 10800.
@@ -356,7 +356,7 @@ namespace Ber
 
       // The threshold is tested against all current payrolls of the person in this month, not just
       // this one, summing only items liable to individual contributions.
-      legalizs = szfOsszevont.SelectMany(s => s.SZEJUT).Where(s => s.EgyeniJarulekKoteles == true).Sum(k => k.KeziAdoAlap ?? k.AdoAlap) ?? 0;
+      legalizs = szfOsszevont.SelectMany(s => s.SZEJUT).Where(s => s.EgyeniJarulekKoteles == true).Sum(k => (decimal?)(k.KeziAdoAlap ?? k.AdoAlap)) ?? 0;
 
       return (legalizs < legalizp);
     }
