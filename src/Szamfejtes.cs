@@ -101,7 +101,7 @@ namespace Ber
                 Type celTipus = Nullable.GetUnderlyingType(cel.PropertyType) ?? cel.PropertyType;
                 if ((Nullable.GetUnderlyingType(forras.PropertyType) ?? forras.PropertyType) != celTipus)
                     continue;
-                object ertek = forras.GetValue(j, null);
+                object ertek = forras.GetValue(j, null) ?? (celTipus == typeof(bool) ? (object)false : null);
                 if (ertek != null || !cel.PropertyType.IsValueType || Nullable.GetUnderlyingType(cel.PropertyType) != null)
                     cel.SetValue(szDB, ertek, null);
             }
@@ -123,8 +123,8 @@ namespace Ber
             szDB.HuzamosTavolletOk = j.TAVOK;
             szDB.HuzamosTavolletKezdet = j.TAVTOL;
             szDB.HuzamosTavolletVeg = j.TAVIG;
-            szDB.FEORSzam = j.FEORSZAM;
-            szDB.FEORSzamRegi = j.FEORREGI;
+            szDB.FEORSzam = j.FEORSZAM ?? "";
+            szDB.FEORSzamRegi = j.FEORREGI ?? "";
             szDB.IskolaszovetkezetiTag = j.ISKSZOVTAG ?? false;
             szDB.OsztonDijas = j.OSZTONDIJAS ?? false;
             szDB.EKHOSzerintAdozik = j.EKHOValasztasa ?? false;

@@ -261,8 +261,8 @@ namespace Ber
             osszeNapok = 0;
             tol = 0;
             ig = 0;
-            // An exit before the period means no notice-exemption time falls in this month.
-            if (szDB.Kilepes != null && szDB.Kilepes < szamfejtesKezdet)
+            // No exit, or an exit before the period, means no notice-exemption time falls in this month.
+            if (szDB.Kilepes == null || szDB.Kilepes < szamfejtesKezdet)
             {
                 return false;
             }
