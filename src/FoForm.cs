@@ -15,6 +15,7 @@ namespace Ber
 
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
+        public const int MenuSzamfejtes = 9, MenuBereloleg = 91, MenuSzamfejtesEgyszerusitett = 10, MenuSzamfejtesEgyeb = 11, MenuCegautoAdo = 12, MenuSzamfejtesTeszt = 13;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -62,6 +63,13 @@ namespace Ber
             MenuCsomopont(program.Nodes, "Megrendelés, regisztráció", MenuMegrendeles);
             MenuCsomopont(program.Nodes, "Adatmentés", MenuMentes);
             MenuCsomopont(program.Nodes, "Adatvisszatöltés", MenuVisszatoltes);
+            TreeNode szamfejtes = MenuCsomopont(menuForm.Nodes, "Számfejtés", MenuCsoport);
+            MenuCsomopont(szamfejtes.Nodes, "Alkalmazott havi számfejtése", MenuSzamfejtes);
+            MenuCsomopont(szamfejtes.Nodes, "Hó közi bérelőleg", MenuBereloleg);
+            MenuCsomopont(szamfejtes.Nodes, "Egyszerűsített foglalkoztatás", MenuSzamfejtesEgyszerusitett);
+            MenuCsomopont(szamfejtes.Nodes, "Egyéb kifizetés", MenuSzamfejtesEgyeb);
+            MenuCsomopont(szamfejtes.Nodes, "Cégautóadó", MenuCegautoAdo);
+            MenuCsomopont(szamfejtes.Nodes, "Számfejtés teszt", MenuSzamfejtesTeszt);
             menuForm.ExpandAll();
         }
 
@@ -185,6 +193,23 @@ namespace Ber
                     AdatokArchivalasaForm visszatoltes = new AdatokArchivalasaForm(false);
                     visszatoltes.BezarEvent += CegUjratoltese;
                     AblakMegnyitas(visszatoltes);
+                    break;
+                case MenuSzamfejtes:
+                case MenuBereloleg:
+                case MenuSzamfejtesEgyszerusitett:
+                case MenuSzamfejtesEgyeb:
+                    Szamfejtes.Tipus tipus = azon == MenuSzamfejtesEgyszerusitett ? Szamfejtes.Tipus.Egyszerusitett : azon == MenuSzamfejtesEgyeb ? Szamfejtes.Tipus.Egyeb : Szamfejtes.Tipus.Alkalmazott;
+                    SzamfejtesAlkalmazottForm szamfejtesForm = SzamfejtesAlkalmazottForm.Inditas(tipus, azon == MenuBereloleg);
+                    if (szamfejtesForm != null)
+                        AblakMegnyitas(szamfejtesForm);
+                    break;
+                case MenuCegautoAdo:
+                    MsgBox.Show(CegautoAdoKimutatas.Kimutatas(), "Cégautóadó", MsgBoxIcon.Information);
+                    break;
+                case MenuSzamfejtesTeszt:
+                    SzamfejtesTesztForm tesztForm = new SzamfejtesTesztForm();
+                    tesztForm.BezarEvent += CegUjratoltese;
+                    AblakMegnyitas(tesztForm);
                     break;
             }
         }

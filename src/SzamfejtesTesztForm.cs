@@ -14,9 +14,9 @@ using System.Linq.Expressions;
 using System.Reflection;
 using ClassExtensions;
 using System.Diagnostics;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace Ber
 {
@@ -1014,7 +1014,7 @@ namespace Ber
 
         private void RiportLink_Click(object sender, EventArgs e)
         {
-            string exeUtvonal = ClassExtensions.PathEx.GetDirectoryNameEx(Application.ExecutablePath);
+            string exeUtvonal = PathEx.GetDirectoryNameEx(Application.ExecutablePath);
             // Path.Combine returns an absolute path unchanged, so the box may hold either a full
             // path or a path relative to the program folder.
             string riportFileElerut = Path.Combine(exeUtvonal,RiportFileTextBox.Text);
@@ -1502,7 +1502,7 @@ namespace Ber
 
         private void RiportLink08_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string exeUtvonal = ClassExtensions.PathEx.GetDirectoryNameEx(Application.ExecutablePath);
+            string exeUtvonal = PathEx.GetDirectoryNameEx(Application.ExecutablePath);
             // Path.Combine returns an absolute path unchanged, so the box may hold either a full
             // path or a path relative to the program folder.
             string riportFileElerut = Path.Combine(exeUtvonal, RiportFile08TextBox.Text);
