@@ -285,9 +285,8 @@ namespace Ber
 
         public static void MasolEgyebJut2Szamf(EGYEBJUT egyebjut, ref SZEJUT szej)
         {
-            if (egyebjut == null)
-                return;
-            szej.Biztosito = egyebjut.Biztosito;
+            if (egyebjut != null)
+                szej.Biztosito = egyebjut.Biztosito;
             szej.SzamitasiMod = szej.SzamitasiMod ?? Allando.EgyebjutSzamitasiMod.Osszevon1;
             szej.OsszegSzamitasiMod = szej.OsszegSzamitasiMod ?? "";
         }

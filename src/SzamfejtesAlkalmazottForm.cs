@@ -414,6 +414,10 @@ namespace Ber
             if (jogviszony == null)
                 return null;
             short honap = (short)Globalis.AktualisHonapInt;
+            // A cég naptára: a napokat a NaptarForm a dátumokból adja, a hiányzó hónapok sorai itt jönnek létre
+            for (short h = 1; h <= 12; h++)
+                if (!Adatbazis.DB.vallalat.NAPTAR.Any(n => n.HONAP == h))
+                    Adatbazis.DB.vallalat.NAPTAR.Add(new NAPTAR { HONAP = h, EVSZAM = (short)Globalis.SzamfejtesiEvInt });
             if (berEloleg)
             {
                 Levonas levonas = ValasztoForm.Valaszt1("Bérelőleg levonása", Adatbazis.DB.DbForintBer.Levonas.ToList(), l => l.LEVNEV);
