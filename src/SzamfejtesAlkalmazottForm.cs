@@ -228,16 +228,20 @@ namespace Ber
         private void TetelekSzerkesztese<T>(string cim, EntityCollection<T> tetelek, Func<T, bool> szuro, Action<T> uj, params string[] mezok) where T : EntityObject, new()
         {
             List<T> eredeti = tetelek.Where(szuro).ToList();
-            BindingList<T> lista = new BindingList<T>(eredeti.ToList()) { AllowNew = true, AllowRemove = true };
+            BindingList<T> lista = new BindingList<T>(eredeti.ToList());
             using (Form f = new Form { Text = cim, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(640, 300) })
             {
-                DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, DataSource = lista };
+                DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, DataSource = lista };
                 foreach (string mezo in mezok)
                     grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = mezo, HeaderText = mezo });
                 Button ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                Button ujSor = new Button { Text = "Új sor", Dock = DockStyle.Bottom };
+                Button torles = new Button { Text = "Törlés", Dock = DockStyle.Bottom };
+                ujSor.Click += (s, e) => lista.Add(new T());
+                torles.Click += (s, e) => { if (grid.CurrentRow != null) lista.RemoveAt(grid.CurrentRow.Index); };
+                f.FormClosing += (s, e) => { grid.EndEdit(); grid.CurrentCell = null; };
                 f.Controls.Add(grid);
-                f.Controls.Add(ok);
-                f.AcceptButton = ok;
+                f.Controls.AddRange(new Control[] { torles, ujSor, ok });
                 if (f.ShowDialog(this) != DialogResult.OK)
                     return;
             }
