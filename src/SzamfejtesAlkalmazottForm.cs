@@ -413,6 +413,8 @@ namespace Ber
         /// </summary>
         public static SzamfejtesAlkalmazottForm Inditas(Szamfejtes.Tipus tipus, bool berEloleg)
         {
+            if (Adatbazis.DB.vallalat == null)
+                return null;
             JOGVISZONY jogviszony = ValasztoForm.Valaszt1("Jogviszony választása", Adatbazis.DB.Jogviszonyok(tipus, true),
                 j => j.SZEMELY.VEZNEV + " " + j.SZEMELY.UTONEV + " (" + j.JOGAZON + ")");
             if (jogviszony == null)
