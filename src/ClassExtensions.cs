@@ -3,7 +3,7 @@ namespace Ber
     /// <summary>
     /// Bővítő metódusok
     /// </summary>
-    public static partial class MyExtensions
+    public static class MyExtensions
     {
         /// <summary>
         /// A szöveg első legfeljebb hossz karaktere
@@ -28,21 +28,33 @@ namespace Ber
         {
             return d.HasValue ? d.Value.toStringSpecHu() : "";
         }
-    }
-}
 
-namespace Ber.ClassExtensions
-{
-}
+        /// <summary>
+        /// Kerekítés egész forintra (fél forinttól felfelé)
+        /// </summary>
+        public static decimal Kerekit(this decimal d)
+        {
+            return System.Math.Round(d, 0, System.MidpointRounding.AwayFromZero);
+        }
 
-namespace ClassExtensions
-{
-}
+        public static decimal Kerekit(this decimal? d)
+        {
+            return (d ?? 0).Kerekit();
+        }
 
-namespace Ber
-{
-    public static partial class MyExtensions
-    {
+        public static decimal HaNegativLegyenNulla(this decimal d)
+        {
+            return d < 0 ? 0 : d;
+        }
+
+        /// <summary>
+        /// Kerekítés egész forintra; üres érték üres marad
+        /// </summary>
+        public static decimal? KerekitNull(this decimal? d)
+        {
+            return d.HasValue ? d.Value.Kerekit() : (decimal?)null;
+        }
+
         /// <summary>
         /// Összeg magyar formában: tizedes vesszővel, tagolt: ezres csoportokban szóközzel; szelesseg: balról szóközzel kitöltve
         /// </summary>
@@ -56,13 +68,7 @@ namespace Ber
         {
             return (d ?? 0).toStringHu(szelesseg, tizedes, tagolt);
         }
-    }
-}
 
-namespace Ber
-{
-    public static partial class MyExtensions
-    {
         /// <summary>
         /// Legfeljebb hossz karakter; null helyett üres szöveg
         /// </summary>
@@ -73,21 +79,25 @@ namespace Ber
     }
 }
 
-namespace Ber
+namespace Ber.ClassExtensions
 {
-    public static partial class MyExtensions
+    /// <summary>
+    /// A kerekítés nem bővítő alakja (Ber.ClassExtensions.MyExtensions.Kerekit(x) hívásokhoz)
+    /// </summary>
+    public static class MyExtensions
     {
-        /// <summary>
-        /// Egész forintra kerekítés (a fél felfelé)
-        /// </summary>
-        public static decimal Kerekit(this decimal d)
+        public static decimal Kerekit(decimal d)
         {
-            return System.Math.Round(d, 0, System.MidpointRounding.AwayFromZero);
+            return Ber.MyExtensions.Kerekit(d);
         }
 
-        public static decimal HaNegativLegyenNulla(this decimal d)
+        public static decimal Kerekit(decimal? d)
         {
-            return d < 0 ? 0 : d;
+            return Ber.MyExtensions.Kerekit(d);
         }
     }
+}
+
+namespace ClassExtensions
+{
 }

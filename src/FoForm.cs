@@ -15,6 +15,7 @@ namespace Ber
 
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
+        public const int MenuSzamfejtes = 9, MenuBereloleg = 91, MenuSzamfejtesEgyszerusitett = 10, MenuSzamfejtesEgyeb = 11, MenuCegautoAdo = 12, MenuSzamfejtesTeszt = 13;
         public const int MenuSzabadsagHavi = 15, MenuSzabadsagOsszesito = 16, MenuSzemelyek = 17, MenuTBKifizetohelyi = 20;
         public const int MenuElektronikusUtalas = 30;
         public const int MenuBejelentesIgazolas = 22;
@@ -66,6 +67,13 @@ namespace Ber
             MenuCsomopont(program.Nodes, "Megrendelés, regisztráció", MenuMegrendeles);
             MenuCsomopont(program.Nodes, "Adatmentés", MenuMentes);
             MenuCsomopont(program.Nodes, "Adatvisszatöltés", MenuVisszatoltes);
+            TreeNode szamfejtes = MenuCsomopont(menuForm.Nodes, "Számfejtés", MenuCsoport);
+            MenuCsomopont(szamfejtes.Nodes, "Alkalmazott havi számfejtése", MenuSzamfejtes);
+            MenuCsomopont(szamfejtes.Nodes, "Hó közi bérelőleg", MenuBereloleg);
+            MenuCsomopont(szamfejtes.Nodes, "Egyszerűsített foglalkoztatás", MenuSzamfejtesEgyszerusitett);
+            MenuCsomopont(szamfejtes.Nodes, "Egyéb kifizetés", MenuSzamfejtesEgyeb);
+            MenuCsomopont(szamfejtes.Nodes, "Cégautóadó", MenuCegautoAdo);
+            MenuCsomopont(szamfejtes.Nodes, "Számfejtés teszt", MenuSzamfejtesTeszt);
             TreeNode riportok = MenuCsomopont(menuForm.Nodes, "Riportok", MenuCsoport);
             MenuCsomopont(riportok.Nodes, "Szabadság havi bontás", MenuSzabadsagHavi);
             MenuCsomopont(riportok.Nodes, "Szabadság összesítő", MenuSzabadsagOsszesito);
@@ -197,6 +205,23 @@ namespace Ber
                     AdatokArchivalasaForm visszatoltes = new AdatokArchivalasaForm(false);
                     visszatoltes.BezarEvent += CegUjratoltese;
                     AblakMegnyitas(visszatoltes);
+                    break;
+                case MenuSzamfejtes:
+                case MenuBereloleg:
+                case MenuSzamfejtesEgyszerusitett:
+                case MenuSzamfejtesEgyeb:
+                    Szamfejtes.Tipus tipus = azon == MenuSzamfejtesEgyszerusitett ? Szamfejtes.Tipus.Egyszerusitett : azon == MenuSzamfejtesEgyeb ? Szamfejtes.Tipus.Egyeb : Szamfejtes.Tipus.Alkalmazott;
+                    SzamfejtesAlkalmazottForm szamfejtesForm = SzamfejtesAlkalmazottForm.Inditas(tipus, azon == MenuBereloleg);
+                    if (szamfejtesForm != null)
+                        AblakMegnyitas(szamfejtesForm);
+                    break;
+                case MenuCegautoAdo:
+                    MsgBox.Show(CegautoAdoKimutatas.Kimutatas(), "Cégautóadó", MsgBoxIcon.Information);
+                    break;
+                case MenuSzamfejtesTeszt:
+                    SzamfejtesTesztForm tesztForm = new SzamfejtesTesztForm();
+                    tesztForm.BezarEvent += CegUjratoltese;
+                    AblakMegnyitas(tesztForm);
                     break;
                 case MenuSzabadsagHavi:
                     AblakMegnyitas(new RiportForm(szoveg, f => new SzabadsagHaviBontasRiport(f.Koltseghelyenkent, f.CsakAktivak) { TavolletAzon = f.TavolletAzon }, true, true));
