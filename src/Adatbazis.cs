@@ -257,6 +257,18 @@ namespace Ber
         {
             return AktualisSzamfejtesek(tolHo, igHo).Where(sz => sz.JOGVISZONY.SZEMELYAZ == szemelyaz);
         }
+
+        /// <summary>
+        /// A kiválasztott cég aktuális hónapjának számfejtései (a számfejtés lista szerint), rendezve;
+        /// berelolegek, osszes: mint AktualisSzamfejtesek. Csak az alapértelmezett csoportosítás
+        /// (nincs) és rendezés (név, jogviszony) ismert.
+        /// </summary>
+        public IEnumerable<SZAMFEJT> Szamfejtesek(short csoportositas, short rendezes, bool berelolegek, bool osszes)
+        {
+            short honap = (short)Globalis.AktualisHonapInt;
+            return AktualisSzamfejtesek(honap, honap, berelolegek, osszes)
+                .OrderBy(sz => sz.JOGVISZONY.SZEMELY.VEZNEV).ThenBy(sz => sz.JOGVISZONY.SZEMELY.UTONEV).ThenBy(sz => sz.JOGAZON).ToList();
+        }
         #endregion
 
         /// <summary>
@@ -283,5 +295,17 @@ namespace Ber
             }
             DbForintBer.DeleteObject(entitas);
         }
+    }
+}
+
+namespace Ber
+{
+    /// <summary>
+    /// A számfejtés lista csoportosítása és rendezése
+    /// </summary>
+    enum ENUMFUNC
+    {
+        SzamFejtCsoportositasDefault = 0,
+        SzamFejtRendezDefault = 0
     }
 }

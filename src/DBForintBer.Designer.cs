@@ -511,6 +511,22 @@ namespace Ber
         private global::System.String _SZULHELY;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
+        public global::System.String VEZNEV { get { return _VEZNEV; } set { ReportPropertyChanging("VEZNEV"); _VEZNEV = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("VEZNEV"); } }
+        private global::System.String _VEZNEV;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String UTONEV { get { return _UTONEV; } set { ReportPropertyChanging("UTONEV"); _UTONEV = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("UTONEV"); } }
+        private global::System.String _UTONEV;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String AVEZNEV { get { return _AVEZNEV; } set { ReportPropertyChanging("AVEZNEV"); _AVEZNEV = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("AVEZNEV"); } }
+        private global::System.String _AVEZNEV;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String AUTONEV { get { return _AUTONEV; } set { ReportPropertyChanging("AUTONEV"); _AUTONEV = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("AUTONEV"); } }
+        private global::System.String _AUTONEV;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
         public Nullable<global::System.DateTime> SZULIDO { get { return _SZULIDO; } set { ReportPropertyChanging("SZULIDO"); _SZULIDO = StructuralObject.SetValidValue(value); ReportPropertyChanged("SZULIDO"); } }
         private Nullable<global::System.DateTime> _SZULIDO;
 
@@ -3594,18 +3610,18 @@ namespace Ber
         [DataMemberAttribute()]
         public global::System.String CsKedvMegoszt2Nev { get { return _CsKedvMegoszt2Nev; } set { ReportPropertyChanging("CsKedvMegoszt2Nev"); _CsKedvMegoszt2Nev = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("CsKedvMegoszt2Nev"); } }
         private global::System.String _CsKedvMegoszt2Nev;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> ErvKivantCsJarKedvOsszeg { get { return _ErvKivantCsJarKedvOsszeg; } set { ReportPropertyChanging("ErvKivantCsJarKedvOsszeg"); _ErvKivantCsJarKedvOsszeg = StructuralObject.SetValidValue(value); ReportPropertyChanged("ErvKivantCsJarKedvOsszeg"); } }
-        private Nullable<global::System.Decimal> _ErvKivantCsJarKedvOsszeg;
+        public global::System.Decimal ErvKivantCsJarKedvOsszeg { get { return _ErvKivantCsJarKedvOsszeg; } set { ReportPropertyChanging("ErvKivantCsJarKedvOsszeg"); _ErvKivantCsJarKedvOsszeg = StructuralObject.SetValidValue(value); ReportPropertyChanged("ErvKivantCsJarKedvOsszeg"); } }
+        private global::System.Decimal _ErvKivantCsJarKedvOsszeg;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Jelleg { get { return _Jelleg; } set { ReportPropertyChanging("Jelleg"); _Jelleg = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("Jelleg"); } }
         private global::System.String _Jelleg;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> JoszErvCsJarKedv { get { return _JoszErvCsJarKedv; } set { ReportPropertyChanging("JoszErvCsJarKedv"); _JoszErvCsJarKedv = StructuralObject.SetValidValue(value); ReportPropertyChanged("JoszErvCsJarKedv"); } }
-        private Nullable<global::System.Decimal> _JoszErvCsJarKedv;
+        public global::System.Decimal JoszErvCsJarKedv { get { return _JoszErvCsJarKedv; } set { ReportPropertyChanging("JoszErvCsJarKedv"); _JoszErvCsJarKedv = StructuralObject.SetValidValue(value); ReportPropertyChanged("JoszErvCsJarKedv"); } }
+        private global::System.Decimal _JoszErvCsJarKedv;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal LakasKedvAlap { get { return _LakasKedvAlap; } set { ReportPropertyChanging("LakasKedvAlap"); _LakasKedvAlap = StructuralObject.SetValidValue(value); ReportPropertyChanged("LakasKedvAlap"); } }
@@ -3630,22 +3646,22 @@ namespace Ber
         [DataMemberAttribute()]
         public Nullable<global::System.Boolean> M29_MgOstermelo { get { return _M29_MgOstermelo; } set { ReportPropertyChanging("M29_MgOstermelo"); _M29_MgOstermelo = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_MgOstermelo"); } }
         private Nullable<global::System.Boolean> _M29_MgOstermelo;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_mgost_15EHOAlap { get { return _M29_mgost_15EHOAlap; } set { ReportPropertyChanging("M29_mgost_15EHOAlap"); _M29_mgost_15EHOAlap = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_15EHOAlap"); } }
-        private Nullable<global::System.Decimal> _M29_mgost_15EHOAlap;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Decimal M29_mgost_15EHOAlap { get { return _M29_mgost_15EHOAlap; } set { ReportPropertyChanging("M29_mgost_15EHOAlap"); _M29_mgost_15EHOAlap = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_15EHOAlap"); } }
+        private global::System.Decimal _M29_mgost_15EHOAlap;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_mgost_15EHOBefiz { get { return _M29_mgost_15EHOBefiz; } set { ReportPropertyChanging("M29_mgost_15EHOBefiz"); _M29_mgost_15EHOBefiz = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_15EHOBefiz"); } }
-        private Nullable<global::System.Decimal> _M29_mgost_15EHOBefiz;
+        public global::System.Decimal M29_mgost_15EHOBefiz { get { return _M29_mgost_15EHOBefiz; } set { ReportPropertyChanging("M29_mgost_15EHOBefiz"); _M29_mgost_15EHOBefiz = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_15EHOBefiz"); } }
+        private global::System.Decimal _M29_mgost_15EHOBefiz;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Boolean> M29_mgost_atalanyadozas { get { return _M29_mgost_atalanyadozas; } set { ReportPropertyChanging("M29_mgost_atalanyadozas"); _M29_mgost_atalanyadozas = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_atalanyadozas"); } }
         private Nullable<global::System.Boolean> _M29_mgost_atalanyadozas;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_mgost_Bevetel { get { return _M29_mgost_Bevetel; } set { ReportPropertyChanging("M29_mgost_Bevetel"); _M29_mgost_Bevetel = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_Bevetel"); } }
-        private Nullable<global::System.Decimal> _M29_mgost_Bevetel;
+        public global::System.Decimal M29_mgost_Bevetel { get { return _M29_mgost_Bevetel; } set { ReportPropertyChanging("M29_mgost_Bevetel"); _M29_mgost_Bevetel = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_Bevetel"); } }
+        private global::System.Decimal _M29_mgost_Bevetel;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String M29_mgost_CsalGazdSzam { get { return _M29_mgost_CsalGazdSzam; } set { ReportPropertyChanging("M29_mgost_CsalGazdSzam"); _M29_mgost_CsalGazdSzam = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("M29_mgost_CsalGazdSzam"); } }
@@ -3654,34 +3670,34 @@ namespace Ber
         [DataMemberAttribute()]
         public global::System.String M29_mgost_Igsz { get { return _M29_mgost_Igsz; } set { ReportPropertyChanging("M29_mgost_Igsz"); _M29_mgost_Igsz = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("M29_mgost_Igsz"); } }
         private global::System.String _M29_mgost_Igsz;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_mgost_jarulekalap { get { return _M29_mgost_jarulekalap; } set { ReportPropertyChanging("M29_mgost_jarulekalap"); _M29_mgost_jarulekalap = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_jarulekalap"); } }
-        private Nullable<global::System.Decimal> _M29_mgost_jarulekalap;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Decimal M29_mgost_jarulekalap { get { return _M29_mgost_jarulekalap; } set { ReportPropertyChanging("M29_mgost_jarulekalap"); _M29_mgost_jarulekalap = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_jarulekalap"); } }
+        private global::System.Decimal _M29_mgost_jarulekalap;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_mgost_koltseg { get { return _M29_mgost_koltseg; } set { ReportPropertyChanging("M29_mgost_koltseg"); _M29_mgost_koltseg = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_koltseg"); } }
-        private Nullable<global::System.Decimal> _M29_mgost_koltseg;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Decimal M29_mgost_koltseg { get { return _M29_mgost_koltseg; } set { ReportPropertyChanging("M29_mgost_koltseg"); _M29_mgost_koltseg = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_koltseg"); } }
+        private global::System.Decimal _M29_mgost_koltseg;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_mgost_tamogatasEgyeb { get { return _M29_mgost_tamogatasEgyeb; } set { ReportPropertyChanging("M29_mgost_tamogatasEgyeb"); _M29_mgost_tamogatasEgyeb = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_tamogatasEgyeb"); } }
-        private Nullable<global::System.Decimal> _M29_mgost_tamogatasEgyeb;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Decimal M29_mgost_tamogatasEgyeb { get { return _M29_mgost_tamogatasEgyeb; } set { ReportPropertyChanging("M29_mgost_tamogatasEgyeb"); _M29_mgost_tamogatasEgyeb = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_tamogatasEgyeb"); } }
+        private global::System.Decimal _M29_mgost_tamogatasEgyeb;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_mgost_tamogatasTerulet { get { return _M29_mgost_tamogatasTerulet; } set { ReportPropertyChanging("M29_mgost_tamogatasTerulet"); _M29_mgost_tamogatasTerulet = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_tamogatasTerulet"); } }
-        private Nullable<global::System.Decimal> _M29_mgost_tamogatasTerulet;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Decimal M29_mgost_tamogatasTerulet { get { return _M29_mgost_tamogatasTerulet; } set { ReportPropertyChanging("M29_mgost_tamogatasTerulet"); _M29_mgost_tamogatasTerulet = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_mgost_tamogatasTerulet"); } }
+        private global::System.Decimal _M29_mgost_tamogatasTerulet;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_nyugmegsz_kifizeztes { get { return _M29_nyugmegsz_kifizeztes; } set { ReportPropertyChanging("M29_nyugmegsz_kifizeztes"); _M29_nyugmegsz_kifizeztes = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugmegsz_kifizeztes"); } }
-        private Nullable<global::System.Decimal> _M29_nyugmegsz_kifizeztes;
+        public global::System.Decimal M29_nyugmegsz_kifizeztes { get { return _M29_nyugmegsz_kifizeztes; } set { ReportPropertyChanging("M29_nyugmegsz_kifizeztes"); _M29_nyugmegsz_kifizeztes = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugmegsz_kifizeztes"); } }
+        private global::System.Decimal _M29_nyugmegsz_kifizeztes;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Boolean> M29_nyugmegsz_nemTagja { get { return _M29_nyugmegsz_nemTagja; } set { ReportPropertyChanging("M29_nyugmegsz_nemTagja"); _M29_nyugmegsz_nemTagja = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugmegsz_nemTagja"); } }
         private Nullable<global::System.Boolean> _M29_nyugmegsz_nemTagja;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_nyugmegsz_osszevont_adoalap_osszeg { get { return _M29_nyugmegsz_osszevont_adoalap_osszeg; } set { ReportPropertyChanging("M29_nyugmegsz_osszevont_adoalap_osszeg"); _M29_nyugmegsz_osszevont_adoalap_osszeg = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugmegsz_osszevont_adoalap_osszeg"); } }
-        private Nullable<global::System.Decimal> _M29_nyugmegsz_osszevont_adoalap_osszeg;
+        public global::System.Decimal M29_nyugmegsz_osszevont_adoalap_osszeg { get { return _M29_nyugmegsz_osszevont_adoalap_osszeg; } set { ReportPropertyChanging("M29_nyugmegsz_osszevont_adoalap_osszeg"); _M29_nyugmegsz_osszevont_adoalap_osszeg = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugmegsz_osszevont_adoalap_osszeg"); } }
+        private global::System.Decimal _M29_nyugmegsz_osszevont_adoalap_osszeg;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String M29_nyugmegsz_PenztarAdoszam { get { return _M29_nyugmegsz_PenztarAdoszam; } set { ReportPropertyChanging("M29_nyugmegsz_PenztarAdoszam"); _M29_nyugmegsz_PenztarAdoszam = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("M29_nyugmegsz_PenztarAdoszam"); } }
@@ -3702,18 +3718,18 @@ namespace Ber
         [DataMemberAttribute()]
         public global::System.String M29_nyugszerz_adozoSzmalaszam { get { return _M29_nyugszerz_adozoSzmalaszam; } set { ReportPropertyChanging("M29_nyugszerz_adozoSzmalaszam"); _M29_nyugszerz_adozoSzmalaszam = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("M29_nyugszerz_adozoSzmalaszam"); } }
         private global::System.String _M29_nyugszerz_adozoSzmalaszam;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_nyugszerz_befiz20 { get { return _M29_nyugszerz_befiz20; } set { ReportPropertyChanging("M29_nyugszerz_befiz20"); _M29_nyugszerz_befiz20 = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugszerz_befiz20"); } }
-        private Nullable<global::System.Decimal> _M29_nyugszerz_befiz20;
+        public global::System.Decimal M29_nyugszerz_befiz20 { get { return _M29_nyugszerz_befiz20; } set { ReportPropertyChanging("M29_nyugszerz_befiz20"); _M29_nyugszerz_befiz20 = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugszerz_befiz20"); } }
+        private global::System.Decimal _M29_nyugszerz_befiz20;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Boolean> M29_nyugszerz_nemRendelkezik { get { return _M29_nyugszerz_nemRendelkezik; } set { ReportPropertyChanging("M29_nyugszerz_nemRendelkezik"); _M29_nyugszerz_nemRendelkezik = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugszerz_nemRendelkezik"); } }
         private Nullable<global::System.Boolean> _M29_nyugszerz_nemRendelkezik;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_nyugszerz_osszevont_adoalap { get { return _M29_nyugszerz_osszevont_adoalap; } set { ReportPropertyChanging("M29_nyugszerz_osszevont_adoalap"); _M29_nyugszerz_osszevont_adoalap = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugszerz_osszevont_adoalap"); } }
-        private Nullable<global::System.Decimal> _M29_nyugszerz_osszevont_adoalap;
+        public global::System.Decimal M29_nyugszerz_osszevont_adoalap { get { return _M29_nyugszerz_osszevont_adoalap; } set { ReportPropertyChanging("M29_nyugszerz_osszevont_adoalap"); _M29_nyugszerz_osszevont_adoalap = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_nyugszerz_osszevont_adoalap"); } }
+        private global::System.Decimal _M29_nyugszerz_osszevont_adoalap;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String M29_nyugszerz_penztarAdoszam { get { return _M29_nyugszerz_penztarAdoszam; } set { ReportPropertyChanging("M29_nyugszerz_penztarAdoszam"); _M29_nyugszerz_penztarAdoszam = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("M29_nyugszerz_penztarAdoszam"); } }
@@ -3730,10 +3746,10 @@ namespace Ber
         [DataMemberAttribute()]
         public global::System.String M29_nyugszerz_SzerzSzam { get { return _M29_nyugszerz_SzerzSzam; } set { ReportPropertyChanging("M29_nyugszerz_SzerzSzam"); _M29_nyugszerz_SzerzSzam = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("M29_nyugszerz_SzerzSzam"); } }
         private global::System.String _M29_nyugszerz_SzerzSzam;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_onk_befiz_20 { get { return _M29_onk_befiz_20; } set { ReportPropertyChanging("M29_onk_befiz_20"); _M29_onk_befiz_20 = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_onk_befiz_20"); } }
-        private Nullable<global::System.Decimal> _M29_onk_befiz_20;
+        public global::System.Decimal M29_onk_befiz_20 { get { return _M29_onk_befiz_20; } set { ReportPropertyChanging("M29_onk_befiz_20"); _M29_onk_befiz_20 = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_onk_befiz_20"); } }
+        private global::System.Decimal _M29_onk_befiz_20;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal M29_onk_egbizt_befiz_20 { get { return _M29_onk_egbizt_befiz_20; } set { ReportPropertyChanging("M29_onk_egbizt_befiz_20"); _M29_onk_egbizt_befiz_20 = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_onk_egbizt_befiz_20"); } }
@@ -3750,10 +3766,10 @@ namespace Ber
         [DataMemberAttribute()]
         public Nullable<global::System.Boolean> M29_onk_nemTagja { get { return _M29_onk_nemTagja; } set { ReportPropertyChanging("M29_onk_nemTagja"); _M29_onk_nemTagja = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_onk_nemTagja"); } }
         private Nullable<global::System.Boolean> _M29_onk_nemTagja;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> M29_onk_osszevont_adoalap_osszeg { get { return _M29_onk_osszevont_adoalap_osszeg; } set { ReportPropertyChanging("M29_onk_osszevont_adoalap_osszeg"); _M29_onk_osszevont_adoalap_osszeg = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_onk_osszevont_adoalap_osszeg"); } }
-        private Nullable<global::System.Decimal> _M29_onk_osszevont_adoalap_osszeg;
+        public global::System.Decimal M29_onk_osszevont_adoalap_osszeg { get { return _M29_onk_osszevont_adoalap_osszeg; } set { ReportPropertyChanging("M29_onk_osszevont_adoalap_osszeg"); _M29_onk_osszevont_adoalap_osszeg = StructuralObject.SetValidValue(value); ReportPropertyChanged("M29_onk_osszevont_adoalap_osszeg"); } }
+        private global::System.Decimal _M29_onk_osszevont_adoalap_osszeg;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String M29_onk_penztarAdoszam { get { return _M29_onk_penztarAdoszam; } set { ReportPropertyChanging("M29_onk_penztarAdoszam"); _M29_onk_penztarAdoszam = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("M29_onk_penztarAdoszam"); } }
@@ -3798,10 +3814,10 @@ namespace Ber
         [DataMemberAttribute()]
         public global::System.Int32 SZEMELYAZ { get { return _SZEMELYAZ; } set { ReportPropertyChanging("SZEMELYAZ"); _SZEMELYAZ = StructuralObject.SetValidValue(value); ReportPropertyChanged("SZEMELYAZ"); } }
         private global::System.Int32 _SZEMELYAZ;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> TandijKedv { get { return _TandijKedv; } set { ReportPropertyChanging("TandijKedv"); _TandijKedv = StructuralObject.SetValidValue(value); ReportPropertyChanged("TandijKedv"); } }
-        private Nullable<global::System.Decimal> _TandijKedv;
+        public global::System.Decimal TandijKedv { get { return _TandijKedv; } set { ReportPropertyChanging("TandijKedv"); _TandijKedv = StructuralObject.SetValidValue(value); ReportPropertyChanged("TandijKedv"); } }
+        private global::System.Decimal _TandijKedv;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Boolean VanHozottAdat { get { return _VanHozottAdat; } set { ReportPropertyChanging("VanHozottAdat"); _VanHozottAdat = StructuralObject.SetValidValue(value); ReportPropertyChanged("VanHozottAdat"); } }
@@ -3822,14 +3838,14 @@ namespace Ber
         [DataMemberAttribute()]
         public Nullable<global::System.DateTime> Varandos2TolDatum { get { return _Varandos2TolDatum; } set { ReportPropertyChanging("Varandos2TolDatum"); _Varandos2TolDatum = StructuralObject.SetValidValue(value); ReportPropertyChanged("Varandos2TolDatum"); } }
         private Nullable<global::System.DateTime> _Varandos2TolDatum;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> Varoandos1MagazatSzam { get { return _Varoandos1MagazatSzam; } set { ReportPropertyChanging("Varoandos1MagazatSzam"); _Varoandos1MagazatSzam = StructuralObject.SetValidValue(value); ReportPropertyChanged("Varoandos1MagazatSzam"); } }
-        private Nullable<global::System.Decimal> _Varoandos1MagazatSzam;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Decimal Varoandos1MagazatSzam { get { return _Varoandos1MagazatSzam; } set { ReportPropertyChanging("Varoandos1MagazatSzam"); _Varoandos1MagazatSzam = StructuralObject.SetValidValue(value); ReportPropertyChanged("Varoandos1MagazatSzam"); } }
+        private global::System.Decimal _Varoandos1MagazatSzam;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> Varoandos2MagazatSzam { get { return _Varoandos2MagazatSzam; } set { ReportPropertyChanging("Varoandos2MagazatSzam"); _Varoandos2MagazatSzam = StructuralObject.SetValidValue(value); ReportPropertyChanged("Varoandos2MagazatSzam"); } }
-        private Nullable<global::System.Decimal> _Varoandos2MagazatSzam;
+        public global::System.Decimal Varoandos2MagazatSzam { get { return _Varoandos2MagazatSzam; } set { ReportPropertyChanging("Varoandos2MagazatSzam"); _Varoandos2MagazatSzam = StructuralObject.SetValidValue(value); ReportPropertyChanged("Varoandos2MagazatSzam"); } }
+        private global::System.Decimal _Varoandos2MagazatSzam;
 
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]

@@ -15,6 +15,7 @@ namespace Ber
 
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
+        public const int MenuNyomtatvany53 = 25, MenuNyomtatvanyM29 = 26, MenuNyomtatvanyTarifaAdat = 28;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -62,6 +63,10 @@ namespace Ber
             MenuCsomopont(program.Nodes, "Megrendelés, regisztráció", MenuMegrendeles);
             MenuCsomopont(program.Nodes, "Adatmentés", MenuMentes);
             MenuCsomopont(program.Nodes, "Adatvisszatöltés", MenuVisszatoltes);
+            TreeNode nyomtatvanyok = MenuCsomopont(menuForm.Nodes, "Nyomtatványok", MenuCsoport);
+            MenuCsomopont(nyomtatvanyok.Nodes, "53-as SZJA bevallás", MenuNyomtatvany53);
+            MenuCsomopont(nyomtatvanyok.Nodes, "M29 munkáltatói adómegállapítás", MenuNyomtatvanyM29);
+            MenuCsomopont(nyomtatvanyok.Nodes, "Bértarifa adatszolgáltatás", MenuNyomtatvanyTarifaAdat);
             menuForm.ExpandAll();
         }
 
@@ -185,6 +190,17 @@ namespace Ber
                     AdatokArchivalasaForm visszatoltes = new AdatokArchivalasaForm(false);
                     visszatoltes.BezarEvent += CegUjratoltese;
                     AblakMegnyitas(visszatoltes);
+                    break;
+                case MenuNyomtatvany53:
+                    OsForm nyomtatvany53 = NyomtatvanyKeszitoForm.Nyomtatvany53();
+                    if (nyomtatvany53 != null)
+                        AblakMegnyitas(nyomtatvany53);
+                    break;
+                case MenuNyomtatvanyM29:
+                    AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyM29());
+                    break;
+                case MenuNyomtatvanyTarifaAdat:
+                    AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyTarifaAdat());
                     break;
             }
         }

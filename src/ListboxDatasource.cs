@@ -33,6 +33,8 @@ namespace Ber
             }
             return -1;
         }
+
+        public override string ToString() => Azon;
         
     }
 

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.IO;
 using ClassExtensions;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 
 namespace Ber

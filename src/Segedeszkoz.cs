@@ -106,5 +106,55 @@ namespace Ber
             decimal aranyos = ((alap ?? 0) + (gyer ?? 0) + (egyebAranyositando ?? 0)) * arany;
             return (int)Math.Floor(aranyos + 0.5m) + (elozoEv ?? 0) + (egyeb ?? 0);
         }
+
+        public enum NevTipus { Mostani, Anyja, Szuletesi }
+
+        /// <summary>
+        /// A személy teljes neve: mostani (titulussal), anyja vagy születési neve
+        /// </summary>
+        public static string TeljesNev(SZEMELY sz, NevTipus tipus = NevTipus.Mostani)
+        {
+            if (tipus == NevTipus.Anyja)
+                return NevOsszefuz(sz.AVEZNEV, sz.AUTONEV);
+            if (tipus == NevTipus.Szuletesi)
+                return NevOsszefuz(sz.LVEZNEV, sz.LUTONEV);
+            return NevOsszefuz(sz.TITULUS, sz.VEZNEV, sz.UTONEV);
+        }
+
+        public static string TeljesNevEltarott(ELTARTOTT e, NevTipus tipus)
+        {
+            return tipus == NevTipus.Anyja ? NevOsszefuz(e.AVEZNEV, e.AUTONEV) : NevOsszefuz(e.VEZNEV, e.UTONEV);
+        }
+
+        private static string NevOsszefuz(params string[] reszek)
+        {
+            return string.Join(" ", reszek.Where(r => !string.IsNullOrWhiteSpace(r)).Select(r => r.Trim()));
+        }
+
+        /// <summary>
+        /// A jogviszony aktuális FEOR száma
+        /// </summary>
+        public static string AktualisFEOR(JOGVISZONY j)
+        {
+            return j.FEORSZAM ?? "";
+        }
+
+        public static DateTime HonapEleje(int honap)
+        {
+            return new DateTime(Globalis.SzamfejtesiEvInt, honap, 1);
+        }
+
+        public static DateTime HonapVege(int honap)
+        {
+            return HonapEleje(honap).AddMonths(1).AddDays(-1);
+        }
+
+        /// <summary>
+        /// A két dátum közti hónapok száma (naptári hónapok különbsége, a napokat nem nézi)
+        /// </summary>
+        public static int MonthDifference(DateTime kesobbi, DateTime korabbi)
+        {
+            return (kesobbi.Year - korabbi.Year) * 12 + kesobbi.Month - korabbi.Month;
+        }
     }
 }
