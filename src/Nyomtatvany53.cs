@@ -182,7 +182,7 @@ namespace Ber
                             + " " + szemely.HAZSZAM
                             + (szemely.EPULET == "" ? "" : "/" + szemely.EPULET)
                             + (szemely.LEPCSO == "" ? "" : " " + szemely.LEPCSO)
-                            + (szemely.EMELET == "" ? " " : " " + szemely.EMELET + "/")
+                            + (szemely.EMELET == "" ? " " : " " + szemely.EMELET)
                             + (szemely.EMELET != "" && szemely.AJTO != "" ? "/" : "")
                             + (szemely.EMELET == "" && szemely.AJTO != "" ? " " : "")
                             + (szemely.AJTO == "" ? "" : szemely.AJTO);
@@ -294,7 +294,7 @@ namespace Ber
             IEnumerator<ELTARTOTT> el = szemely.ELTARTOTT.OrderBy(el2 => el2.SZULIDO).GetEnumerator();
 
             //a sorszám mindig 3-mal osztva egyenlő az oldalszámmal
-            for (int i = 1; i <= szemely.ELTARTOTT.Count / 3 + 1; i++)
+            for (int i = 1; i <= (szemely.ELTARTOTT.Count + 2) / 3; i++)
             {
                 // Switches the element set to this page, so the same field names can repeat on
                 // each page.

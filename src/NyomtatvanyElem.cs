@@ -67,20 +67,21 @@ namespace Ber
         private NyomtatvanyAlap tulajdonos;
         private Dictionary<string, Nyomtatvany> akciok;
         private Dictionary<string, NyomtatvanyElem> hianyzok = new Dictionary<string, NyomtatvanyElem>();
-        private string nyomtatvanyAzon;
 
         public Dictionary<string, NyomtatvanyElem> Elements = new Dictionary<string, NyomtatvanyElem>();
         public int JogviszonySorszam { get; set; }
 
         public NyomtatvanyElemDictionary(string nyomtatvanyAzon, NyomtatvanyAlap tulajdonos)
         {
-            this.nyomtatvanyAzon = nyomtatvanyAzon;
             this.tulajdonos = tulajdonos;
             JogviszonySorszam = 1;
             akciok = new Dictionary<string, Nyomtatvany>();
             foreach (Nyomtatvany n in Adatbazis.DB.DbForintBer.Nyomtatvany.Where(n => n.Nyomtatvany1 == nyomtatvanyAzon).OrderBy(n => n.ID))
                 if (n.AkcioAzon != null && !akciok.ContainsKey(n.AkcioAzon))
                     akciok.Add(n.AkcioAzon, n);
+            string hiba = "A(z) " + nyomtatvanyAzon + " nyomtatvány mezőleírásai hiányoznak (Nyomtatvany tábla)!";
+            if (akciok.Count == 0 && !tulajdonos.HibaLista.Contains(hiba))
+                tulajdonos.Hiba(hiba);
         }
 
         private static bool Dinamikus(Nyomtatvany akcio)
@@ -95,12 +96,11 @@ namespace Ber
                 Nyomtatvany akcio;
                 if (!akciok.TryGetValue(akcioAzon, out akcio))
                 {
-                    // Nincs leírója: hiba (egyszer), az érték nem kerül a nyomtatványba
+                    // Nincs ilyen mező a nyomtatványon: az érték nem kerül bele
                     NyomtatvanyElem hianyzo;
                     if (!hianyzok.TryGetValue(akcioAzon, out hianyzo))
                     {
-                        tulajdonos.Hiba("A(z) " + nyomtatvanyAzon + " nyomtatványon nincs '" + akcioAzon + "' mező!");
-                        hianyzo = new NyomtatvanyElem(new Nyomtatvany { Nyomtatvany1 = nyomtatvanyAzon, AkcioAzon = akcioAzon, EAzon = "", Adattipus = "S" }, "");
+                        hianyzo = new NyomtatvanyElem(new Nyomtatvany { AkcioAzon = akcioAzon, EAzon = "", Adattipus = "S" }, "");
                         hianyzok.Add(akcioAzon, hianyzo);
                     }
                     return hianyzo;

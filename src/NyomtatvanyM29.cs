@@ -295,9 +295,7 @@ namespace Ber
 
             szem["B3"].ValueD_Ures = SZJAAdatlapAdatErtek("3-B");
             szem["C3"].ValueD_Ures = SZJAAdatlapAdatErtek("3-C");
-            // The test reads D3 before anything has written to it, so D3 is filled in only when C3
-            // is nonzero.
-            if (szem["C3"].ValueD != 0 || szem["D3"].ValueD != 0)
+            if (szem["B3"].ValueD != 0 || szem["C3"].ValueD != 0)
                 szem["D3"].ValueD = SZJAAdatlapAdatErtek("3-D");
 
             szem["D4"].ValueD_Ures = SZJAAdatlapAdatErtek("4-D");
@@ -766,7 +764,7 @@ namespace Ber
                 szem["adozo_posta_cimtobbi"].Value = szemely.LKOZTNEV + " " + szemely.LKOZTER + " " +
                                                             szemely.LHAZSZAM + (szemely.LEPULET == "" ? "" : "/") + szemely.LEPULET +
                                                             (szemely.LLEPCSO == "" ? "" : " ") + szemely.LLEPCSO +
-                                                            (szemely.LEMELET == "" ? " " : " " + szemely.LEMELET + "/") +
+                                                            (szemely.LEMELET == "" ? " " : " " + szemely.LEMELET) +
                                                             (((szemely.LEMELET != "") && (szemely.LAJTO != "")) ? "/" : "") +
                                                             ((szemely.LEMELET == "") && (szemely.LAJTO != "") ? " " : "") +
                                                             (szemely.LAJTO == "" ? "" : szemely.LAJTO);
@@ -778,7 +776,7 @@ namespace Ber
                 szem["adozo_posta_cimtobbi"].Value = szemely.KOZTNEV + " " + szemely.KOZTER + " " +
                                                      szemely.HAZSZAM + (szemely.EPULET == "" ? "" : "/") + szemely.EPULET +
                                                      (szemely.LEPCSO == "" ? "" : " ") + szemely.LEPCSO +
-                                                     (szemely.EMELET == "" ? " " : " " + szemely.EMELET + "/") +
+                                                     (szemely.EMELET == "" ? " " : " " + szemely.EMELET) +
                                                      (((szemely.EMELET != "") && (szemely.AJTO != "")) ? "/" : "") +
                                                      ((szemely.EMELET == "") && (szemely.AJTO != "") ? " " : "") +
                                                      (szemely.AJTO == "" ? "" : szemely.AJTO);

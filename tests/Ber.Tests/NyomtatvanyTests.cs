@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Ber.Tests
+{
+    public class NyomtatvanyTests
+    {
+        private static readonly XNamespace abev = "http://www.apeh.hu/abev/nyomtatvanyok/2005/01";
+        private static int mezoId = 1;
+
+        /// <summary>
+        /// A field of the field table (Nyomtatvany): form, program name, ÁNYK id
+        /// </summary>
+        private static void Mezo(string nyomtatvany, string akcio, string eazon, string tipus = "S", int maxHossz = 50, bool kotelezo = false)
+        {
+            Adatbazis.DB.DbForintBer.Nyomtatvany.AddObject(new Nyomtatvany { ID = mezoId++, Nyomtatvany1 = nyomtatvany, AkcioAzon = akcio, EAzon = eazon, Adattipus = tipus, MaxHossz = maxHossz, Kotelezo = kotelezo });
+        }
+
+        private static SZEMELY Szemely()
+        {
+            AdatbazisTests.UjAdatbazis();
+            JOGVISZONY jogviszony = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 15), new DateTime(2014, 1, 1));
+            Adatbazis.DB.vallalat.ADOSZAM = "12345676242";
+            SZEMELY szemely = jogviszony.SZEMELY;
+            szemely.ADOAZON = "8123456789";
+            szemely.TELEFON = "+3630123456";
+            szemely.BANKSZ = "";
+            szemely.KOZTNEV = "Fő";
+            szemely.KOZTER = "utca";
+            szemely.HAZSZAM = "1";
+            szemely.EPULET = "";
+            szemely.LEPCSO = "";
+            szemely.EMELET = "2";
+            szemely.AJTO = "5";
+            Globalis.Tulajdonos = new Tulajdonos();
+            Program.foForm = new FoForm();
+            return szemely;
+        }
+
+        /// <summary>
+        /// The menu entry's window: target folder typed in, Létrehozás pressed; the written file and the dialogs' texts
+        /// </summary>
+        private static string Keszit(int menu, List<string> szovegek, Action<NyomtatvanyKeszitoForm> beallit = null)
+        {
+            string mappa = Path.Combine(Path.GetTempPath(), "BerNyomtatvany_" + Guid.NewGuid().ToString("N"));
+            using (var valaszolo = new DialogusValaszolo("OK"))
+            {
+                Program.foForm.MenuKivalasztas("", menu);
+                NyomtatvanyKeszitoForm form = Application.OpenForms.OfType<NyomtatvanyKeszitoForm>().Last();
+                InditasTests.Mezo<TextBox>(form, "mappaTextBox").Text = mappa;
+                if (beallit != null)
+                    beallit(form);
+                InditasTests.Mezo<Button>(form, "keszitButton").PerformClick();
+                form.Close();
+                szovegek.AddRange(valaszolo.Szovegek);
+            }
+            return Directory.GetFiles(mappa).Single();
+        }
+
+        private static Dictionary<string, string> Mezok(XElement nyomtatvany)
+        {
+            return nyomtatvany.Descendants(abev + "mezo").ToDictionary(m => (string)m.Attribute("eazon"), m => m.Value);
+        }
+
+        [Fact]
+        public void Nyomtatvany53ASzemelySZJAAdataibol()
+        {
+            SZEMELY szemely = Szemely();
+            szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "1-D", SzamErtek = 1234567 });
+            szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "IV_13-C", SzamErtek = 1000 });
+            szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "610-B", SzamErtek = 1 });
+            for (int i = 1; i <= 3; i++)
+                szemely.ELTARTOTT.Add(new ELTARTOTT { VEZNEV = "Kovács", UTONEV = "Gyerek" + i, SZULIDO = new DateTime(2000 + i, 1, 1), ELTKOD = "1" });
+            Mezo("1453", "adoazonosito_jel", "0A0001C001A");
+            Mezo("1453", "csaladi_vnev", "0A0001C002A", "S", 3);
+            Mezo("1453", "fiz_cim_tobbi", "0A0001C003A");
+            Mezo("1453", "email", "0A0001C004A", "S", 50, true);
+            Mezo("1453", "M30-D1", "0B0001C001A", "N", 15);
+            Mezo("1453", "M30-B21", "0B0001C002A", "N", 15);
+            Mezo("1453", "L3_lapszam", "0CXXXXA001A", "N", 3);
+            Mezo("1453", "elt_teljes_nev3", "0CXXXXC003A");
+            Adatbazis.DB.SaveDB(false, true);
+
+            var szovegek = new List<string>();
+            XDocument xml = XDocument.Load(Keszit(FoForm.MenuNyomtatvany53, szovegek));
+
+            XElement nyomtatvany = xml.Root.Elements(abev + "nyomtatvany").Single();
+            Assert.Equal("1453", nyomtatvany.Descendants(abev + "nyomtatvanyazonosito").Single().Value);
+            Assert.Equal("8123456789", nyomtatvany.Descendants(abev + "adoazonosito").First().Value);
+            Dictionary<string, string> mezok = Mezok(nyomtatvany);
+            Assert.Equal("8123456789", mezok["0A0001C001A"]);
+            Assert.Equal("Kov", mezok["0A0001C002A"]);
+            Assert.Equal("Fő utca 1 2/5", mezok["0A0001C003A"]);
+            Assert.False(mezok.ContainsKey("0A0001C004A"));
+            Assert.Equal("1234567", mezok["0B0001C001A"]);
+            Assert.Equal("6250", mezok["0B0001C002A"]);
+            // Three dependants fill one page.
+            Assert.Equal("1", mezok["0C0001A001A"]);
+            Assert.Equal("Kovács Gyerek3", mezok["0C0001C003A"]);
+            Assert.False(mezok.ContainsKey("0C0002A001A"));
+            string uzenet = szovegek.Last();
+            Assert.Contains("Kötelező mező: email", uzenet);
+            Assert.Contains("rövidítve", uzenet);
+        }
+    }
+}
