@@ -108,5 +108,70 @@ namespace Ber.Tests
             Assert.Contains("Kötelező mező: email", uzenet);
             Assert.Contains("rövidítve", uzenet);
         }
+
+        [Fact]
+        public void NyomtatvanyM29AMunkaltatoiAdomegallapitashoz()
+        {
+            SZEMELY szemely = Szemely();
+            szemely.SzemelySZJAAdat.Add(new SzemelySZJAAdat { MunkaltatoiElszamolas = true, CsKedvMegoszt1Adoazon = "", CsKedvMegoszt2Adoazon = "" });
+            szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "3-B", SzamErtek = 500 });
+            szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "3-D", SzamErtek = 500 });
+            // A person without SZJA data gets no sheet.
+            Adatbazis.DB.vallalat.SZEMELY.Add(new SZEMELY { VEZNEV = "Nagy", ADOAZON = "8000000000" });
+            Mezo("14M29A", "adatszolg_jellege", "0A0001C001A");
+            Mezo("14M29A", "maganszemelyek_szama", "0A0001C002A", "N", 6);
+            Mezo("14M29M", "adoazonosito_jel", "0A0001C001A");
+            Mezo("14M29M", "D3", "0B0001D003A", "N", 15);
+            Adatbazis.DB.SaveDB(false, true);
+
+            var szovegek = new List<string>();
+            XDocument xml = XDocument.Load(Keszit(FoForm.MenuNyomtatvanyM29, szovegek, f => f.Controls[0].Controls.OfType<CheckBox>().Single().Checked = true));
+
+            XElement[] nyomtatvanyok = xml.Root.Elements(abev + "nyomtatvany").ToArray();
+            Assert.Equal(new[] { "14M29A", "14M29M" }, nyomtatvanyok.Select(n => n.Descendants(abev + "nyomtatvanyazonosito").Single().Value));
+            Assert.Equal("H", Mezok(nyomtatvanyok[0])["0A0001C001A"]);
+            Assert.Equal("1", Mezok(nyomtatvanyok[0])["0A0001C002A"]);
+            Assert.Equal("8123456789", Mezok(nyomtatvanyok[1])["0A0001C001A"]);
+            // Line 3 column D goes with a column B amount too.
+            Assert.Equal("500", Mezok(nyomtatvanyok[1])["0B0001D003A"]);
+            Assert.Contains("A nyomtatvány elkészült", szovegek.Last());
+        }
+
+        [Fact]
+        public void TarifaAdatAMajusiSzamfejtesekbol()
+        {
+            SZEMELY szemely = Szemely();
+            Globalis.AktualisHonapInt = 5;
+            Adatbazis.DB.vallalat.KSHSZAM = "12345676841111301";
+            Adatbazis.DB.vallalat.HELYSEG = "Pécs";
+            JOGVISZONY jogviszony = szemely.JOGVISZONY.Single();
+            jogviszony.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            jogviszony.FEORSZAM = "2511";
+            jogviszony.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 5, FOGJEL = Allando.FoglalkoztatasJellege.Alkalmazott2, HETIMIDO = 40,
+                SzuletesiIdo = szemely.SZULIDO.Value, Belepes = new DateTime(2012, 1, 1), IskolaiVegzettseg = Allando.IskolaiVegzettseg.Egyetem9,
+                HaviBer = 300000, OsszesBer = 300000, LedolgozottOrakSzama = 168, MunkanapokSzamaCeges = 21, LedolgozottNapokSzama = 21 });
+            // An employee with a simplified employment is left out.
+            jogviszony.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 5, FOGJEL = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6, HETIMIDO = 40 });
+            Adatbazis.DB.SaveDB(false, true);
+
+            var szovegek = new List<string>();
+            string fajl = Keszit(FoForm.MenuNyomtatvanyTarifaAdat, szovegek, f => f.Controls[0].Controls.OfType<TextBox>().First().Text = "17244");
+
+            Assert.Contains("encoding=\"windows-1250\"", File.ReadAllText(fajl, Encoding.GetEncoding(1250)).ToLower());
+            XDocument xml = XDocument.Load(fajl);
+            XElement lap = xml.Root.Element("borito").Element("adatlap");
+            Func<XElement, string, string> ertek = (e, nev) => e.Elements("data").Single(d => (string)d.Attribute("name") == nev).Value;
+            Assert.Equal("17244", ertek(lap, "Telepules"));
+            Assert.Equal("Pécs", ertek(lap, "TelepulesNev"));
+            Assert.Equal("8411", ertek(lap, "Szakagazat"));
+            XElement sor = lap.Elements("adatsor").Single();
+            Assert.Equal("8005", ertek(sor, "V04"));
+            Assert.Equal("0205", ertek(sor, "V06"));
+            Assert.Equal("90", ertek(sor, "V13"));
+            Assert.Equal("37", ertek(sor, "V15"));
+            Assert.Equal("0300000", ertek(sor, "V17"));
+            Assert.Equal("1", ertek(xml.Root.Element("borito"), "Teljes"));
+            Assert.Equal("1", ertek(xml.Root.Element("borito"), "TeljesSzellemi"));
+        }
     }
 }
