@@ -15,7 +15,7 @@ namespace Ber
 
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
-        public const int MenuNyomtatvany53 = 25, MenuNyomtatvanyM29 = 26, MenuNyomtatvanyTarifaAdat = 28;
+        public const int MenuNyomtatvany53 = 25, MenuNyomtatvanyM29 = 26, MenuSZJAAdatszolgaltatas = 27, MenuNyomtatvanyTarifaAdat = 28;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -66,6 +66,7 @@ namespace Ber
             TreeNode nyomtatvanyok = MenuCsomopont(menuForm.Nodes, "Nyomtatványok", MenuCsoport);
             MenuCsomopont(nyomtatvanyok.Nodes, "53-as SZJA bevallás", MenuNyomtatvany53);
             MenuCsomopont(nyomtatvanyok.Nodes, "M29 munkáltatói adómegállapítás", MenuNyomtatvanyM29);
+            MenuCsomopont(nyomtatvanyok.Nodes, "SZJA adatszolgáltatás", MenuSZJAAdatszolgaltatas);
             MenuCsomopont(nyomtatvanyok.Nodes, "Bértarifa adatszolgáltatás", MenuNyomtatvanyTarifaAdat);
             menuForm.ExpandAll();
         }
@@ -198,6 +199,9 @@ namespace Ber
                     break;
                 case MenuNyomtatvanyM29:
                     AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyM29());
+                    break;
+                case MenuSZJAAdatszolgaltatas:
+                    AblakMegnyitas(new SZJAAdatSzListaForm());
                     break;
                 case MenuNyomtatvanyTarifaAdat:
                     AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyTarifaAdat());

@@ -156,5 +156,14 @@ namespace Ber
         {
             return (kesobbi.Year - korabbi.Year) * 12 + kesobbi.Month - korabbi.Month;
         }
+
+        /// <summary>
+        /// Szövegből szám (tizedesvessző vagy -pont); üres vagy nem szám szövegre 0
+        /// </summary>
+        public static decimal toDecimal(string s)
+        {
+            decimal d;
+            return Decimal.TryParse((s ?? "").Replace(" ", "").Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0;
+        }
     }
 }

@@ -173,5 +173,67 @@ namespace Ber.Tests
             Assert.Equal("1", ertek(xml.Root.Element("borito"), "Teljes"));
             Assert.Equal("1", ertek(xml.Root.Element("borito"), "TeljesSzellemi"));
         }
+
+        private static void Var(Func<bool> feltetel)
+        {
+            DateTime hatar = DateTime.Now.AddSeconds(20);
+            while (!feltetel() && DateTime.Now < hatar)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.True(feltetel());
+        }
+
+        [Fact]
+        public void SZJAAdatokAtveteleAdatlapjaEsM29Atvetele()
+        {
+            SZEMELY szemely = Szemely();
+            szemely.MunkaltatoiAdomegallapitasValasztott = true;
+            szemely.ELTARTOTT.Add(new ELTARTOTT { VEZNEV = "Kovács", UTONEV = "Anna", ELTKOD = "1" });
+            Globalis.AktualisHonapInt = 3;
+            for (short ho = 1; ho <= 2; ho++)
+                szemely.JOGVISZONY.Single().SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = ho, FOGJEL = Allando.FoglalkoztatasJellege.Alkalmazott2,
+                    OsszevontAdoAlap = 300000, SZJAMerteke = 48000, EltartottakSzama = 1, EltartottKedvezmenyErteke = 10000 });
+            // A simplified employment's payroll is taken over only when asked.
+            szemely.JOGVISZONY.Single().SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 2, FOGJEL = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6, OsszevontAdoAlap = 7000 });
+            Adatbazis.DB.SaveDB(false, true);
+
+            Program.foForm.MenuKivalasztas("", FoForm.MenuSZJAAdatszolgaltatas);
+            SZJAAdatSzListaForm lista = Application.OpenForms.OfType<SZJAAdatSzListaForm>().Last();
+            var racs = InditasTests.Mezo<CustomControls.SZJAAdatSzolgaltatasGrid>(lista, "GridView");
+            Var(() => racs.Rows.Count == 1);
+            using (new DialogusValaszolo("Nem", "Nem"))
+                InditasTests.Mezo<Button>(lista, "AtvetelButton").PerformClick();
+            Func<string, decimal?> cella = cimke => szemely.SZJAAdatlapAdat.Single(c => c.Cimke == cimke).SzamErtek;
+            Assert.Equal(600000, cella("1-D"));
+            Assert.Equal(96000, cella("55-D"));
+            Assert.Equal(10000, cella("IV_2-C"));
+            Assert.Equal(1, cella("610-B"));
+            Assert.True(szemely.SzemelySZJAAdat.Single().MunkaltatoiElszamolas);
+            Assert.Equal("Van", racs.Rows[0].Cells["SZJAADAT"].Value);
+
+            // The data sheet: personal allowance on the M30 grid, tuition allowance, saved
+            InditasTests.Mezo<Button>(lista, "modositButton").PerformClick();
+            SZJAAdatszolgaltatasAdatlapForm adatlap = Application.OpenForms.OfType<SZJAAdatszolgaltatasAdatlapForm>().Last();
+            Assert.False(lista.Enabled);
+            DataGridView m30 = InditasTests.Mezo<DataGridView>(adatlap, "AdatokGridView");
+            Assert.Equal(600000m, m30.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SOR"].Value == "1").Cells["DOSZLOP"].Value);
+            m30.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SOR"].Value == "43").Cells["BOSZLOP"].Value = "5000";
+            InditasTests.Mezo<CalcBox>(adatlap, "TandijKedvCalcBox").Text = "12 000";
+            InditasTests.Mezo<Button>(adatlap, "okButton").PerformClick();
+            Assert.True(adatlap.IsDisposed);
+            Assert.True(lista.Enabled);
+            Assert.Equal(12000, szemely.SzemelySZJAAdat.Single().TandijKedv);
+
+            // M29 figures for the employer's assessment: the personal allowance from line 43, the month in use
+            InditasTests.Mezo<Button>(lista, "UtolagosAdatGeneralasButton").PerformClick();
+            SzemelySZJAAdat adat = szemely.SzemelySZJAAdat.Single();
+            Assert.Equal(5000, adat.M29_SzemelyiKedv);
+            Assert.Equal(3, adat.AdomegallapitasHonapja);
+            Assert.Equal(1, szemely.ELTARTOTT.Single().CsaladiKedv02);
+            Assert.Equal(0, szemely.ELTARTOTT.Single().CsaladiKedv03);
+            lista.Close();
+        }
     }
 }
