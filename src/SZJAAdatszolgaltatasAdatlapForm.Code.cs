@@ -788,13 +788,16 @@ namespace Ber
         private static void Hely(Control c, int x, int y, int szelesseg, int tabIndex, string szoveg = null)
         {
             c.Location = new Point(x, y);
-            c.Size = new Size(szelesseg, c is Label ? 16 : 23);
+            c.Size = new Size(szelesseg, c is Button ? 27 : 23);
             c.TabIndex = tabIndex;
             c.Name = c.Name == "" ? szoveg : c.Name;
             if (szoveg != null)
                 c.Text = szoveg;
             if (c is Label)
+            {
+                ((Label)c).AutoSize = true;
                 c.BackColor = Color.Transparent;
+            }
         }
 
         private static void Osszeg(CalcBox c, int x, int y, int tabIndex)
