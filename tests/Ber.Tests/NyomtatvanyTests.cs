@@ -174,6 +174,35 @@ namespace Ber.Tests
             Assert.Equal("1", ertek(xml.Root.Element("borito"), "TeljesSzellemi"));
         }
 
+        [Fact]
+        public void TarifaAdat50FoFelettMintatVeszDeMindenkitMegszamol()
+        {
+            Szemely();
+            Globalis.AktualisHonapInt = 5;
+            Adatbazis.DB.vallalat.KSHSZAM = "";
+            // Born on the 25th: a non-manual worker is in the sample, a manual one is not.
+            foreach (string feor in new[] { "2511", "7111" })
+            {
+                JOGVISZONY j = new JOGVISZONY { BELEPES = new DateTime(2010, 1, 1), MUNKATR = Allando.MunkaidoTipus.TeljesT, FEORSZAM = feor, FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott2 };
+                j.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 5, FOGJEL = Allando.FoglalkoztatasJellege.Alkalmazott2, HETIMIDO = 40,
+                    SzuletesiIdo = new DateTime(1970, 3, 25), Belepes = new DateTime(2010, 1, 1), IskolaiVegzettseg = Allando.IskolaiVegzettseg.Egyetem9 });
+                SZEMELY sz = new SZEMELY { VEZNEV = "Dolgozó" + feor };
+                sz.JOGVISZONY.Add(j);
+                Adatbazis.DB.vallalat.SZEMELY.Add(sz);
+            }
+            Adatbazis.DB.SaveDB(false, true);
+
+            string fajl = Keszit(FoForm.MenuNyomtatvanyTarifaAdat, new List<string>(), f => f.Controls[0].Controls.OfType<CheckBox>().First().Checked = true);
+
+            XElement borito = XDocument.Load(fajl).Root.Element("borito");
+            Func<XElement, string, string> ertek = (e, nev) => e.Elements("data").Single(d => (string)d.Attribute("name") == nev).Value;
+            Assert.Equal("2511", ertek(borito.Element("adatlap").Elements("adatsor").Single(), "V14"));
+            Assert.Equal("2", ertek(borito, "Teljes"));
+            Assert.Equal("1", ertek(borito, "TeljesFizikai"));
+            Assert.Equal("1", ertek(borito, "TeljesSzellemi"));
+            Assert.Equal("", ertek(borito.Element("adatlap"), "Szakagazat"));
+        }
+
         private static void Var(Func<bool> feltetel)
         {
             DateTime hatar = DateTime.Now.AddSeconds(20);
