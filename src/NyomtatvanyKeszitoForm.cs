@@ -22,7 +22,7 @@ namespace Ber
         {
             this.keszito = keszito;
             Text = cim;
-            ClientSize = new System.Drawing.Size(420, 320);
+            ClientSize = new System.Drawing.Size(420, 440);
             panel.Controls.Add(new Label { Text = cim, AutoSize = true, Font = new System.Drawing.Font(Font, System.Drawing.FontStyle.Bold) });
             panel.Controls.AddRange(parameterek);
             panel.Controls.Add(new Label { Text = "Célmappa:", AutoSize = true });
