@@ -6,7 +6,7 @@ namespace Ber
     /// <summary>
     /// Állandók és kódlisták
     /// </summary>
-    static partial class Allando
+    static class Allando
     {
         /// <summary>
         /// A felhasználó adatkönyvtára (licensz, frissítés, adatbázis), elválasztóval a végén
@@ -33,6 +33,12 @@ namespace Ber
             Directory.CreateDirectory(AdatKonyvtar);
         }
 
+        /// <summary>
+        /// Távollét kódok (TAVOK.TAVOKAZ)
+        /// </summary>
+        public enum TavolletKaz { Felmentes = 20, ElozolegSzabadsag = 22, ElozolegBetegszabadsag = 23 }
+        public enum TavolletTipus { Betegszabadsag = 16, FelmentesiIdo = 20 }
+
         public class FelhasznaloCsoport : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Adminisztrator1 = new ListBoxDataSource("1", "Adminisztrátor");
@@ -51,19 +57,90 @@ namespace Ber
             public static ListBoxDataSource EgyszerusitettFoglalkoztats6 = new ListBoxDataSource("6", "Egyszerűsített foglalkoztatás");
             public static ListBoxDataSource Bedolgozo7 = new ListBoxDataSource("7", "Bedolgozó");
         }
-    }
 
-    /// <summary>
-    /// A számfejtés kódlistái
-    /// </summary>
-    static partial class Allando
-    {
+        public class MunkaidoTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource TeljesT = new ListBoxDataSource("T", "Teljes munkaidő");
+            public static ListBoxDataSource ReszR = new ListBoxDataSource("R", "Részmunkaidő");
+        }
+
         public class FoglalkoztatasModja : ListBoxDataSourceSet
         {
+            public static ListBoxDataSource Nyugdijas3 = new ListBoxDataSource("3", "Nyugdíjas");
             public static ListBoxDataSource Alkalmi6 = new ListBoxDataSource("6", "Alkalmi munka");
             public static ListBoxDataSource MezogazdIdeny7 = new ListBoxDataSource("7", "Mezőgazdasági idénymunka");
             public static ListBoxDataSource TurisztIdeny8 = new ListBoxDataSource("8", "Turisztikai idénymunka");
             public static ListBoxDataSource FilmipariStatiszta9 = new ListBoxDataSource("9", "Filmipari statiszta");
+        }
+
+        public class IskolaiVegzettseg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Ismeretlen = new ListBoxDataSource("", "Ismeretlen");
+            public static ListBoxDataSource Altalanos7o0 = new ListBoxDataSource("0", "Általános iskola 8 osztálynál kevesebb");
+            public static ListBoxDataSource Altalanos1 = new ListBoxDataSource("1", "Általános iskola");
+            public static ListBoxDataSource Szakmunkas2 = new ListBoxDataSource("2", "Szakmunkásképző");
+            public static ListBoxDataSource SzakIskola3 = new ListBoxDataSource("3", "Szakiskola");
+            public static ListBoxDataSource Szakkozep4 = new ListBoxDataSource("4", "Szakközépiskola");
+            public static ListBoxDataSource Technikum5 = new ListBoxDataSource("5", "Technikum");
+            public static ListBoxDataSource Gimazium6 = new ListBoxDataSource("6", "Gimnázium");
+            public static ListBoxDataSource KozepMeghSzakkepz7 = new ListBoxDataSource("7", "Középfokú végzettséghez kötött szakképzés");
+            public static ListBoxDataSource Foiskola8 = new ListBoxDataSource("8", "Főiskola");
+            public static ListBoxDataSource Egyetem9 = new ListBoxDataSource("9", "Egyetem");
+        }
+
+        public class BerpotlekJelleg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Egyeb0 = new ListBoxDataSource("0", "Egyéb");
+            public static ListBoxDataSource Tulora1 = new ListBoxDataSource("1", "Túlóra");
+            public static ListBoxDataSource Muszakpotlek2 = new ListBoxDataSource("2", "Műszakpótlék");
+        }
+
+        public class EgyebjutSzamitasiMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Osszevon1 = new ListBoxDataSource("1", "Összevonandó");
+            public static ListBoxDataSource NemOsszevon2 = new ListBoxDataSource("2", "Nem összevonandó");
+            public static ListBoxDataSource NemPenzbeni3 = new ListBoxDataSource("3", "Nem pénzbeli juttatás");
+            public static ListBoxDataSource Ekho5 = new ListBoxDataSource("5", "EKHO");
+        }
+
+        public class KilepesOk : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource HatarozSzerzLejar8 = new ListBoxDataSource("8", "Határozott idejű szerződés lejárt");
+        }
+
+        public class NemRendszJelleg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Jutalek4 = new ListBoxDataSource("4", "Jutalék");
+            public static ListBoxDataSource Jutalom1 = new ListBoxDataSource("1", "Jutalom");
+            public static ListBoxDataSource SzabadsagMegv5 = new ListBoxDataSource("5", "Szabadság megváltás");
+            public static ListBoxDataSource Vegkielegites6 = new ListBoxDataSource("6", "Végkielégítés");
+            public static ListBoxDataSource TulvettSzabadsag7 = new ListBoxDataSource("7", "Túlvett szabadság levonása");
+        }
+
+        public class KoltsegelszamoloasiNyilatkozat : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Kolteseghanyad10_1 = new ListBoxDataSource("1", "10% költséghányad");
+            public static ListBoxDataSource BizonylatNelkul2 = new ListBoxDataSource("2", "Bizonylat nélkül");
+            public static ListBoxDataSource BizNelkulA4 = new ListBoxDataSource("4", "Bizonylat nélkül (A)");
+            public static ListBoxDataSource BizNelkulB5 = new ListBoxDataSource("5", "Bizonylat nélkül (B)");
+        }
+
+        public class EltartottTipusKod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Kedvezmenyezett_1 = new ListBoxDataSource("1", "Kedvezményezett eltartott");
+            public static ListBoxDataSource Eltartott_2 = new ListBoxDataSource("2", "Eltartott");
+            public static ListBoxDataSource Felvaltva_3 = new ListBoxDataSource("3", "Felváltva gondozott");
+        }
+
+        public class SZJAM29LakasKedvezeny : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Kedv30Szazalek_1 = new ListBoxDataSource("1", "30%");
+            public static ListBoxDataSource Kedv40Szazalek_2 = new ListBoxDataSource("2", "40%");
+        }
+
+        public class SZJASzolgaltatasJelleg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Helyesbites_h = new ListBoxDataSource("h", "Helyesbítés");
         }
 
         public class EgyszFoglKodja : ListBoxDataSourceSet
@@ -91,33 +168,6 @@ namespace Ber
             public static ListBoxDataSource EgyebPotlek3 = new ListBoxDataSource("3", "Egyéb pótlék");
             public static ListBoxDataSource VasarnapiPotlek4 = new ListBoxDataSource("4", "Vasárnapi pótlék");
         }
-
-        public class BerpotlekJelleg : ListBoxDataSourceSet
-        {
-            public static ListBoxDataSource Tulora1 = new ListBoxDataSource("1", "Túlóra");
-        }
-
-        public class EgyebjutSzamitasiMod : ListBoxDataSourceSet
-        {
-            public static ListBoxDataSource Osszevon1 = new ListBoxDataSource("1", "Összevonandó");
-            public static ListBoxDataSource NemOsszevon2 = new ListBoxDataSource("2", "Nem összevonandó");
-            public static ListBoxDataSource NemPenzbeni3 = new ListBoxDataSource("3", "Nem pénzbeli juttatás");
-            public static ListBoxDataSource Ekho5 = new ListBoxDataSource("5", "EKHO");
-        }
-
-        public class NemRendszJelleg : ListBoxDataSourceSet
-        {
-            public static ListBoxDataSource Jutalom1 = new ListBoxDataSource("1", "Jutalom");
-            public static ListBoxDataSource SzabadsagMegv5 = new ListBoxDataSource("5", "Szabadság megváltás");
-            public static ListBoxDataSource Vegkielegites6 = new ListBoxDataSource("6", "Végkielégítés");
-            public static ListBoxDataSource TulvettSzabadsag7 = new ListBoxDataSource("7", "Túlvett szabadság levonása");
-        }
-
-        /// <summary>
-        /// Távollét kódok (TAVOK.TAVOKAZ)
-        /// </summary>
-        public enum TavolletKaz { Felmentes = 20, ElozolegSzabadsag = 22, ElozolegBetegszabadsag = 23 }
-        public enum TavolletTipus { Betegszabadsag = 16, FelmentesiIdo = 20 }
 
         public class KoltseghelyTipusa : ListBoxDataSourceSet
         {
@@ -153,12 +203,6 @@ namespace Ber
             public static ListBoxDataSource Mentes_07_7 = new ListBoxDataSource("7", "7 év");
         }
 
-        public class IskolaiVegzettseg : ListBoxDataSourceSet
-        {
-            public static ListBoxDataSource Foiskola8 = new ListBoxDataSource("8", "Főiskola");
-            public static ListBoxDataSource Egyetem9 = new ListBoxDataSource("9", "Egyetem");
-        }
-
         public class SzerzodesTipusaEgyebSzamf : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Felhasznalasi2 = new ListBoxDataSource("2", "Felhasználási szerződés");
@@ -168,13 +212,7 @@ namespace Ber
         {
             public static ListBoxDataSource Ido1 = new ListBoxDataSource("1", "Időbér");
         }
-    }
-}
 
-namespace Ber
-{
-    static partial class Allando
-    {
         public class VallalkozasTipusa : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Tarsas1 = new ListBoxDataSource("1", "Társas vállalkozás");
@@ -192,13 +230,6 @@ namespace Ber
         {
             public static ListBoxDataSource Egyedul1 = new ListBoxDataSource("1", "Egyedül");
             public static ListBoxDataSource Megosztva2 = new ListBoxDataSource("2", "Megosztva");
-        }
-
-        public class KoltsegelszamoloasiNyilatkozat : ListBoxDataSourceSet
-        {
-            public static ListBoxDataSource BizonylatNelkul2 = new ListBoxDataSource("2", "Bizonylat nélkül");
-            public static ListBoxDataSource BizNelkulA4 = new ListBoxDataSource("4", "Bizonylat nélkül (A)");
-            public static ListBoxDataSource BizNelkulB5 = new ListBoxDataSource("5", "Bizonylat nélkül (B)");
         }
     }
 }

@@ -76,6 +76,14 @@ namespace Ber
         {
             return (s ?? "").Left(hossz);
         }
+
+        /// <summary>
+        /// Szám a nyomtatvány mezőjébe: ezres tagolás nélkül, tizedespont, felesleges tizedesek nélkül
+        /// </summary>
+        public static string toStringNyomtatvany(this decimal d)
+        {
+            return d.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }
 

@@ -20,6 +20,7 @@ namespace Ber
         public const int MenuElektronikusUtalas = 30;
         public const int MenuBejelentesIgazolas = 22;
         public const int MenuKilepoAdatlap = 21;
+        public const int MenuNyomtatvany53 = 25, MenuNyomtatvanyM29 = 26, MenuSZJAAdatszolgaltatas = 27, MenuNyomtatvanyTarifaAdat = 28;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -82,6 +83,11 @@ namespace Ber
             MenuCsomopont(riportok.Nodes, "Elektronikus banki utalás", MenuElektronikusUtalas);
             MenuCsomopont(riportok.Nodes, "Igazolás a biztosított bejelentéséről", MenuBejelentesIgazolas);
             MenuCsomopont(riportok.Nodes, "Kilépő adatlap", MenuKilepoAdatlap);
+            TreeNode nyomtatvanyok = MenuCsomopont(menuForm.Nodes, "Nyomtatványok", MenuCsoport);
+            MenuCsomopont(nyomtatvanyok.Nodes, "53-as SZJA bevallás", MenuNyomtatvany53);
+            MenuCsomopont(nyomtatvanyok.Nodes, "M29 munkáltatói adómegállapítás", MenuNyomtatvanyM29);
+            MenuCsomopont(nyomtatvanyok.Nodes, "SZJA adatszolgáltatás", MenuSZJAAdatszolgaltatas);
+            MenuCsomopont(nyomtatvanyok.Nodes, "Bértarifa adatszolgáltatás", MenuNyomtatvanyTarifaAdat);
             menuForm.ExpandAll();
         }
 
@@ -247,6 +253,20 @@ namespace Ber
                     RTFRiportForm kilepo = RTFRiportForm.KilepoAdatlap();
                     if (kilepo != null)
                         AblakMegnyitas(kilepo);
+                    break;
+                case MenuNyomtatvany53:
+                    OsForm nyomtatvany53 = NyomtatvanyKeszitoForm.Nyomtatvany53();
+                    if (nyomtatvany53 != null)
+                        AblakMegnyitas(nyomtatvany53);
+                    break;
+                case MenuNyomtatvanyM29:
+                    AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyM29());
+                    break;
+                case MenuSZJAAdatszolgaltatas:
+                    AblakMegnyitas(new SZJAAdatSzListaForm());
+                    break;
+                case MenuNyomtatvanyTarifaAdat:
+                    AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyTarifaAdat());
                     break;
             }
         }

@@ -233,16 +233,30 @@ namespace Ber
 {
     static partial class Segedeszkoz
     {
-        public enum NevTipus { Mostani, Anyja }
+        public enum NevTipus { Mostani, Anyja, Szuletesi }
 
         /// <summary>
-        /// A személy mostani (titulussal) vagy anyja neve
+        /// A személy teljes neve: mostani (titulussal), anyja vagy születési neve
         /// </summary>
-        public static string TeljesNev(SZEMELY sz, NevTipus tipus)
+        public static string TeljesNev(SZEMELY sz, NevTipus tipus = NevTipus.Mostani)
         {
-            string[] reszek = tipus == NevTipus.Anyja ? new[] { sz.AVEZNEV, sz.AUTONEV } : new[] { sz.TITULUS, sz.VEZNEV, sz.UTONEV };
-            return string.Join(" ", reszek.Where(r => !string.IsNullOrEmpty(r)));
+            if (tipus == NevTipus.Anyja)
+                return NevOsszefuz(sz.AVEZNEV, sz.AUTONEV);
+            if (tipus == NevTipus.Szuletesi)
+                return NevOsszefuz(sz.LVEZNEV, sz.LUTONEV);
+            return NevOsszefuz(sz.TITULUS, sz.VEZNEV, sz.UTONEV);
         }
+
+        public static string TeljesNevEltarott(ELTARTOTT e, NevTipus tipus)
+        {
+            return tipus == NevTipus.Anyja ? NevOsszefuz(e.AVEZNEV, e.AUTONEV) : NevOsszefuz(e.VEZNEV, e.UTONEV);
+        }
+
+        private static string NevOsszefuz(params string[] reszek)
+        {
+            return string.Join(" ", reszek.Where(r => !string.IsNullOrWhiteSpace(r)).Select(r => r.Trim()));
+        }
+
 
         /// <summary>
         /// A személy lakcíme egy sorban, mint a cégé
@@ -314,6 +328,15 @@ namespace Ber
         public static string FEORMegnevezes(string feor, bool regi)
         {
             return "";
+        }
+
+        /// <summary>
+        /// Szövegből szám (tizedesvessző vagy -pont); üres vagy nem szám szövegre 0
+        /// </summary>
+        public static decimal toDecimal(string s)
+        {
+            decimal d;
+            return Decimal.TryParse((s ?? "").Replace(" ", "").Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0;
         }
     }
 }
