@@ -167,6 +167,8 @@ namespace Ber
         public class BerezesiForma : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Ido1 = new ListBoxDataSource("1", "Időbér");
+            public static ListBoxDataSource IdoesTelj2 = new ListBoxDataSource("2", "Idő- és teljesítménybér");
+            public static ListBoxDataSource Teljesitmeny3 = new ListBoxDataSource("3", "Teljesítménybér");
         }
     }
 }
@@ -199,6 +201,23 @@ namespace Ber
             public static ListBoxDataSource BizonylatNelkul2 = new ListBoxDataSource("2", "Bizonylat nélkül");
             public static ListBoxDataSource BizNelkulA4 = new ListBoxDataSource("4", "Bizonylat nélkül (A)");
             public static ListBoxDataSource BizNelkulB5 = new ListBoxDataSource("5", "Bizonylat nélkül (B)");
+        }
+    }
+}
+
+namespace Ber
+{
+    static partial class Allando
+    {
+        public class BerfizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Keszpenz1 = new ListBoxDataSource("1", "Készpénz");
+            public static ListBoxDataSource Atutalas2 = new ListBoxDataSource("2", "Átutalás");
+        }
+
+        public class TBKifizetoHely : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource NemN = new ListBoxDataSource("N", "Nem kifizetőhely");
         }
     }
 }

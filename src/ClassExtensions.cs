@@ -76,6 +76,30 @@ namespace Ber
         {
             return (s ?? "").Left(hossz);
         }
+
+        /// <summary>
+        /// A dátum a tol..ig időszakba esik-e (a határokat is beleértve)
+        /// </summary>
+        public static bool In(this System.DateTime d, System.DateTime tol, System.DateTime ig)
+        {
+            return d >= tol && d <= ig;
+        }
+
+        /// <summary>
+        /// Összeg magyar formában, 0 helyett üres szöveg
+        /// </summary>
+        public static string toStringOsszegUres(this decimal d, int tizedes = 0, bool tagolt = true)
+        {
+            return d == 0 ? "" : d.toStringHu(0, tizedes, tagolt);
+        }
+
+        /// <summary>
+        /// Szám a nyomtatványok formájában: egészre kerekítve, tagolás nélkül
+        /// </summary>
+        public static string toStringNyomtatvany(this decimal d)
+        {
+            return d.Kerekit().ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }
 

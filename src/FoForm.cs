@@ -20,6 +20,7 @@ namespace Ber
         public const int MenuElektronikusUtalas = 30;
         public const int MenuBejelentesIgazolas = 22;
         public const int MenuKilepoAdatlap = 21;
+        public const int MenuBerlap = 14, MenuOEPIgazolas = 18;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -82,6 +83,8 @@ namespace Ber
             MenuCsomopont(riportok.Nodes, "Elektronikus banki utalás", MenuElektronikusUtalas);
             MenuCsomopont(riportok.Nodes, "Igazolás a biztosított bejelentéséről", MenuBejelentesIgazolas);
             MenuCsomopont(riportok.Nodes, "Kilépő adatlap", MenuKilepoAdatlap);
+            MenuCsomopont(riportok.Nodes, "Bérlap", MenuBerlap);
+            MenuCsomopont(riportok.Nodes, "OEP igazolás", MenuOEPIgazolas);
             menuForm.ExpandAll();
         }
 
@@ -247,6 +250,16 @@ namespace Ber
                     RTFRiportForm kilepo = RTFRiportForm.KilepoAdatlap();
                     if (kilepo != null)
                         AblakMegnyitas(kilepo);
+                    break;
+                case MenuBerlap:
+                    RiportForm berlap = RiportForm.Berlap(szoveg);
+                    if (berlap != null)
+                        AblakMegnyitas(berlap);
+                    break;
+                case MenuOEPIgazolas:
+                    OEPIgazolasForm oep = OEPIgazolasForm.Inditas();
+                    if (oep != null)
+                        AblakMegnyitas(oep);
                     break;
             }
         }

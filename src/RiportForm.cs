@@ -48,6 +48,19 @@ namespace Ber
         public bool CsakAktivak { get { return aktivakCheckBox.Checked; } }
         public int TavolletAzon { get { return tavolletComboBox.SelectedValue == null ? -1 : (int)tavolletComboBox.SelectedValue; } }
 
+        /// <summary>
+        /// Bérlap a tárgyhó választott számfejtéséről
+        /// </summary>
+        public static RiportForm Berlap(string cim)
+        {
+            short honap = (short)Globalis.AktualisHonapInt;
+            SZAMFEJT szamfejt = ValasztoForm.Valaszt1("Számfejtés", Adatbazis.DB.AktualisSzamfejtesek(honap, honap, false, true).ToList(),
+                sz => Segedeszkoz.TeljesNev(sz) + (sz.HOKOZI ? " (bérelőleg)" : ""));
+            if (szamfejt == null)
+                return null;
+            return new RiportForm(cim, f => new BerlapRiport(szamfejt.SZAMFAZON, Szamfejtes.TipusJellegbol(szamfejt.FOGJEL)), false, false);
+        }
+
         private void Betolt()
         {
             Cursor = Cursors.WaitCursor;

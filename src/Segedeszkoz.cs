@@ -317,3 +317,105 @@ namespace Ber
         }
     }
 }
+
+namespace Ber
+{
+    static partial class Segedeszkoz
+    {
+        /// <summary>
+        /// A számfejtett személy mostani neve
+        /// </summary>
+        public static string TeljesNev(SZAMFEJT sz)
+        {
+            return TeljesNev(sz.JOGVISZONY.SZEMELY, NevTipus.Mostani);
+        }
+
+        /// <summary>
+        /// Bankszámlaszám nyolcas csoportokban kötőjellel (11773016-11111118); ha nem 16 vagy 24 számjegy, változatlanul
+        /// </summary>
+        public static string BankszamlaszamFormazas(string szamla)
+        {
+            if (szamla == null || (szamla.Length != 16 && szamla.Length != 24) || !szamla.All(char.IsDigit))
+                return szamla ?? "";
+            return string.Join("-", Enumerable.Range(0, szamla.Length / 8).Select(i => szamla.Substring(i * 8, 8)));
+        }
+
+        /// <summary>
+        /// Kerekítés 5 forintra (készpénzes kifizetés): 1-2 lefelé, 3-7 ötre, 8-9 felfelé; a különbség a kerekített és az eredeti összeg eltérése
+        /// </summary>
+        public static decimal Kerekites5Ft(decimal osszeg, out decimal kerekitesiKulonbseg)
+        {
+            decimal kerekitett = Math.Round(osszeg / 5, 0, MidpointRounding.AwayFromZero) * 5;
+            kerekitesiKulonbseg = kerekitett - osszeg;
+            return kerekitett;
+        }
+
+        /// <summary>
+        /// Magyar formájú szám (szóközzel tagolt, tizedesvessző) szövegből; üres vagy hibás szövegre 0
+        /// </summary>
+        public static decimal toDecimal(string szoveg)
+        {
+            decimal ertek;
+            tryToDecimal(szoveg, out ertek);
+            return ertek;
+        }
+
+        public static bool tryToDecimal(string szoveg, out decimal ertek)
+        {
+            string s = (szoveg ?? "").Replace(" ", "").Replace("\u00a0", "").Replace(",", ".");
+            return decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out ertek);
+        }
+
+        /// <summary>
+        /// Dátum szövegből ("2014.03.01.", "2014.03.01", "20140301"); hibás szövegre null
+        /// </summary>
+        public static DateTime? DatumStringbol(string szoveg)
+        {
+            DateTime datum;
+            if (DateTime.TryParseExact((szoveg ?? "").Trim(), new[] { "yyyy.MM.dd.", "yyyy.MM.dd", "yyyyMMdd", "yyyy.M.d." }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out datum))
+                return datum;
+            return null;
+        }
+
+        /// <summary>
+        /// Érvényes dátum-e a szöveg; az üres szöveg akkor, ha üres lehet
+        /// </summary>
+        public static bool DatumEllenorzes(string szoveg, bool uresLehet)
+        {
+            if ((szoveg ?? "").Trim() == "")
+                return uresLehet;
+            return DatumStringbol(szoveg) != null;
+        }
+
+        /// <summary>
+        /// Egy távollét dátumokkal: Kezdet..Veg, távollét ok
+        /// </summary>
+        public class OsszefuzottTavollet
+        {
+            public DateTime Kezdet;
+            public DateTime Veg;
+            public int TAVOKAZ;
+        }
+
+        /// <summary>
+        /// A számfejtések távollétei dátumokkal (a számfejtés hónapjának TOL..IG napjai), sorrendben; az azonos okú,
+        /// egymást követő napokra eső távollétek egybefűzve
+        /// </summary>
+        public static IEnumerable<OsszefuzottTavollet> TavolletekOsszefuzese(List<SZTAVOL> tavolletek)
+        {
+            List<OsszefuzottTavollet> osszefuzott = new List<OsszefuzottTavollet>();
+            foreach (SZTAVOL t in tavolletek)
+            {
+                DateTime honapEleje = HonapEleje(t.SZAMFEJT.IDOSZAK);
+                DateTime kezdet = honapEleje.AddDays((t.TOL ?? 1) - 1);
+                DateTime veg = t.IG == null ? honapEleje.AddMonths(1).AddDays(-1) : honapEleje.AddDays(t.IG.Value - 1);
+                OsszefuzottTavollet elozo = osszefuzott.LastOrDefault();
+                if (elozo != null && elozo.TAVOKAZ == t.TAVOKAZ && elozo.Veg.AddDays(1) == kezdet)
+                    elozo.Veg = veg;
+                else
+                    osszefuzott.Add(new OsszefuzottTavollet { Kezdet = kezdet, Veg = veg, TAVOKAZ = t.TAVOKAZ });
+            }
+            return osszefuzott;
+        }
+    }
+}

@@ -729,3 +729,17 @@ namespace Ber
         Oraber_NMunkKeret6
     }
 }
+
+namespace Ber
+{
+    public abstract partial class Szamfejtes
+    {
+        /// <summary>
+        /// A számfejtés a kisadózó vállalkozások tételes adója (KATA) szerint adózik
+        /// </summary>
+        public static bool KATASzerintAdozik(SZAMFEJT sz)
+        {
+            return sz.KATA;
+        }
+    }
+}
