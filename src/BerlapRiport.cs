@@ -490,17 +490,16 @@ namespace Ber
 
             decimal ekho_sz = sz.SZEJUT.Sum(j => j.EKHOSZJAMaganszemelyOszeg);
             // The EKHO bases are worked back from the amount. Example: 950 Ft at 9.5% gives 950 /
-            // 0.095 * 100 = 1000000, so the base shown is 100 times the amount divided by the
-            // rate.
-            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO SZJA:", Megjegyzes = "9,5%", Alap = ((sz.EKHOSZJAMaganszemelyOszeg + ekho_sz) / 0.095m * 100).Kerekit(), Osszeg = sz.EKHOSZJAMaganszemelyOszeg + ekho_sz, Kedvezmeny = 0 });
+            // 0.095 = 10000.
+            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO SZJA:", Megjegyzes = "9,5%", Alap = ((sz.EKHOSZJAMaganszemelyOszeg + ekho_sz) / 0.095m).Kerekit(), Osszeg = sz.EKHOSZJAMaganszemelyOszeg + ekho_sz, Kedvezmeny = 0 });
             decimal ekho_ny = sz.SZEJUT.Sum(j => j.EKHONyugdijjarulekMaganszemelyOsszeg);
-            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO nyugdíjjárulék:", Megjegyzes = "3,9%", Alap = ((sz.EKHONyugdijjarulekMaganszemelyOsszeg + ekho_ny) / 0.039m * 100).Kerekit(), Osszeg = sz.EKHONyugdijjarulekMaganszemelyOsszeg + ekho_ny, Kedvezmeny = 0 });
+            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO nyugdíjjárulék:", Megjegyzes = "3,9%", Alap = ((sz.EKHONyugdijjarulekMaganszemelyOsszeg + ekho_ny) / 0.039m).Kerekit(), Osszeg = sz.EKHONyugdijjarulekMaganszemelyOsszeg + ekho_ny, Kedvezmeny = 0 });
             decimal ekho_te = sz.SZEJUT.Sum(j => j.EKHOTermEgbiztJarulekMaganszemelyOsszeg);
-            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO term. egészségbizt. járulék:", Megjegyzes = "1,6%", Alap = ((sz.EKHOTermEgbiztJarulekMaganszemelyOsszeg + ekho_te) / 0.016m * 100).Kerekit(), Osszeg = sz.EKHOTermEgbiztJarulekMaganszemelyOsszeg + ekho_te, Kedvezmeny = 0 });
+            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO term. egészségbizt. járulék:", Megjegyzes = "1,6%", Alap = ((sz.EKHOTermEgbiztJarulekMaganszemelyOsszeg + ekho_te) / 0.016m).Kerekit(), Osszeg = sz.EKHOTermEgbiztJarulekMaganszemelyOsszeg + ekho_te, Kedvezmeny = 0 });
             decimal ekho_e = sz.SZEJUT.Sum(j => j.EKHOEGTOsszeg);
-            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO EGT tagállam:", Megjegyzes = "9,5%", Alap = ((sz.EKHOEGTOsszeg + ekho_e) / 0.095m * 100).Kerekit(), Osszeg = sz.EKHOEGTOsszeg + ekho_e, Kedvezmeny = 0 });
+            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO EGT tagállam:", Megjegyzes = "9,5%", Alap = ((sz.EKHOEGTOsszeg + ekho_e) / 0.095m).Kerekit(), Osszeg = sz.EKHOEGTOsszeg + ekho_e, Kedvezmeny = 0 });
             decimal ekho_ny2 = sz.SZEJUT.Sum(j => j.EKHONyugdijasOssszeg);
-            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO nyugdíjas:", Megjegyzes = "11,1%", Alap = ((sz.EKHONyugdijasOssszeg + ekho_ny2) / 0.111m * 100).Kerekit(), Osszeg = sz.EKHONyugdijasOssszeg + ekho_ny2, Kedvezmeny = 0 });
+            egyjarulekok_lista.Add(new Egyenijarulek() { Nev = "EKHO nyugdíjas:", Megjegyzes = "11,1%", Alap = ((sz.EKHONyugdijasOssszeg + ekho_ny2) / 0.111m).Kerekit(), Osszeg = sz.EKHONyugdijasOssszeg + ekho_ny2, Kedvezmeny = 0 });
 
             rdsEgyeniJarulek.Value = egyjarulekok_lista;
             return rdsEgyeniJarulek;

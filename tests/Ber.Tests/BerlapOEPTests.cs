@@ -1,0 +1,119 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    public class BerlapOEPTests
+    {
+        /// <summary>
+        /// An employee with 200 000 Ft monthly wage, 40 hours a week (the paid-holiday absence code known), and the March payroll made by the engine;
+        /// the main window on March
+        /// </summary>
+        private static SZAMFEJT Szamfejtes()
+        {
+            AdatbazisTests.UjAdatbazis();
+            JOGVISZONY jogviszony = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 1, 1));
+            jogviszony.HAVIBER = 200000;
+            jogviszony.HETIMIDO = 40;
+            jogviszony.TavolletiDijSzamitasiMod = "T";
+            jogviszony.SZEMELY.TAJ = "123456789";
+            Adatbazis.DB.DbForintBer.TAVOK.AddObject(new TAVOK { TAVOKAZ = 18, NEV = "Munkaszüneti nap", FIZETETT = true });
+            for (short h = 1; h <= 12; h++)
+                Adatbazis.DB.vallalat.NAPTAR.Add(new NAPTAR { HONAP = h, EVSZAM = 2014 });
+            SZAMFEJT sz = new SZAMFEJT { JOGAZON = jogviszony.JOGAZON };
+            Adatbazis.DB.DbForintBer.AddToSZAMFEJT(sz);
+            Globalis.AktualisHonapInt = 3;
+            Globalis.Tulajdonos = new Tulajdonos();
+            Globalis.Felhasznalo = new FelhasznaloKezelo();
+            new SzamfejtesAlkalmazott(sz, 3, false).Szamol();
+            Adatbazis.DB.SaveDB(false, true);
+            Program.foForm = new FoForm();
+            return sz;
+        }
+
+        private static DataTable Tabla(ReportViewer viewer, string nev)
+        {
+            return ReportViewer.Tabla(viewer.LocalReport.DataSources.Single(d => d.Name == nev).Value);
+        }
+
+        [Fact]
+        public void BerlapAMenubol()
+        {
+            Szamfejtes();
+            using (new DialogusValaszolo("OK"))
+            {
+                Program.foForm.MenuKivalasztas("Bérlap", FoForm.MenuBerlap);
+                RiportForm form = Application.OpenForms.OfType<RiportForm>().Last();
+                RiportokTests.Var(() => form.ReportViewer.LocalReport.DataSources.Count > 0);
+                DataRow sor = Tabla(form.ReportViewer, "DataSet").Rows[0];
+                Assert.Equal("Kovács Árpád", sor["SzemelyNev"]);
+                Assert.Equal("200 000 Ft/hó", sor["Alapber"]);
+                Assert.Equal(200000m, sor["LeodlgozottBer"]);
+                Assert.Equal(131000m, sor["Kifizetendo"]);
+                DataRow nyugdij = Tabla(form.ReportViewer, "Egyenijarulek").Rows.Cast<DataRow>().First();
+                Assert.Equal("Nyugdíjjárulék:", nyugdij["Nev"]);
+                Assert.Equal(20000m, nyugdij["Osszeg"]);
+                Assert.Equal(54000m, Tabla(form.ReportViewer, "Munkaltatoi").Rows[0]["Osszeg"]);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// The EKHO bases are worked back from the amounts at their rates: 1 600 Ft at 1,6% is 100 000 Ft;
+        /// cash payment is rounded to 5 Ft
+        /// </summary>
+        [Fact]
+        public void BerlapEKHOAlapEsKeszpenzKerekites()
+        {
+            SZAMFEJT sz = Szamfejtes();
+            sz.EKHOTermEgbiztJarulekMaganszemelyOsszeg = 1600;
+            sz.EKHOSZJAMaganszemelyOszeg = 950;
+            sz.KifizetedoOsszeg = 131003;
+            sz.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
+            Adatbazis.DB.SaveDB(false, true);
+            BerlapRiport riport = new BerlapRiport(sz.SZAMFAZON, Ber.Szamfejtes.Tipus.Alkalmazott);
+            DataTable jarulekok = ReportViewer.Tabla(riport.AdatForras().Single(d => d.Name == "Egyenijarulek").Value);
+            Assert.Equal(100000m, jarulekok.Rows.Cast<DataRow>().Single(r => (string)r["Nev"] == "EKHO term. egészségbizt. járulék:")["Alap"]);
+            Assert.Equal(10000m, jarulekok.Rows.Cast<DataRow>().Single(r => (string)r["Nev"] == "EKHO SZJA:")["Alap"]);
+            DataRow sor = ReportViewer.Tabla(riport.AdatForras().Single(d => d.Name == "DataSet").Value).Rows[0];
+            Assert.Equal(131005m, sor["Kifizetendo"]);
+            Assert.Equal(2m, sor["KerekitesiKulonbozet"]);
+        }
+
+        /// <summary>
+        /// Previous-year bases typed into the month grid are stored; the certificate shows them beside this
+        /// year's bases from the payroll, and the earlier unpaid absence with its reason
+        /// </summary>
+        [Fact]
+        public void OEPIgazolasAMenubol()
+        {
+            Szamfejtes();
+            Adatbazis.DB.DbForintBer.TAVOK.AddObject(new TAVOK { TAVOKAZ = 30, NEV = "Fizetés nélküli szabadság", OEPKod = "FN", FIZETETT = false });
+            Adatbazis.DB.SaveDB(false, true);
+            using (new DialogusValaszolo("OK"))
+                Program.foForm.MenuKivalasztas("OEP igazolás", FoForm.MenuOEPIgazolas);
+            OEPIgazolasForm form = Application.OpenForms.OfType<OEPIgazolasForm>().Last();
+            DataGridView honapok = InditasTests.Mezo<DataGridView>(form.OEPIgazolasControl, "GridView");
+            RiportokTests.Var(() => honapok.Rows.Count == 12);
+            honapok.Rows[0].Cells["RENDSZERES"].Value = "150 000";
+            DataGridView tavollet = InditasTests.Mezo<DataGridView>(form.OEPIgazolasControl, "GridViewTavollet");
+            tavollet.Rows.Add("2013.05.02.", "2013.05.10.", 30);
+            InditasTests.Mezo<Button>(form.OEPIgazolasControl, "BetoltButton").PerformClick();
+
+            Assert.Equal(150000m, Adatbazis.DB.DbForintBer.EGBiztJarulekElozoEv.Single(e => e.Ho == 1).RendszeresJarulekAlap);
+            ReportViewer viewer = InditasTests.Mezo<ReportViewer>(form.OEPIgazolasControl, "OEPReportViewer");
+            Assert.Equal("123 456 789", Tabla(viewer, "DataSet").Rows[0]["TAJ"]);
+            DataTable jovedelmek = Tabla(viewer, "JovEllatott");
+            Assert.Equal(150000m, jovedelmek.Rows[0]["RendszMult"]);
+            Assert.Equal(200000m, jovedelmek.Rows[2]["RendszMost"]);
+            DataRow nemEllatott = Tabla(viewer, "JovNemEllatott").Rows.Cast<DataRow>().Single();
+            Assert.Equal("2013.05.02.   -", nemEllatott["DatumTol"]);
+            Assert.Equal("FN", nemEllatott["JogcimOEP"]);
+            form.Close();
+        }
+    }
+}
