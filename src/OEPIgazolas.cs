@@ -186,10 +186,7 @@ namespace Ber
                     }
                 }
                 {
-                    // tuloraBerpotlekok already holds the sum for the whole period, yet it is
-                    // added once for each payroll row. With two payrolls in the month it is
-                    // counted twice.
-                    MozgoSzamfejz.NemRendszMost = periodus.Sum(s => s.NemRendszeresJovedelemDijaEgBiztJarKoteles + tuloraBerpotlekok + s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres) ?? 0;
+                    MozgoSzamfejz.NemRendszMost = (periodus.Sum(s => s.NemRendszeresJovedelemDijaEgBiztJarKoteles + s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres) ?? 0) + tuloraBerpotlekok;
                     JovedelemmelEllatott[j]=MozgoSzamfejz;
                 }
             }

@@ -115,5 +115,25 @@ namespace Ber.Tests
             Assert.Equal("FN", nemEllatott["JogcimOEP"]);
             form.Close();
         }
+    
+
+        /// <summary>
+        /// Overtime supplements move from the regular to the non-regular income of the month once, also when
+        /// the month has two payrolls
+        /// </summary>
+        [Fact]
+        public void OEPTuloraEgyszerNemRendszeres()
+        {
+            SZAMFEJT elso = Szamfejtes();
+            SZAMFEJT masodik = new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, PenzbeliEgeszsegBiztJarulekAlap = 10000, NemRendszeresJovedelemDijaEgBiztJarKoteles = 0,
+                egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres = 0 };
+            masodik.SZBERPOT.Add(new SZBERPOT { POTLEK = new POTLEK { POTAZON = 1, POTNEV = "Túlóra", POTMOD = Allando.BerpotlekSzamitasModja.FixOsszeg1, POTLJELL = Allando.BerpotlekJelleg.Tulora1 }, Osszeg = 10000 });
+            elso.JOGVISZONY.SZAMFEJT.Add(masodik);
+            Adatbazis.DB.SaveDB(false, true);
+            OEPIgazolas oep = new OEPIgazolas(elso.JOGAZON, Enumerable.Range(1, 12).Select(h => new OEPIgazolas.JovEllatott { Ho = h.ToString("D2") }).ToList());
+            oep.AdatForras();
+            Assert.Equal(200000m, oep.JovedelemmelEllatott[2].RendszMost);
+            Assert.Equal(10000m, oep.JovedelemmelEllatott[2].NemRendszMost);
+        }
     }
 }
