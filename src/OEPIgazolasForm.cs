@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Ber.CustomControls;
@@ -10,12 +11,19 @@ namespace Ber
     public class OEPIgazolasForm : OsForm
     {
         public OEPIgazolasControl OEPIgazolasControl = new OEPIgazolasControl { Dock = DockStyle.Fill };
+        private Panel gombPanel = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+        private Button bezarButton = new Button { Text = "Bezár (Esc)", Location = new Point(8, 5), Width = 120 };
 
         public OEPIgazolasForm(int jogAzon)
         {
             Text = "OEP igazolás";
-            ClientSize = OEPIgazolasControl.Size;
+            ClientSize = new Size(OEPIgazolasControl.Width, OEPIgazolasControl.Height + gombPanel.Height);
+            gombPanel.Controls.Add(bezarButton);
             Controls.Add(OEPIgazolasControl);
+            Controls.Add(gombPanel);
+            BillentyukezelesOsFormon = true;
+            EscGomb = bezarButton;
+            bezarButton.Click += (s, e) => Close();
             OEPIgazolasControl.JogAzon = jogAzon;
             MegjelentEvent += OEPIgazolasControl.GridBetolt;
         }

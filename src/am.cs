@@ -1,3 +1,5 @@
+using System;
+
 namespace Ber
 {
     /// <summary>
@@ -12,6 +14,11 @@ namespace Ber
         {
             Azon = azon;
             Szoveg = szoveg;
+        }
+
+        public override string ToString()
+        {
+            return Convert.ToString(Szoveg);
         }
     }
 }
