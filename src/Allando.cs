@@ -211,6 +211,8 @@ namespace Ber
         public class BerezesiForma : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Ido1 = new ListBoxDataSource("1", "Időbér");
+            public static ListBoxDataSource IdoesTelj2 = new ListBoxDataSource("2", "Idő- és teljesítménybér");
+            public static ListBoxDataSource Teljesitmeny3 = new ListBoxDataSource("3", "Teljesítménybér");
         }
 
         public class VallalkozasTipusa : ListBoxDataSourceSet
@@ -230,6 +232,17 @@ namespace Ber
         {
             public static ListBoxDataSource Egyedul1 = new ListBoxDataSource("1", "Egyedül");
             public static ListBoxDataSource Megosztva2 = new ListBoxDataSource("2", "Megosztva");
+        }
+
+        public class BerfizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Keszpenz1 = new ListBoxDataSource("1", "Készpénz");
+            public static ListBoxDataSource Atutalas2 = new ListBoxDataSource("2", "Átutalás");
+        }
+
+        public class TBKifizetoHely : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource NemN = new ListBoxDataSource("N", "Nem kifizetőhely");
         }
     }
 }

@@ -21,6 +21,7 @@ namespace Ber
         public const int MenuBejelentesIgazolas = 22;
         public const int MenuKilepoAdatlap = 21;
         public const int MenuNyomtatvany53 = 25, MenuNyomtatvanyM29 = 26, MenuSZJAAdatszolgaltatas = 27, MenuNyomtatvanyTarifaAdat = 28;
+        public const int MenuBerlap = 14, MenuOEPIgazolas = 18;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -88,6 +89,8 @@ namespace Ber
             MenuCsomopont(nyomtatvanyok.Nodes, "M29 munkáltatói adómegállapítás", MenuNyomtatvanyM29);
             MenuCsomopont(nyomtatvanyok.Nodes, "SZJA adatszolgáltatás", MenuSZJAAdatszolgaltatas);
             MenuCsomopont(nyomtatvanyok.Nodes, "Bértarifa adatszolgáltatás", MenuNyomtatvanyTarifaAdat);
+            MenuCsomopont(riportok.Nodes, "Bérlap", MenuBerlap);
+            MenuCsomopont(riportok.Nodes, "OEP igazolás", MenuOEPIgazolas);
             menuForm.ExpandAll();
         }
 
@@ -267,6 +270,16 @@ namespace Ber
                     break;
                 case MenuNyomtatvanyTarifaAdat:
                     AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyTarifaAdat());
+                    break;
+                case MenuBerlap:
+                    RiportForm berlap = RiportForm.Berlap(szoveg);
+                    if (berlap != null)
+                        AblakMegnyitas(berlap);
+                    break;
+                case MenuOEPIgazolas:
+                    OEPIgazolasForm oep = OEPIgazolasForm.Inditas();
+                    if (oep != null)
+                        AblakMegnyitas(oep);
                     break;
             }
         }

@@ -7,7 +7,7 @@ namespace Ber
     /// <summary>
     /// Segédfüggvények
     /// </summary>
-    static partial class Segedeszkoz
+    static class Segedeszkoz
     {
         /// <summary>
         /// A szöveg utolsó legfeljebb hossz karaktere
@@ -226,13 +226,7 @@ namespace Ber
             return new List<OsszefuzottHistory> { new OsszefuzottHistory { Kezdet = tol, Veg = ig, Ertek = jogviszony.HAVIBER ?? 0 } };
         }
         #endregion
-    }
-}
 
-namespace Ber
-{
-    static partial class Segedeszkoz
-    {
         public enum NevTipus { Mostani, Anyja, Szuletesi }
 
         /// <summary>
@@ -284,13 +278,7 @@ namespace Ber
             ceg = ceg ?? Adatbazis.DB.vallalat;
             return (ceg != null ? VAzonMegjelenitFormara(ceg.VAzon) + "_" : "") + (datum.HasValue ? datum.Value.ToString("yyyyMMdd") : Globalis.szamfejtesiEv + Globalis.AktualisHonap);
         }
-    }
-}
 
-namespace Ber
-{
-    static partial class Segedeszkoz
-    {
         /// <summary>
         /// A dátumot követő első hétköznap
         /// </summary>
@@ -301,13 +289,7 @@ namespace Ber
                 nap = nap.AddDays(1);
             return nap;
         }
-    }
-}
 
-namespace Ber
-{
-    static partial class Segedeszkoz
-    {
         /// <summary>
         /// A jogviszony mostani FEOR száma
         /// </summary>
@@ -337,6 +319,92 @@ namespace Ber
         {
             decimal d;
             return Decimal.TryParse((s ?? "").Replace(" ", "").Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0;
+        }
+
+        /// <summary>
+        /// A számfejtett személy mostani neve
+        /// </summary>
+        public static string TeljesNev(SZAMFEJT sz)
+        {
+            return TeljesNev(sz.JOGVISZONY.SZEMELY, NevTipus.Mostani);
+        }
+
+        /// <summary>
+        /// Bankszámlaszám nyolcas csoportokban kötőjellel (11773016-11111118); ha nem 16 vagy 24 számjegy, változatlanul
+        /// </summary>
+        public static string BankszamlaszamFormazas(string szamla)
+        {
+            if (szamla == null || (szamla.Length != 16 && szamla.Length != 24) || !szamla.All(char.IsDigit))
+                return szamla ?? "";
+            return string.Join("-", Enumerable.Range(0, szamla.Length / 8).Select(i => szamla.Substring(i * 8, 8)));
+        }
+
+        /// <summary>
+        /// Kerekítés 5 forintra (készpénzes kifizetés): 1-2 lefelé, 3-7 ötre, 8-9 felfelé; a különbség a kerekített és az eredeti összeg eltérése
+        /// </summary>
+        public static decimal Kerekites5Ft(decimal osszeg, out decimal kerekitesiKulonbseg)
+        {
+            decimal kerekitett = Math.Round(osszeg / 5, 0, MidpointRounding.AwayFromZero) * 5;
+            kerekitesiKulonbseg = kerekitett - osszeg;
+            return kerekitett;
+        }
+
+        public static bool tryToDecimal(string szoveg, out decimal ertek)
+        {
+            string s = (szoveg ?? "").Replace(" ", "").Replace("\u00a0", "").Replace(",", ".");
+            return decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out ertek);
+        }
+
+        /// <summary>
+        /// Dátum szövegből ("2014.03.01.", "2014.03.01", "20140301"); hibás szövegre null
+        /// </summary>
+        public static DateTime? DatumStringbol(string szoveg)
+        {
+            DateTime datum;
+            if (DateTime.TryParseExact((szoveg ?? "").Trim(), new[] { "yyyy.MM.dd.", "yyyy.MM.dd", "yyyyMMdd", "yyyy.M.d." }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out datum))
+                return datum;
+            return null;
+        }
+
+        /// <summary>
+        /// Érvényes dátum-e a szöveg; az üres szöveg akkor, ha üres lehet
+        /// </summary>
+        public static bool DatumEllenorzes(string szoveg, bool uresLehet)
+        {
+            if ((szoveg ?? "").Trim() == "")
+                return uresLehet;
+            return DatumStringbol(szoveg) != null;
+        }
+
+        /// <summary>
+        /// Egy távollét dátumokkal: Kezdet..Veg, távollét ok
+        /// </summary>
+        public class OsszefuzottTavollet
+        {
+            public DateTime Kezdet;
+            public DateTime Veg;
+            public int TAVOKAZ;
+        }
+
+        /// <summary>
+        /// A számfejtések távollétei dátumokkal (a számfejtés hónapjának TOL..IG napjai), sorrendben; az azonos okú,
+        /// egymást követő napokra eső távollétek egybefűzve
+        /// </summary>
+        public static IEnumerable<OsszefuzottTavollet> TavolletekOsszefuzese(List<SZTAVOL> tavolletek)
+        {
+            List<OsszefuzottTavollet> osszefuzott = new List<OsszefuzottTavollet>();
+            foreach (SZTAVOL t in tavolletek)
+            {
+                DateTime honapEleje = HonapEleje(t.SZAMFEJT.IDOSZAK);
+                DateTime kezdet = honapEleje.AddDays((t.TOL ?? 1) - 1);
+                DateTime veg = t.IG == null ? honapEleje.AddMonths(1).AddDays(-1) : honapEleje.AddDays(t.IG.Value - 1);
+                OsszefuzottTavollet elozo = osszefuzott.LastOrDefault();
+                if (elozo != null && elozo.TAVOKAZ == t.TAVOKAZ && elozo.Veg.AddDays(1) == kezdet)
+                    elozo.Veg = veg;
+                else
+                    osszefuzott.Add(new OsszefuzottTavollet { Kezdet = kezdet, Veg = veg, TAVOKAZ = t.TAVOKAZ });
+            }
+            return osszefuzott;
         }
     }
 }
