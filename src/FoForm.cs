@@ -15,6 +15,7 @@ namespace Ber
 
         // Menüpontok azonosítói (a menüfa csomópontjainak Tag-je)
         public const int MenuCsoport = 0, MenuLicensz = 2, MenuMegrendeles = 3, MenuMentes = 4, MenuVisszatoltes = 5;
+        public const int MenuJogviszony = 6, MenuKoltseghely = 7, MenuNyomtatvanyDB = 8;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -62,6 +63,10 @@ namespace Ber
             MenuCsomopont(program.Nodes, "Megrendelés, regisztráció", MenuMegrendeles);
             MenuCsomopont(program.Nodes, "Adatmentés", MenuMentes);
             MenuCsomopont(program.Nodes, "Adatvisszatöltés", MenuVisszatoltes);
+            TreeNode torzsadatok = MenuCsomopont(menuForm.Nodes, "Törzsadatok", MenuCsoport);
+            MenuCsomopont(torzsadatok.Nodes, "Jogviszony adatai", MenuJogviszony);
+            MenuCsomopont(torzsadatok.Nodes, "Költséghelyek", MenuKoltseghely);
+            MenuCsomopont(torzsadatok.Nodes, "Nyomtatványok mezői", MenuNyomtatvanyDB);
             menuForm.ExpandAll();
         }
 
@@ -185,6 +190,18 @@ namespace Ber
                     AdatokArchivalasaForm visszatoltes = new AdatokArchivalasaForm(false);
                     visszatoltes.BezarEvent += CegUjratoltese;
                     AblakMegnyitas(visszatoltes);
+                    break;
+                case MenuKoltseghely:
+                    if (Adatbazis.DB.vallalat == null)
+                        break;
+                    KTGHELY ktghely = ValasztoForm.Valaszt1("Költséghelyek", new[] { new KTGHELY { KTGHELYAZON = -1 } }
+                        .Concat(Adatbazis.DB.DbForintBer.KTGHELY.Where(k => k.VAzon == Adatbazis.DB.vallalat.VAzon).OrderBy(k => k.Kod)),
+                        k => k.KTGHELYAZON == -1 ? "<Új költséghely>" : k.Kod + " " + k.KTGNEV);
+                    if (ktghely != null)
+                        AblakMegnyitas(new KoltseghelyekSzerkForm { AktualisKtgHelyAzonosito = ktghely.KTGHELYAZON });
+                    break;
+                case MenuNyomtatvanyDB:
+                    AblakMegnyitas(new NyomtatvanyDBForm());
                     break;
             }
         }

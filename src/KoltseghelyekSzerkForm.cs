@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data;
+using System.Data.Entity;
 using ClassExtensions;
 using log4net;
 
@@ -212,7 +213,7 @@ namespace Ber
                 }
             }
 
-            kodTextBox.Text = ktghely.Kod;
+            kodTextBox.Text = ktghely.Kod ?? "";
             megnevezesTextBox.Text = ktghely.KTGNEV;
 
             // Runs validation straight away so an existing code is checked against the database as
@@ -257,7 +258,7 @@ namespace Ber
             }
 
             //A formon történő változtatás elveszik
-            Adatbazis.DB.DbForintBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.DbForintBer.KTGHELY);
+            Adatbazis.DB.DbForintBer.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, Adatbazis.DB.DbForintBer.KTGHELY);
 
             if (BezarEvent != null) BezarEvent();
 

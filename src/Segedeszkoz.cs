@@ -106,5 +106,19 @@ namespace Ber
             decimal aranyos = ((alap ?? 0) + (gyer ?? 0) + (egyebAranyositando ?? 0)) * arany;
             return (int)Math.Floor(aranyos + 0.5m) + (elozoEv ?? 0) + (egyeb ?? 0);
         }
+
+        /// <summary>
+        /// A határozott névelő a szó elé mondatkezdésnél: "Az " magánhangzó előtt, számnál ha a kiolvasása
+        /// magánhangzóval kezdődik (egy, öt, ezer, egymillió ...), különben "A "
+        /// </summary>
+        public static string Nevelo(string szo)
+        {
+            if (string.IsNullOrEmpty(szo))
+                return "A ";
+            char elso = char.ToLower(szo[0]);
+            if (char.IsDigit(elso))
+                return elso == '5' || (elso == '1' && szo.TakeWhile(char.IsDigit).Count() % 3 == 1) ? "Az " : "A ";
+            return "aáeéiíoóöőuúüű".IndexOf(elso) >= 0 ? "Az " : "A ";
+        }
     }
 }
