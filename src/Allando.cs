@@ -51,5 +51,49 @@ namespace Ber
             public static ListBoxDataSource EgyszerusitettFoglalkoztats6 = new ListBoxDataSource("6", "Egyszerűsített foglalkoztatás");
             public static ListBoxDataSource Bedolgozo7 = new ListBoxDataSource("7", "Bedolgozó");
         }
+
+        public class FoglalkoztatasModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource FoFoglalkozas1 = new ListBoxDataSource("1", "Főfoglalkozás");
+            public static ListBoxDataSource MellekFoglalkozas2 = new ListBoxDataSource("2", "Mellékfoglalkozás");
+            public static ListBoxDataSource Nyugdijas3 = new ListBoxDataSource("3", "Nyugdíjas");
+            public static ListBoxDataSource KulfoldiSZMentes4 = new ListBoxDataSource("4", "Külföldi, SZJA mentes");
+            public static ListBoxDataSource KulfoldiSZKoteles5 = new ListBoxDataSource("5", "Külföldi, SZJA köteles");
+            public static ListBoxDataSource Alkalmi6 = new ListBoxDataSource("6", "Alkalmi munka");
+            public static ListBoxDataSource MezogazdIdeny7 = new ListBoxDataSource("7", "Mezőgazdasági idénymunka");
+            public static ListBoxDataSource TurisztIdeny8 = new ListBoxDataSource("8", "Turisztikai idénymunka");
+            public static ListBoxDataSource FilmipariStatiszta9 = new ListBoxDataSource("9", "Filmipari statiszta");
+        }
+
+        public class VallalkozasTipusa : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Tarsas1 = new ListBoxDataSource("1", "Társas vállalkozás");
+            public static ListBoxDataSource Egyeni2 = new ListBoxDataSource("2", "Egyéni vállalkozás");
+            public static ListBoxDataSource Ostermelo3 = new ListBoxDataSource("3", "Őstermelő");
+            public static ListBoxDataSource Alapitvany4 = new ListBoxDataSource("4", "Alapítvány");
+            public static ListBoxDataSource Celszervezet5 = new ListBoxDataSource("5", "Célszervezet");
+        }
+
+        public class AdofizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource KIVA5 = new ListBoxDataSource("5", "KIVA");
+        }
+
+        public class IskolaiVegzettseg : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Foiskola8 = new ListBoxDataSource("8", "Főiskola");
+            public static ListBoxDataSource Egyetem9 = new ListBoxDataSource("9", "Egyetem");
+        }
+
+        public class MunkaidoTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource TeljesT = new ListBoxDataSource("T", "Teljes munkaidő");
+            public static ListBoxDataSource ReszR = new ListBoxDataSource("R", "Részmunkaidő");
+        }
+
+        public class TavolletiDijSzamMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource AModszerA = new ListBoxDataSource("A", "Kézzel megadott távolléti díj");
+        }
     }
 }

@@ -28,6 +28,17 @@ namespace Ber
         {
             return d.HasValue ? d.Value.toStringSpecHu() : "";
         }
+
+        /// <summary>
+        /// Összeg szövegként tizedesJegy tizedessel, ezres tagolással; nullára üres szöveg
+        /// (uresNullara hamis: "0")
+        /// </summary>
+        public static string toStringOsszegUres(this decimal d, int tizedesJegy, bool uresNullara)
+        {
+            if (d == 0 && uresNullara)
+                return "";
+            return d.ToString("N" + tizedesJegy, new System.Globalization.CultureInfo("hu-HU")).Replace('\u00A0', ' ');
+        }
     }
 }
 

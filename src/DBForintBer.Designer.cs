@@ -3487,6 +3487,10 @@ namespace Ber
         [DataMemberAttribute()]
         public global::System.String VEZNEV { get { return _VEZNEV; } set { ReportPropertyChanging("VEZNEV"); _VEZNEV = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("VEZNEV"); } }
         private global::System.String _VEZNEV;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String ISKVEGZ { get { return _ISKVEGZ; } set { ReportPropertyChanging("ISKVEGZ"); _ISKVEGZ = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("ISKVEGZ"); } }
+        private global::System.String _ISKVEGZ;
 
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]

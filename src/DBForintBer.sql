@@ -973,6 +973,7 @@ CREATE TABLE [SZEMELY] (
     [TITULUS] nvarchar,
     [UTONEV] nvarchar,
     [VAzon] nvarchar,
+    [ISKVEGZ] nvarchar,
     [VEZNEV] nvarchar,
     FOREIGN KEY ([VAzon]) REFERENCES [VALLAL] ([VAzon])
 );

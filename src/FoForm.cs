@@ -191,6 +191,14 @@ namespace Ber
                     visszatoltes.BezarEvent += CegUjratoltese;
                     AblakMegnyitas(visszatoltes);
                     break;
+                case MenuJogviszony:
+                    if (Adatbazis.DB.vallalat == null)
+                        break;
+                    JOGVISZONY jogviszony = ValasztoForm.Valaszt1("Jogviszonyok", Adatbazis.DB.Jogviszonyok().ToList(),
+                        j => Segedeszkoz.TeljesNev(j.SZEMELY) + " (" + j.BELEPES.toStringSpecHu() + ")");
+                    if (jogviszony != null)
+                        AblakMegnyitas(new JogviszonyTorzsForm(jogviszony.SZEMELY, jogviszony));
+                    break;
                 case MenuKoltseghely:
                     if (Adatbazis.DB.vallalat == null)
                         break;

@@ -2,12 +2,12 @@
 
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Windows.Forms;
 using Base;
 using ExcelWrapper;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
 using System.Net.Mail;
 using System.Net.Sockets;

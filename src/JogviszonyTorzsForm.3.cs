@@ -118,7 +118,7 @@ namespace Ber
                 ErvenytelenDBErtek(kilepOkListaControl, true);
             }
 
-            utolsoMnapTextBox.Text = jogviszony.UTMUNKNAP.ToString();
+            utolsoMnapTextBox.Text = jogviszony.UTMUNKNAP.toStringSpecHu();
             munkaKorTextBox.Text = jogviszony.MUNKAKOR;
 
             try
@@ -134,8 +134,8 @@ namespace Ber
                 ErvenytelenDBErtek(huzamTavOkListaControl, true);
             }
 
-            tavKTextBox.Text = jogviszony.TAVTOL.ToString();
-            tavVTextBox.Text = jogviszony.TAVIG.ToString();
+            tavKTextBox.Text = jogviszony.TAVTOL.toStringSpecHu();
+            tavVTextBox.Text = jogviszony.TAVIG.toStringSpecHu();
 
             try
             {
@@ -158,8 +158,8 @@ namespace Ber
                 hetiMunkaidoTextBox.ValueDecimal = jogviszony.HETIMIDO;
             }
 
-            mIdoKezdTextBox.Text = jogviszony.NAPKEZD;
-            mIdoVegTextBox.Text = jogviszony.NAPVEG;
+            mIdoKezdTextBox.Text = jogviszony.NAPKEZD ?? "";
+            mIdoVegTextBox.Text = jogviszony.NAPVEG ?? "";
             // Nullable flags are rendered as "I"/"N" or "X"/"" and only a stored true turns them
             // on. Both null and false show the off value.
             eltMunkrnTextBox.Text = jogviszony.ELTERO != null && jogviszony.ELTERO == true ? "X" : "";
@@ -206,12 +206,12 @@ namespace Ber
                 ErvenytelenDBErtek(berfizListaControl, true);
             }
 
-            MunkKeretKezdetTextBox.Text = jogviszony.MunkKeretKezdete.ToString();
+            MunkKeretKezdetTextBox.Text = jogviszony.MunkKeretKezdete?.ToString("yyyyMM") ?? "";
             BeosztasNelkOrakKezeleseChBox.Text = jogviszony.BeosztasNelkOrakKezelese? "I": "N";
-            ostermIgszTextBox.Text = jogviszony.OSTERMIG;
-            ostermCsalGazdSzamTextBox.Text = jogviszony.CSALGAZD;
-            ostermRegszTextBox.Text = jogviszony.REGSZAM;
-            ostermAdoTextBox.Text = jogviszony.MGADOSZ;
+            ostermIgszTextBox.Text = jogviszony.OSTERMIG ?? "";
+            ostermCsalGazdSzamTextBox.Text = jogviszony.CSALGAZD ?? "";
+            ostermRegszTextBox.Text = jogviszony.REGSZAM ?? "";
+            ostermAdoTextBox.Text = jogviszony.MGADOSZ ?? "";
             ostermMegjTextBox.Text = jogviszony.MEGJ;
             elozo8millTextBox.Text = jogviszony.OSTNEMH != null && jogviszony.OSTNEMH == true ? "I" : "N";
             magJarAlapTextBox.Text = jogviszony.OSTMAGAS != null && jogviszony.OSTMAGAS == true ? "I" : "N";
@@ -235,7 +235,7 @@ namespace Ber
             }
 
             masholTagTextBox.Text = jogviszony.MASHOLTAG != null && jogviszony.MASHOLTAG == true ? "I" : "N";
-            masikVallAdoTextBox.Text = jogviszony.MASHOLASZ;
+            masikVallAdoTextBox.Text = jogviszony.MASHOLASZ ?? "";
             masikVallNevTextBox.Text = jogviszony.MASHOLNEV;
             mas36TextBox.Text = jogviszony.MASHOL36 != null && jogviszony.MASHOL36 == true ? "I" : "N";
             munkPiacJarTextBox.Text = jogviszony.MVISZONY != null && jogviszony.MVISZONY == true ? "I" : "N";

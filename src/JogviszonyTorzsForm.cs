@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ber.DataLayer;
 using Ber.BusinessLayer;
-using ChooseBox;
+using static Ber.ChooseBox;
 
 namespace Ber {
     // Dolgozói jogviszony felvitele, megválasztása, stb.

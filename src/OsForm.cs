@@ -276,7 +276,8 @@ namespace Ber
         {
             hibas = null;
             if (szulo == null || ep == null) return true;
-            if (!string.IsNullOrEmpty(ep.GetError(szulo)))
+            // A TabControl lapjai nem hordoznak hibát (Mono ErrorProvider-e nem tud ikont tenni a TabControlra)
+            if (!(szulo.Parent is TabControl) && !string.IsNullOrEmpty(ep.GetError(szulo)))
             {
                 hibas = szulo;
                 return false;

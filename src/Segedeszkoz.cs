@@ -120,5 +120,24 @@ namespace Ber
                 return elso == '5' || (elso == '1' && szo.TakeWhile(char.IsDigit).Count() % 3 == 1) ? "Az " : "A ";
             return "aáeéiíoóöőuúüű".IndexOf(elso) >= 0 ? "Az " : "A ";
         }
+
+        public enum NevTipus { Mostani, Anyja }
+
+        /// <summary>
+        /// A személy teljes neve (titulus, vezeték- és utónév); Anyja: az anyja neve
+        /// </summary>
+        public static string TeljesNev(SZEMELY szemely, NevTipus tipus = NevTipus.Mostani)
+        {
+            string[] reszek = tipus == NevTipus.Anyja ? new[] { szemely.AVEZNEV, szemely.AUTONEV } : new[] { szemely.TITULUS, szemely.VEZNEV, szemely.UTONEV };
+            return string.Join(" ", reszek.Where(r => !string.IsNullOrWhiteSpace(r)).Select(r => r.Trim()));
+        }
+
+        /// <summary>
+        /// Van-e közös napja a két időszaknak; a hiányzó kezdet a régmúlt, a hiányzó vég a végtelen
+        /// </summary>
+        public static bool VanAtfedesazIdoszakokKozott(DateTime? tol1, DateTime? ig1, DateTime? tol2, DateTime? ig2)
+        {
+            return (tol1 ?? DateTime.MinValue).Date <= (ig2 ?? DateTime.MaxValue).Date && (tol2 ?? DateTime.MinValue).Date <= (ig1 ?? DateTime.MaxValue).Date;
+        }
     }
 }
