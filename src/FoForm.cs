@@ -52,6 +52,7 @@ namespace Ber
             Controls.Add(menuForm);
             Controls.Add(statusStrip);
             MenuFelepites();
+            menuForm.NodeMouseDoubleClick += (s, e) => MenuKivalasztas(e.Node.Text, (int)e.Node.Tag);
             Load += FoForm_Load;
             FormClosing += FoForm_FormClosing;
         }

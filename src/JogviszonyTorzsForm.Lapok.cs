@@ -216,6 +216,8 @@ namespace Ber
             }
             ElozoMunkKorTorlesButton.Visible = false;
             ElozoMunkIdoTorlesButton.Visible = false;
+            DummyTabControl.Visible = false;
+            DummyTextBox.Visible = false;
         }
     }
 }

@@ -14,13 +14,25 @@ namespace Ber
         public delegate void SelectedItemChangedEventHandler(object sender, EventArgs e);
         public event SelectedItemChangedEventHandler SelectedItemChangedEvent;
 
+        /// <summary>
+        /// A lista egy sora: a forrás elem és a felirata
+        /// </summary>
+        private class Elem
+        {
+            public ListBoxDataSource Forras;
+            public string Felirat;
+            public override string ToString()
+            {
+                return Felirat;
+            }
+        }
+
         private ComboBox combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
         private List<ListBoxDataSource> elemek = new List<ListBoxDataSource>();
 
         public ListaUserControl()
         {
             Controls.Add(combo);
-            combo.Format += (s, e) => e.Value = Felirat((ListBoxDataSource)e.ListItem);
             combo.SelectedIndexChanged += (s, e) => { if (SelectedItemChangedEvent != null) SelectedItemChangedEvent(this, e); };
             AzonositoLatszik = true;
         }
@@ -54,11 +66,12 @@ namespace Ber
         {
             string azon = KivalasztottAzon;
             elemek = (LehetUres ? new[] { new ListBoxDataSource("", "") } : new ListBoxDataSource[0]).Concat(lista).ToList();
-            combo.DataSource = elemek;
+            combo.Items.Clear();
+            combo.Items.AddRange(elemek.Select(e => new Elem { Forras = e, Felirat = Felirat(e) }).ToArray());
             KivalasztottAzon = azon;
         }
 
-        private ListBoxDataSource Kivalasztott { get { return combo.SelectedItem as ListBoxDataSource; } }
+        private ListBoxDataSource Kivalasztott { get { return combo.SelectedItem == null ? null : ((Elem)combo.SelectedItem).Forras; } }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string KivalasztottAzon

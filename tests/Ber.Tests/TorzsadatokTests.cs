@@ -127,5 +127,105 @@ namespace Ber.Tests
             InditasTests.Mezo<Button>(form, "KilepButton").PerformClick();
             Assert.Equal(new[] { null, "Hiányzik" }, Adatbazis.DB.DbForintBer.Nyomtatvany.OrderBy(n => n.ID).Select(n => n.Hibauzenet).ToArray());
         }
+
+        private static JogviszonyTorzsForm JogviszonyAblak()
+        {
+            Globalis.Tulajdonos = new Tulajdonos();
+            Program.foForm = new FoForm();
+            return MenuAblak<JogviszonyTorzsForm>(FoForm.MenuJogviszony, "OK");
+        }
+
+        [Fact]
+        public void JogviszonyAMenubolMenthetoKilepesEldobja()
+        {
+            AdatbazisTests.UjAdatbazis();
+            JOGVISZONY jogviszony = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 1, 1));
+            jogviszony.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            jogviszony.MUNKAKOR = "Könyvelő";
+            jogviszony.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            jogviszony.HAVIBER = 250000;
+            jogviszony.EHAVIBER.Add(new EHAVIBER { EBER = 200000, DATUM = new DateTime(2013, 12, 31) });
+            Adatbazis.DB.SaveDB(false, true);
+
+            JogviszonyTorzsForm form = JogviszonyAblak();
+            Assert.Equal("Kovács Árpád", InditasTests.Mezo<Label>(form, "nevLabel").Text);
+            Assert.Equal("2014.01.01", InditasTests.Mezo<MaskedTextBox>(form, "belepDatumTextBox").Text);
+            Assert.Equal("250 000 Ft", InditasTests.Mezo<CalcBox>(form, "haviberTextBox").Text);
+            Assert.Equal("200 000", InditasTests.Mezo<GridViewControl>(form, "ElozoHaviBerDataGridView").Rows[0].Cells[0].Value);
+            InditasTests.Mezo<TextBox>(form, "munkaKorTextBox").Text = "Főkönyvelő";
+            InditasTests.Mezo<CalcBox>(form, "haviberTextBox").Value = "300000";
+            InditasTests.Mezo<MaskedTextBox>(form, "kilepDatumTextBox").Text = "2014.06.30";
+            InditasTests.Mezo<Button>(form, "OKButton").PerformClick();
+            Assert.True(form.IsDisposed);
+
+            form = JogviszonyAblak();
+            InditasTests.Mezo<TextBox>(form, "munkaKorTextBox").Text = "Eldobva";
+            using (new DialogusValaszolo("Igen"))
+                InditasTests.Mezo<Button>(form, "MegseButton").PerformClick();
+            Assert.True(form.IsDisposed);
+
+            Adatbazis.DB.AdatbazisContextReset(ref Adatbazis.DB.DbForintBer, true);
+            jogviszony = Adatbazis.DB.Jogviszonyok().Single();
+            Assert.Equal("Főkönyvelő", jogviszony.MUNKAKOR);
+            Assert.Equal(300000m, jogviszony.HAVIBER);
+            Assert.Equal(new DateTime(2014, 6, 30), jogviszony.KILEPES);
+            Assert.Equal(Allando.MunkaidoTipus.TeljesT, jogviszony.MUNKATR);
+            Assert.Equal(200000m, jogviszony.EHAVIBER.Single().EBER);
+        }
+
+        [Fact]
+        public void JogviszonyHibasDatumokkalNemMentheto()
+        {
+            AdatbazisTests.UjAdatbazis();
+            JOGVISZONY jogviszony = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 3, 1));
+            jogviszony.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            Adatbazis.DB.SaveDB(false, true);
+            JogviszonyTorzsForm form = JogviszonyAblak();
+
+            // The exit before the entry, then a day that does not exist: each stops the save with its message.
+            foreach (var eset in new[] { Tuple.Create("2014.02.01", "A kezdő dátum nem lehet későbbi a befejező dátumnál!"), Tuple.Create("2014.02.30", "Hibás dátum!") })
+            {
+                InditasTests.Mezo<MaskedTextBox>(form, "kilepDatumTextBox").Text = eset.Item1;
+                using (var valaszolo = new DialogusValaszolo())
+                {
+                    InditasTests.Mezo<Button>(form, "OKButton").PerformClick();
+                    Assert.Contains(eset.Item2, valaszolo.Szovegek.Single());
+                }
+                Assert.False(form.IsDisposed);
+            }
+            Assert.Null(Adatbazis.DB.DbForintBer.JOGVISZONY.Select(j => j.KILEPES).Single());
+            form.Close();
+        }
+
+        [Fact]
+        public void AtfedoJogviszonyokSzabalyai()
+        {
+            AdatbazisTests.UjAdatbazis();
+            JOGVISZONY elso = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 1, 1));
+            elso.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            elso.KILEPES = new DateTime(2014, 3, 31);
+            Adatbazis.DB.SaveDB(false, true);
+            SZEMELY szemely = elso.SZEMELY;
+            string alkalmazott = Allando.FoglalkoztatasJellege.Alkalmazott2, fo = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            string hiba = "Ha egy személynek egy vállalatban több megegyező jellegű jogviszonya van, nem lehet átfedés közöttük!";
+
+            // Same type and mode: an overlap (also the shared last day, also an open end) is refused.
+            Assert.Equal(hiba, JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, alkalmazott, fo, null, szemely, new DateTime(2014, 3, 31), null));
+            Assert.Equal(hiba, JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, alkalmazott, fo, null, szemely, new DateTime(2013, 1, 1), null));
+            Assert.Equal("", JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, alkalmazott, fo, null, szemely, new DateTime(2014, 4, 1), null));
+            // Another mode, the "other" type, and the edited record itself are not compared.
+            Assert.Equal("", JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, alkalmazott, Allando.FoglalkoztatasModja.MellekFoglalkozas2, null, szemely, new DateTime(2014, 2, 1), null));
+            Assert.Equal("", JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, Allando.FoglalkoztatasJellege.Egyeb5, fo, null, szemely, new DateTime(2014, 2, 1), null));
+            Assert.Equal("", JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, alkalmazott, fo, elso, szemely, new DateTime(2014, 2, 1), null));
+
+            // A sole trader: only one person may have a contractor employment.
+            Adatbazis.DB.vallalat.VTIPUS = Allando.VallalkozasTipusa.Egyeni2;
+            elso.FoglalkozasJellege = Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1;
+            SZEMELY masik = new SZEMELY { VEZNEV = "Nagy" };
+            Adatbazis.DB.vallalat.SZEMELY.Add(masik);
+            Adatbazis.DB.SaveDB(false, true);
+            Assert.StartsWith("Egyéni vállalkozásban csak egy személyhez", JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1, fo, null, masik, new DateTime(2014, 5, 1), null));
+            Assert.Equal("", JogviszonyTorzsForm.TobbJogviszonyOsszefuggesSzabalyok(false, alkalmazott, fo, null, masik, new DateTime(2014, 5, 1), null));
+        }
     }
 }
