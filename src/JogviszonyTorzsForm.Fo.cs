@@ -176,6 +176,19 @@ namespace Ber
             }
         }
 
+        /// <summary>
+        /// Az alapból rejtett vezérlők mutatása/rejtése a jelölőjük szerint (csak ha a jogviszonyra vonatkoznak)
+        /// </summary>
+        private void Mutat(bool lathato, params Control[] vezerlok)
+        {
+            foreach (Control c in vezerlok)
+            {
+                c.Visible = c.Enabled = lathato && KellEMutatni(c, false);
+                if (!c.Visible)
+                    errorProviderAll.SetError(c, "");
+            }
+        }
+
         #endregion
 
         #region Dátumok
@@ -451,10 +464,14 @@ namespace Ber
             TolIgDatumEllenorzes(belepDatumTextBox, kilepDatumTextBox, true, errorProviderAll);
         }
 
+        /// <summary>
+        /// A kilépés dátumával jelenik meg a kilépés oka és az utolsó munkanap
+        /// </summary>
         private void kilepDatumTextBox_Validating(object sender, CancelEventArgs e)
         {
             DatumValidalas(kilepDatumTextBox, errorProviderAll, true, false);
             TolIgDatumEllenorzes(belepDatumTextBox, kilepDatumTextBox, false, errorProviderAll);
+            Mutat(DatumDBFormara(kilepDatumTextBox.Text) != null, KilepesOkaLabel, kilepOkListaControl, UtolsoMunkanapLabel, utolsoMnapTextBox);
         }
 
         /// <summary>
@@ -487,7 +504,7 @@ namespace Ber
         private void huzamTavOkListaControl_Validating(object sender, CancelEventArgs e)
         {
             bool vanOk = huzamTavOkListaControl.KivalasztottAzon != "";
-            tavKTextBox.Enabled = tavVTextBox.Enabled = vanOk && huzamTavOkListaControl.Enabled;
+            Mutat(vanOk && huzamTavOkListaControl.Enabled, tavKLabel, tavKTextBox, tavVLabel, tavVTextBox);
             if (!vanOk)
             {
                 tavKTextBox.Text = tavVTextBox.Text = "";
@@ -520,9 +537,14 @@ namespace Ber
             KotelezoLista(munkaidoListaControl, "A munkaidő megadása kötelező!");
         }
 
+        /// <summary>
+        /// A bérfizetés módja kötelező; a személy bankszámlaszáma (ha van) mellette látszik
+        /// </summary>
         private void berfizListaControl_Validating(object sender, CancelEventArgs e)
         {
             KotelezoLista(berfizListaControl, "A bérfizetés módjának megadása kötelező!");
+            szamlaszamTextBox.Text = szemely.BANKSZ ?? "";
+            Mutat(!string.IsNullOrEmpty(szemely.BANKSZ), szamlaszamLabel, szamlaszamTextBox);
         }
 
         /// <summary>
@@ -578,9 +600,8 @@ namespace Ber
         /// </summary>
         private void eltMunkrnTextBox_Validating(object sender, CancelEventArgs e)
         {
-            bool eltero = eltMunkrnTextBox.Text == "X" && KellEMutatni(eltMunkrnTextBox, false);
-            eltKeretTextBox.Visible = eltKeretTextBox.Enabled = eltero;
-            MunkKeretKezdetTextBox.Visible = MunkKeretKezdetTextBox.Enabled = eltero;
+            Mutat(eltMunkrnTextBox.Text == "X" && KellEMutatni(eltMunkrnTextBox, false), eltKeretLabel, eltKeretTextBox, MunkKeretKezdetLabel, MunkKeretKezdetTextBox,
+                BeosztasNelkOrakKezeleseLabel, BeosztasNelkOrakKezeleseChBox);
         }
 
         private void MunkKeretKezdetTextBox_Validating(object sender, CancelEventArgs e)
@@ -837,7 +858,7 @@ namespace Ber
         private void fogyatKedvTextBox_Validating(object sender, CancelEventArgs e)
         {
             bool van = fogyatKedvTextBox.Text == "I";
-            fogyKedvKezdTextBox.Enabled = fogyKedvVegTextBox.Enabled = van;
+            Mutat(van && KellEMutatni(fogyatKedvTextBox, false), fogyKedvKezdLabel, fogyKedvKezdTextBox, fogyKedvVegLabel, fogyKedvVegTextBox);
             if (!van)
             {
                 fogyKedvKezdTextBox.Text = fogyKedvVegTextBox.Text = "";
@@ -870,10 +891,7 @@ namespace Ber
         /// </summary>
         private void mashol_36oras_Validating(object sender, CancelEventArgs e)
         {
-            bool tag = masholTagTextBox.Text == "I";
-            masikVallNevTextBox.Enabled = masikVallAdoTextBox.Enabled = tag;
-            if (!tag)
-                errorProviderAll.SetError(masikVallAdoTextBox, "");
+            Mutat(masholTagTextBox.Text == "I" && KellEMutatni(masholTagTextBox, false), masikVallNevLabel, masikVallNevTextBox, masikVallAdoLabel, masikVallAdoTextBox);
         }
 
         private void masikVallAdoTextBox_Validating(object sender, CancelEventArgs e)

@@ -98,7 +98,8 @@ namespace Ber
         {
             Text = Value;
             base.OnEnter(e);
-            SelectAll();
+            if (MindigEgeszetKijeloli)
+                BeginInvoke((Action)SelectAll);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
