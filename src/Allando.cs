@@ -39,6 +39,7 @@ namespace Ber
         public enum TavolletKaz { Felmentes = 20, ElozolegSzabadsag = 22, ElozolegBetegszabadsag = 23 }
         public enum TavolletTipus { Betegszabadsag = 16, FelmentesiIdo = 20 }
 
+
         public class FelhasznaloCsoport : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Adminisztrator1 = new ListBoxDataSource("1", "Adminisztrátor");
@@ -71,6 +72,10 @@ namespace Ber
             public static ListBoxDataSource MezogazdIdeny7 = new ListBoxDataSource("7", "Mezőgazdasági idénymunka");
             public static ListBoxDataSource TurisztIdeny8 = new ListBoxDataSource("8", "Turisztikai idénymunka");
             public static ListBoxDataSource FilmipariStatiszta9 = new ListBoxDataSource("9", "Filmipari statiszta");
+            public static ListBoxDataSource FoFoglalkozas1 = new ListBoxDataSource("1", "Főfoglalkozás");
+            public static ListBoxDataSource MellekFoglalkozas2 = new ListBoxDataSource("2", "Mellékfoglalkozás");
+            public static ListBoxDataSource KulfoldiSZMentes4 = new ListBoxDataSource("4", "Külföldi, SZJA mentes");
+            public static ListBoxDataSource KulfoldiSZKoteles5 = new ListBoxDataSource("5", "Külföldi, SZJA köteles");
         }
 
         public class IskolaiVegzettseg : ListBoxDataSourceSet
@@ -218,6 +223,10 @@ namespace Ber
         public class VallalkozasTipusa : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Tarsas1 = new ListBoxDataSource("1", "Társas vállalkozás");
+            public static ListBoxDataSource Egyeni2 = new ListBoxDataSource("2", "Egyéni vállalkozás");
+            public static ListBoxDataSource Ostermelo3 = new ListBoxDataSource("3", "Őstermelő");
+            public static ListBoxDataSource Alapitvany4 = new ListBoxDataSource("4", "Alapítvány");
+            public static ListBoxDataSource Celszervezet5 = new ListBoxDataSource("5", "Célszervezet");
         }
 
         public class EltartottMegosztasMod : ListBoxDataSourceSet
@@ -243,6 +252,16 @@ namespace Ber
         public class TBKifizetoHely : ListBoxDataSourceSet
         {
             public static ListBoxDataSource NemN = new ListBoxDataSource("N", "Nem kifizetőhely");
+        }
+
+        public class AdofizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource KIVA5 = new ListBoxDataSource("5", "KIVA");
+        }
+
+        public class TavolletiDijSzamMod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource AModszerA = new ListBoxDataSource("A", "Kézzel megadott távolléti díj");
         }
     }
 }

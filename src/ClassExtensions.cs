@@ -86,19 +86,22 @@ namespace Ber
         }
 
         /// <summary>
-        /// Összeg magyar formában, 0 helyett üres szöveg
-        /// </summary>
-        public static string toStringOsszegUres(this decimal d, int tizedes = 0, bool tagolt = true)
-        {
-            return d == 0 ? "" : d.toStringHu(0, tizedes, tagolt);
-        }
-
-        /// <summary>
         /// Szám a nyomtatvány mezőjébe: ezres tagolás nélkül, tizedespont, felesleges tizedesek nélkül
         /// </summary>
         public static string toStringNyomtatvany(this decimal d)
         {
             return d.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Összeg szövegként tizedesJegy tizedessel, ezres tagolással; nullára üres szöveg
+        /// (uresNullara hamis: "0")
+        /// </summary>
+        public static string toStringOsszegUres(this decimal d, int tizedesJegy, bool uresNullara)
+        {
+            if (d == 0 && uresNullara)
+                return "";
+            return d.ToString("N" + tizedesJegy, new System.Globalization.CultureInfo("hu-HU")).Replace('\u00A0', ' ');
         }
     }
 }

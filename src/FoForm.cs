@@ -22,6 +22,7 @@ namespace Ber
         public const int MenuKilepoAdatlap = 21;
         public const int MenuNyomtatvany53 = 25, MenuNyomtatvanyM29 = 26, MenuSZJAAdatszolgaltatas = 27, MenuNyomtatvanyTarifaAdat = 28;
         public const int MenuBerlap = 14, MenuOEPIgazolas = 18;
+        public const int MenuJogviszony = 6, MenuKoltseghely = 7, MenuNyomtatvanyDB = 8;
 
         public MenuForm menuForm = new MenuForm();
         public ToolStripProgressBar progressBar = new ToolStripProgressBar { Visible = false };
@@ -91,6 +92,10 @@ namespace Ber
             MenuCsomopont(nyomtatvanyok.Nodes, "Bértarifa adatszolgáltatás", MenuNyomtatvanyTarifaAdat);
             MenuCsomopont(riportok.Nodes, "Bérlap", MenuBerlap);
             MenuCsomopont(riportok.Nodes, "OEP igazolás", MenuOEPIgazolas);
+            TreeNode torzsadatok = MenuCsomopont(menuForm.Nodes, "Törzsadatok", MenuCsoport);
+            MenuCsomopont(torzsadatok.Nodes, "Jogviszony adatai", MenuJogviszony);
+            MenuCsomopont(torzsadatok.Nodes, "Költséghelyek", MenuKoltseghely);
+            MenuCsomopont(torzsadatok.Nodes, "Nyomtatványok mezői", MenuNyomtatvanyDB);
             menuForm.ExpandAll();
         }
 
@@ -280,6 +285,26 @@ namespace Ber
                     OEPIgazolasForm oep = OEPIgazolasForm.Inditas();
                     if (oep != null)
                         AblakMegnyitas(oep);
+                    break;
+                case MenuJogviszony:
+                    if (Adatbazis.DB.vallalat == null)
+                        break;
+                    JOGVISZONY jogviszony = ValasztoForm.Valaszt1("Jogviszonyok", Adatbazis.DB.Jogviszonyok().ToList(),
+                        j => Segedeszkoz.TeljesNev(j.SZEMELY) + " (" + j.BELEPES.toStringSpecHu() + ")");
+                    if (jogviszony != null)
+                        AblakMegnyitas(new JogviszonyTorzsForm(jogviszony.SZEMELY, jogviszony));
+                    break;
+                case MenuKoltseghely:
+                    if (Adatbazis.DB.vallalat == null)
+                        break;
+                    KTGHELY ktghely = ValasztoForm.Valaszt1("Költséghelyek", new[] { new KTGHELY { KTGHELYAZON = -1 } }
+                        .Concat(Adatbazis.DB.DbForintBer.KTGHELY.Where(k => k.VAzon == Adatbazis.DB.vallalat.VAzon).OrderBy(k => k.Kod)),
+                        k => k.KTGHELYAZON == -1 ? "<Új költséghely>" : k.Kod + " " + k.KTGNEV);
+                    if (ktghely != null)
+                        AblakMegnyitas(new KoltseghelyekSzerkForm { AktualisKtgHelyAzonosito = ktghely.KTGHELYAZON });
+                    break;
+                case MenuNyomtatvanyDB:
+                    AblakMegnyitas(new NyomtatvanyDBForm());
                     break;
             }
         }
