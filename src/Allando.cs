@@ -244,5 +244,17 @@ namespace Ber
         {
             public static ListBoxDataSource NemN = new ListBoxDataSource("N", "Nem kifizetőhely");
         }
+
+        /// <summary>
+        /// Az OEP igazolás (elektronikus nyomtatvány) ellátás típusai: TGYS, BTP, GYED, GYAP, TAPP
+        /// </summary>
+        public class OEPIgazolasTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Tappenz = new ListBoxDataSource("TAPP", "Táppénz");
+            public static ListBoxDataSource Gyap = new ListBoxDataSource("GYAP", "Gyermekápolási táppénz");
+            public static ListBoxDataSource Tgys = new ListBoxDataSource("TGYS", "Terhességi-gyermekágyi segély");
+            public static ListBoxDataSource GYED = new ListBoxDataSource("GYED", "Gyermekgondozási díj");
+            public static ListBoxDataSource BTP = new ListBoxDataSource("BTP", "Baleseti táppénz");
+        }
     }
 }

@@ -618,6 +618,15 @@ namespace Ber
             return Math.Min(kedv, alap);
         }
 
+        /// <summary>
+        /// A jogviszony eltartottjai után havonta járó családi kedvezmény teljes összege (mint EltartottKedv, az adóalap korlátja nélkül)
+        /// </summary>
+        public static void CsaladiKedvezmenyMaximuma(out decimal maximum, JOGVISZONY jogviszony)
+        {
+            decimal eltartottak = jogviszony.EltartottakSzama ?? 0;
+            maximum = (jogviszony.KedvezEltartottakSzama ?? eltartottak) * (eltartottak >= 3 ? 206250 : 62500);
+        }
+
         public decimal SZJA(decimal alap)
         {
             return Math.Max(alap, 0) * SZJAKulcs;
