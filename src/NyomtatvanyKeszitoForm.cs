@@ -100,6 +100,30 @@ namespace Ber
         }
 
         /// <summary>
+        /// OEP igazolás elektronikus nyomtatványa az OEP igazolás ablak jogviszonyára, a választott ellátásra
+        /// </summary>
+        public static OsForm NyomtatvanyOEP(CustomControls.OEPIgazolasControl oep)
+        {
+            List<ListBoxDataSource> tipusok = new Allando.OEPIgazolasTipus().ToList();
+            ComboBox tipus = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 260 };
+            tipus.Items.AddRange(tipusok.Select(t => t.Szoveg).ToArray());
+            tipus.SelectedIndex = 0;
+            return new NyomtatvanyKeszitoForm("OEP igazolás (elektronikus nyomtatvány)", mappa =>
+            {
+                if (!oep.Kiszamolt)
+                    oep.IgazolasMegjelenites();
+                JOGVISZONY jogviszony = Adatbazis.DB.DbForintBer.JOGVISZONY.First(j => j.JOGAZON == oep.JogAzon);
+                NyomtatvanyOEP ny = new NyomtatvanyOEP(jogviszony, tipusok[tipus.SelectedIndex])
+                {
+                    JovedelemmelEllatott = oep.JovedelemmelEllatott,
+                    JovElNemlatottAdatok = oep.JovElNemlatottAdatok,
+                    NemRendszJov = OEPPotlapRiport.NemRendszeresJovedelmek(oep.JogAzon)
+                };
+                return Mentes(ny, Path.Combine(mappa, "OEP_" + tipusok[tipus.SelectedIndex].Azon + "_" + jogviszony.JOGAZON + ".xml"));
+            }, new Label { Text = "Ellátás:", AutoSize = true }, tipus);
+        }
+
+        /// <summary>
         /// Bértarifa adatszolgáltatás (a cég aktuális havi, májusi számfejtéseiből)
         /// </summary>
         public static OsForm NyomtatvanyTarifaAdat()

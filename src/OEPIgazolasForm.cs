@@ -13,17 +13,19 @@ namespace Ber
         public OEPIgazolasControl OEPIgazolasControl = new OEPIgazolasControl { Dock = DockStyle.Fill };
         private Panel gombPanel = new Panel { Dock = DockStyle.Bottom, Height = 36 };
         private Button bezarButton = new Button { Text = "Bezár (Esc)", Location = new Point(8, 5), Width = 120 };
+        private Button nyomtatvanyButton = new Button { Text = "Elektronikus nyomtatvány (XML)", Location = new Point(140, 5), Width = 260 };
 
         public OEPIgazolasForm(int jogAzon)
         {
             Text = "OEP igazolás";
             ClientSize = new Size(OEPIgazolasControl.Width, OEPIgazolasControl.Height + gombPanel.Height);
-            gombPanel.Controls.Add(bezarButton);
+            gombPanel.Controls.AddRange(new Control[] { bezarButton, nyomtatvanyButton });
             Controls.Add(OEPIgazolasControl);
             Controls.Add(gombPanel);
             BillentyukezelesOsFormon = true;
             EscGomb = bezarButton;
             bezarButton.Click += (s, e) => Close();
+            nyomtatvanyButton.Click += (s, e) => PopupFormBeallitas(NyomtatvanyKeszitoForm.NyomtatvanyOEP(OEPIgazolasControl), MegjelenitesiMod.Lentrol);
             OEPIgazolasControl.JogAzon = jogAzon;
             MegjelentEvent += OEPIgazolasControl.GridBetolt;
         }

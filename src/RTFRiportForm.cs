@@ -94,6 +94,13 @@ namespace Ber
                 return null;
             KilepoAdatlapRiport riport = new KilepoAdatlapRiport(jogviszonyok.Select(j => j.JOGAZON).ToList());
             riport.Szamol(true);
+            decimal sor15 = 0, sor16 = 0;
+            if (riport.VanKulfoldiJovedelem(ref sor15, ref sor16))
+                using (KilepoAdatlapKulfoldiForm kulfoldi = new KilepoAdatlapKulfoldiForm { Sor15 = sor15, Sor16 = sor16 })
+                {
+                    kulfoldi.ShowDialog(Program.foForm);
+                    riport.KulfoldiJovedelemAdoMegadasa(kulfoldi.Sor26, kulfoldi.Sor27);
+                }
             return new RTFRiportForm("Kilépő adatlap", riport);
         }
     }

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace Ber.Tests
@@ -116,6 +119,48 @@ namespace Ber.Tests
             form.Close();
         }
     
+
+        /// <summary>
+        /// The electronic form from the certificate's window (sick pay): last January's base typed in, this March's
+        /// base from the payroll, and a health-insured bonus on the irregular-income sheet
+        /// </summary>
+        [Fact]
+        public void OEPNyomtatvanyAzIgazolasAblakabol()
+        {
+            SZAMFEJT sz = Szamfejtes();
+            sz.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 1, NEMRNEV = "Jutalom" }, NEMRJELL = Allando.NemRendszJelleg.Jutalom1, EgBiztJarulekKoteles = true, OSSZEG = 50000 });
+            foreach (string mezo in new[] { "taj", "ellatas_tipus", "tp_ber101", "tp_ber203", "pot2_kifiz1", "pot2_jogc1", "pot2_nber1", "legyen_potlap" })
+                NyomtatvanyTests.Mezo("OEP_foglalkoztatoi_ig", mezo, mezo);
+            Adatbazis.DB.SaveDB(false, true);
+            string mappa = Path.Combine(Path.GetTempPath(), "BerOEP_" + Guid.NewGuid().ToString("N"));
+            using (DialogusValaszolo valaszolo = new DialogusValaszolo("OK", "OK"))
+            {
+                Program.foForm.MenuKivalasztas("OEP igazolás", FoForm.MenuOEPIgazolas);
+                OEPIgazolasForm form = Application.OpenForms.OfType<OEPIgazolasForm>().Last();
+                DataGridView honapok = InditasTests.Mezo<DataGridView>(form.OEPIgazolasControl, "GridView");
+                RiportokTests.Var(() => honapok.Rows.Count == 12);
+                honapok.Rows[0].Cells["RENDSZERES"].Value = "150 000";
+                InditasTests.Mezo<Button>(form, "nyomtatvanyButton").PerformClick();
+                NyomtatvanyKeszitoForm keszito = Application.OpenForms.OfType<NyomtatvanyKeszitoForm>().Last();
+                InditasTests.Mezo<TextBox>(keszito, "mappaTextBox").Text = mappa;
+                InditasTests.Mezo<Button>(keszito, "keszitButton").PerformClick();
+                keszito.Close();
+                form.Close();
+                Assert.Contains("A nyomtatvány elkészült", valaszolo.Szovegek.Last());
+            }
+            XNamespace abev = "http://www.apeh.hu/abev/nyomtatvanyok/2005/01";
+            XElement nyomtatvany = XDocument.Load(Directory.GetFiles(mappa).Single()).Root.Element(abev + "nyomtatvany");
+            Assert.Equal("2.1", nyomtatvany.Descendants(abev + "nyomtatvanyverzio").Single().Value);
+            Dictionary<string, string> mezok = nyomtatvany.Descendants(abev + "mezo").ToDictionary(m => (string)m.Attribute("eazon"), m => m.Value);
+            Assert.Equal("123456789", mezok["taj"]);
+            Assert.Equal("TAPP", mezok["ellatas_tipus"]);
+            Assert.Equal("150000", mezok["tp_ber101"]);
+            Assert.Equal("200000", mezok["tp_ber203"]);
+            Assert.Equal("20140331", mezok["pot2_kifiz1"]);
+            Assert.Equal("Jutalom", mezok["pot2_jogc1"]);
+            Assert.Equal("50000", mezok["pot2_nber1"]);
+            Assert.Equal("X", mezok["legyen_potlap"]);
+        }
 
         /// <summary>
         /// Overtime supplements move from the regular to the non-regular income of the month once, also when

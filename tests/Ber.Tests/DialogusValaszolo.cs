@@ -14,6 +14,10 @@ namespace Ber.Tests
         private readonly Timer timer = new Timer { Interval = 50 };
         private readonly Queue<string> gombok;
         public readonly List<string> Szovegek = new List<string>();
+        /// <summary>
+        /// Fills in a dialog before its button is clicked
+        /// </summary>
+        public Action<Form> Kitolto;
 
         public DialogusValaszolo(params string[] gombFeliratok)
         {
@@ -23,6 +27,8 @@ namespace Ber.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
                     Szovegek.Add(string.Join(" ", Vezerlok(f).OfType<Label>().Select(l => l.Text)));
+                    if (Kitolto != null)
+                        Kitolto(f);
                     string felirat = gombok.Count > 0 ? gombok.Dequeue() : null;
                     Button gomb = Vezerlok(f).OfType<Button>().FirstOrDefault(b => b.Text == felirat);
                     if (gomb != null)

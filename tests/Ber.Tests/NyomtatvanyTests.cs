@@ -17,7 +17,7 @@ namespace Ber.Tests
         /// <summary>
         /// A field of the field table (Nyomtatvany): form, program name, ÁNYK id
         /// </summary>
-        private static void Mezo(string nyomtatvany, string akcio, string eazon, string tipus = "S", int maxHossz = 50, bool kotelezo = false)
+        internal static void Mezo(string nyomtatvany, string akcio, string eazon, string tipus = "S", int maxHossz = 50, bool kotelezo = false)
         {
             Adatbazis.DB.DbForintBer.Nyomtatvany.AddObject(new Nyomtatvany { ID = mezoId++, Nyomtatvany1 = nyomtatvany, AkcioAzon = akcio, EAzon = eazon, Adattipus = tipus, MaxHossz = maxHossz, Kotelezo = kotelezo });
         }

@@ -198,6 +198,40 @@ namespace Ber.Tests
         }
     
         /// <summary>
+        /// Foreign income carried over from an earlier sheet (row 15): the dialog shows it, and the foreign tax typed
+        /// there goes to row 26
+        /// </summary>
+        [Fact]
+        public void KilepoAdatlapKulfoldiAdoval()
+        {
+            SZAMFEJT szamfejt = Adatok();
+            szamfejt.JOGVISZONY.KilepoAdatlapAdat.Add(new KilepoAdatlapAdat { Cimke = "15-D", SzamErtek = 100000 });
+            Adatbazis.DB.SaveDB(false, true);
+            decimal sor15 = 0;
+            using (new DialogusValaszolo("OK", "OK (Ctrl-Ent)")
+            {
+                Kitolto = f =>
+                {
+                    if (f is KilepoAdatlapKulfoldiForm)
+                    {
+                        sor15 = InditasTests.Mezo<CalcBox>(f, "Sor12CalcBox").ValueDecimal;
+                        InditasTests.Mezo<CalcBox>(f, "Sor28CalcBox").ValueDecimal = 15000;
+                    }
+                }
+            })
+            {
+                Program.foForm.MenuKivalasztas("", FoForm.MenuKilepoAdatlap);
+                RTFRiportForm form = Application.OpenForms.OfType<RTFRiportForm>().Last();
+                Var(() => form.RTFViewer.Szoveg.Contains("NEV"));
+                form.Close();
+                string[] sorok = form.RTFViewer.Szoveg.Split('\n');
+                Assert.Equal(100000m, sor15);
+                Assert.Contains("15-D: 100 000", sorok);
+                Assert.Contains("26-B: 15 000", sorok);
+            }
+        }
+
+        /// <summary>
         /// Leave taken beyond the entitlement (1 day withdrawn) offsets the days redeemed in cash; listing every
         /// code skips the codes without days, while one chosen code is listed even without days
         /// </summary>
