@@ -40,6 +40,7 @@ namespace Ber
         public enum TavolletTipus { Betegszabadsag = 16, FelmentesiIdo = 20 }
 
 
+
         public class FelhasznaloCsoport : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Adminisztrator1 = new ListBoxDataSource("1", "Adminisztrátor");
@@ -262,6 +263,18 @@ namespace Ber
         public class TavolletiDijSzamMod : ListBoxDataSourceSet
         {
             public static ListBoxDataSource AModszerA = new ListBoxDataSource("A", "Kézzel megadott távolléti díj");
+        }
+
+        /// <summary>
+        /// Az OEP igazolás (elektronikus nyomtatvány) ellátás típusai: TGYS, BTP, GYED, GYAP, TAPP
+        /// </summary>
+        public class OEPIgazolasTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Tappenz = new ListBoxDataSource("TAPP", "Táppénz");
+            public static ListBoxDataSource Gyap = new ListBoxDataSource("GYAP", "Gyermekápolási táppénz");
+            public static ListBoxDataSource Tgys = new ListBoxDataSource("TGYS", "Terhességi-gyermekágyi segély");
+            public static ListBoxDataSource GYED = new ListBoxDataSource("GYED", "Gyermekgondozási díj");
+            public static ListBoxDataSource BTP = new ListBoxDataSource("BTP", "Baleseti táppénz");
         }
     }
 }
