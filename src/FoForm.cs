@@ -202,6 +202,13 @@ namespace Ber
         public void MenuKivalasztas(string szoveg, int azon)
         {
             log.Debug("Menü: " + szoveg);
+            // A Program csoporton kívüli menüpontok (a nyomtatványmezők és a számfejtés teszt kivételével)
+            // a kiválasztott cég adataival dolgoznak
+            if (azon > MenuVisszatoltes && azon != MenuNyomtatvanyDB && azon != MenuSzamfejtesTeszt && Adatbazis.DB.vallalat == null)
+            {
+                MsgBox.Figyelmeztetes("Nincs kiválasztott cég! Céget adatvisszatöltéssel lehet az adatbázisba hozni.");
+                return;
+            }
             switch (azon)
             {
                 case MenuLicensz:
