@@ -119,8 +119,10 @@ namespace Ber
 
         public class KoltsegelszamoloasiNyilatkozat : ListBoxDataSourceSet
         {
+            public static ListBoxDataSource NincsNyil0 = new ListBoxDataSource("0", "Nincs nyilatkozat");
             public static ListBoxDataSource Kolteseghanyad10_1 = new ListBoxDataSource("1", "10% költséghányad");
             public static ListBoxDataSource BizonylatNelkul2 = new ListBoxDataSource("2", "Bizonylat nélkül");
+            public static ListBoxDataSource Teteles3 = new ListBoxDataSource("3", "Tételes költségelszámolás");
             public static ListBoxDataSource BizNelkulA4 = new ListBoxDataSource("4", "Bizonylat nélkül (A)");
             public static ListBoxDataSource BizNelkulB5 = new ListBoxDataSource("5", "Bizonylat nélkül (B)");
         }
@@ -216,6 +218,8 @@ namespace Ber
         public class VallalkozasTipusa : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Tarsas1 = new ListBoxDataSource("1", "Társas vállalkozás");
+            public static ListBoxDataSource Egyeni2 = new ListBoxDataSource("2", "Egyéni vállalkozó");
+            public static ListBoxDataSource Ostermelo3 = new ListBoxDataSource("3", "Őstermelő");
         }
 
         public class EltartottMegosztasMod : ListBoxDataSourceSet
@@ -230,6 +234,39 @@ namespace Ber
         {
             public static ListBoxDataSource Egyedul1 = new ListBoxDataSource("1", "Egyedül");
             public static ListBoxDataSource Megosztva2 = new ListBoxDataSource("2", "Megosztva");
+        }
+
+        public class AdofizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource EVA2 = new ListBoxDataSource("2", "EVA");
+            public static ListBoxDataSource KIVA5 = new ListBoxDataSource("5", "KIVA");
+        }
+
+        public class EgyeniSZJAFizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource KATA4 = new ListBoxDataSource("4", "KATA");
+        }
+
+        public class FelszamolasKod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Vege3 = new ListBoxDataSource("3", "Megszűnés");
+        }
+
+        public class NyomtatvanyTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Ny08 = new ListBoxDataSource("08", "08-as bevallás");
+        }
+
+        public class NyugdijKod08 : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Rehabilitacios2011_3 = new ListBoxDataSource("3", "Rehabilitációs járadék (2011)");
+            public static ListBoxDataSource NokKedvezmenyes7 = new ListBoxDataSource("7", "Nők kedvezményes nyugdíja");
+            public static ListBoxDataSource KorhatertBetoltott8 = new ListBoxDataSource("8", "Öregségi nyugdíjkorhatárt betöltött");
+        }
+
+        public class TBKifizetoHely : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource AltalanosI = new ListBoxDataSource("I", "Társadalombiztosítási kifizetőhely");
         }
     }
 }

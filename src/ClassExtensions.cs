@@ -84,6 +84,22 @@ namespace Ber
         {
             return d.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture);
         }
+
+        /// <summary>
+        /// A szöveg utolsó legfeljebb hossz karaktere
+        /// </summary>
+        public static string Right(this string s, int hossz)
+        {
+            return Segedeszkoz.Right(s, hossz);
+        }
+
+        /// <summary>
+        /// A dátum tol..ig közé esik; null: nem
+        /// </summary>
+        public static bool In(this System.DateTime? d, System.DateTime tol, System.DateTime ig)
+        {
+            return d != null && d.Value >= tol && d.Value <= ig;
+        }
     }
 }
 
@@ -108,4 +124,10 @@ namespace Ber.ClassExtensions
 
 namespace ClassExtensions
 {
+    /// <summary>
+    /// A "using static ClassExtensions.MyExtensions" célja (a bővítők a Ber.MyExtensions-ben vannak)
+    /// </summary>
+    public static class MyExtensions
+    {
+    }
 }

@@ -4,7 +4,7 @@ using ClassExtensions;
 
 namespace Ber
 {
-    internal class Nyomtatvany08 : NyomtatvanyAlap
+    internal partial class Nyomtatvany08 : NyomtatvanyAlap
     {
         private void Lap08M_10(SZAMFEJT sz, NyomtatvanyElemDictionary szem, NyomtatvanyElemDictionary ceges, int jogviszonySzama)
         {

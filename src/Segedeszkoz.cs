@@ -206,6 +206,7 @@ namespace Ber
             public DateTime Kezdet;
             public DateTime Veg;
             public decimal Ertek;
+            public string Kod;
         }
 
         /// <summary>
@@ -214,7 +215,7 @@ namespace Ber
         /// </summary>
         public static List<OsszefuzottHistory> OsszefuzMunkaido(JOGVISZONY jogviszony, DateTime tol, DateTime ig)
         {
-            return new List<OsszefuzottHistory> { new OsszefuzottHistory { Kezdet = tol, Veg = ig, Ertek = jogviszony.HETIMIDO } };
+            return new List<OsszefuzottHistory> { new OsszefuzottHistory { Kezdet = tol, Veg = ig, Ertek = jogviszony.HETIMIDO, Kod = jogviszony.MUNKATR } };
         }
 
         /// <summary>
@@ -224,6 +225,96 @@ namespace Ber
         public static List<OsszefuzottHistory> OsszefuzHaviBer(JOGVISZONY jogviszony, DateTime tol, DateTime ig)
         {
             return new List<OsszefuzottHistory> { new OsszefuzottHistory { Kezdet = tol, Veg = ig, Ertek = jogviszony.HAVIBER ?? 0 } };
+        }
+
+        /// <summary>
+        /// A FEOR kódok a tol..ig időszakban: a munkakör változások (EMUNKAKOR: a FEOR MEDDIG-ig
+        /// érvényes) után a jogviszony mostani FEOR kódja
+        /// </summary>
+        public static List<OsszefuzottHistory> OsszefuzFEOR(JOGVISZONY jogviszony, DateTime tol, DateTime ig)
+        {
+            List<OsszefuzottHistory> lista = new List<OsszefuzottHistory>();
+            DateTime kezdet = tol;
+            foreach (EMUNKAKOR m in jogviszony.EMUNKAKOR.Where(m => m.MEDDIG != null).OrderBy(m => m.MEDDIG))
+            {
+                if (m.MEDDIG.Value >= kezdet && kezdet <= ig)
+                    lista.Add(new OsszefuzottHistory { Kezdet = kezdet, Veg = m.MEDDIG.Value.Korabbi(ig), Kod = m.FEORSZAM });
+                kezdet = kezdet.Kesobbi(m.MEDDIG.Value.AddDays(1));
+            }
+            if (kezdet <= ig && !string.IsNullOrEmpty(jogviszony.FEORSZAM))
+                lista.Add(new OsszefuzottHistory { Kezdet = kezdet, Veg = ig, Kod = jogviszony.FEORSZAM });
+            return lista;
+        }
+
+        /// <summary>
+        /// A korkedvezményre jogosító munkakör a tol..ig időszakban (a jogviszony a változásait nem tárolja)
+        /// </summary>
+        public static List<OsszefuzottHistory> OsszefuzKorkJogMunk(JOGVISZONY jogviszony, DateTime tol, DateTime ig)
+        {
+            List<OsszefuzottHistory> lista = new List<OsszefuzottHistory>();
+            if (!string.IsNullOrEmpty(jogviszony.KorkJogositoMunkakor))
+                lista.Add(new OsszefuzottHistory { Kezdet = tol, Veg = ig, Kod = jogviszony.KorkJogositoMunkakor });
+            return lista;
+        }
+
+        /// <summary>
+        /// Egyéni vállalkozó vagy őstermelő cég tulajdonosának (vállalkozó jellegű) jogviszonya; más cégnél null
+        /// </summary>
+        public static JOGVISZONY EgyeniCegFoJogviszony(VALLAL ceg, int honap = 0)
+        {
+            if (ceg.VTIPUS != Allando.VallalkozasTipusa.Egyeni2 && ceg.VTIPUS != Allando.VallalkozasTipusa.Ostermelo3)
+                return null;
+            return ceg.SZEMELY.SelectMany(sz => sz.JOGVISZONY).FirstOrDefault(j => j.FoglalkozasJellege == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1);
+        }
+
+        /// <summary>
+        /// Egyéni cég tulajdonosának adóazonosító jele; más cégnél üres
+        /// </summary>
+        public static string EgyeniCegAdoazonosito(VALLAL ceg)
+        {
+            JOGVISZONY j = EgyeniCegFoJogviszony(ceg);
+            return j == null ? "" : j.SZEMELY.ADOAZON;
+        }
+
+        public class NegyedEv
+        {
+            public DateTime Kezdet;
+            public DateTime Veg;
+            public int Negyed;
+            public bool NegyedevUtolsoHonapja;
+        }
+
+        /// <summary>
+        /// A dátum negyedéve (eltolas negyedévvel később)
+        /// </summary>
+        public static NegyedEv NegyedEvKiszamol(int eltolas, DateTime datum)
+        {
+            DateTime kezdet = new DateTime(datum.Year, (datum.Month - 1) / 3 * 3 + 1, 1).AddMonths(3 * eltolas);
+            return new NegyedEv { Kezdet = kezdet, Veg = kezdet.AddMonths(3).AddDays(-1), Negyed = (kezdet.Month - 1) / 3 + 1, NegyedevUtolsoHonapja = eltolas == 0 && datum.Month % 3 == 0 };
+        }
+
+        /// <summary>
+        /// Az aktuális hónap utolsó napja
+        /// </summary>
+        public static DateTime HonapVege()
+        {
+            return HonapVege(Globalis.AktualisHonapInt);
+        }
+
+        /// <summary>
+        /// "2014.03.31." alakú dátum (a záró pont elhagyható); null, ha nem dátum
+        /// </summary>
+        public static DateTime? DatumStringbol(string s)
+        {
+            DateTime d;
+            if (DateTime.TryParseExact((s ?? "").Trim().TrimEnd('.'), "yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out d))
+                return d;
+            return null;
+        }
+
+        public static bool DatumEllenorzes(string s, bool uresLehet)
+        {
+            return DatumStringbol(s) != null || (uresLehet && (s ?? "").Trim() == "");
         }
         #endregion
     }

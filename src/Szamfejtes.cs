@@ -36,6 +36,43 @@ namespace Ber
             return Tipus.Ismeretlen;
         }
 
+        /// <summary>
+        /// A számfejtés fajtájának foglalkoztatási jellegei
+        /// </summary>
+        public static IEnumerable<string> JellegekTipusbol(Tipus tipus)
+        {
+            return new[] { Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1, Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasJellege.SzakmunkasTanulo3,
+                Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4, Allando.FoglalkoztatasJellege.Egyeb5, Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6,
+                Allando.FoglalkoztatasJellege.Bedolgozo7 }.Select(j => (string)j).Where(j => TipusJellegbol(j) == tipus);
+        }
+
+        /// <summary>
+        /// A számfejtésben vett-e igénybe szociális hozzájárulási adó kedvezményt
+        /// </summary>
+        public static bool VaneIgenybevettSzochoKedv(SZAMFEJT sz)
+        {
+            return sz.SzocHoKedvezmeny != 0;
+        }
+
+        /// <summary>
+        /// A cég az egyszerűsített vállalkozói adó (EVA) szerint adózik
+        /// </summary>
+        public static bool EVAsVallalkozas(VALLAL ceg)
+        {
+            return ceg.AdofizetesModja.ToString() == Allando.AdofizetesModja.EVA2.ToString();
+        }
+
+        /// <summary>
+        /// Arányos szolgálati idő (napok) a kezdet..veg időszakra, ha a nyugdíjjárulék alapja a minimálbér alatt
+        /// van: a naptári napok a minimálbérhez viszonyított alap arányában; null, ha nincs alap
+        /// </summary>
+        public static decimal? AranyosSzolgalatiIdo(SZAMFEJT sz, DateTime kezdet, DateTime veg)
+        {
+            if (sz.NyugdijJarulekAlap <= 0)
+                return null;
+            return Math.Floor(Segedeszkoz.NaptariNapokSzama(kezdet, veg) * Math.Min(sz.NyugdijJarulekAlap / 101500m, 1));
+        }
+
         #region Adatok
         /// <summary>
         /// A számfejtett sor
