@@ -20,6 +20,7 @@ namespace Ber
         public const int MenuElektronikusUtalas = 30;
         public const int MenuBejelentesIgazolas = 22;
         public const int MenuKilepoAdatlap = 21;
+        public const int MenuNyomtatvany08 = 23, MenuNyomtatvany01 = 24, MenuAtadasFokonyvbe = 29;
         public const int MenuNyomtatvany53 = 25, MenuNyomtatvanyM29 = 26, MenuSZJAAdatszolgaltatas = 27, MenuNyomtatvanyTarifaAdat = 28;
 
         public MenuForm menuForm = new MenuForm();
@@ -83,7 +84,10 @@ namespace Ber
             MenuCsomopont(riportok.Nodes, "Elektronikus banki utalás", MenuElektronikusUtalas);
             MenuCsomopont(riportok.Nodes, "Igazolás a biztosított bejelentéséről", MenuBejelentesIgazolas);
             MenuCsomopont(riportok.Nodes, "Kilépő adatlap", MenuKilepoAdatlap);
+            MenuCsomopont(riportok.Nodes, "Adatátadás a főkönyvbe", MenuAtadasFokonyvbe);
             TreeNode nyomtatvanyok = MenuCsomopont(menuForm.Nodes, "Nyomtatványok", MenuCsoport);
+            MenuCsomopont(nyomtatvanyok.Nodes, "08-as havi bevallás", MenuNyomtatvany08);
+            MenuCsomopont(nyomtatvanyok.Nodes, "01-es bevallás", MenuNyomtatvany01);
             MenuCsomopont(nyomtatvanyok.Nodes, "53-as SZJA bevallás", MenuNyomtatvany53);
             MenuCsomopont(nyomtatvanyok.Nodes, "M29 munkáltatói adómegállapítás", MenuNyomtatvanyM29);
             MenuCsomopont(nyomtatvanyok.Nodes, "SZJA adatszolgáltatás", MenuSZJAAdatszolgaltatas);
@@ -253,6 +257,15 @@ namespace Ber
                     RTFRiportForm kilepo = RTFRiportForm.KilepoAdatlap();
                     if (kilepo != null)
                         AblakMegnyitas(kilepo);
+                    break;
+                case MenuAtadasFokonyvbe:
+                    AblakMegnyitas(new AtadasFokonyvbeForm());
+                    break;
+                case MenuNyomtatvany08:
+                    AblakMegnyitas(NyomtatvanyKeszitoForm.Nyomtatvany08());
+                    break;
+                case MenuNyomtatvany01:
+                    AblakMegnyitas(NyomtatvanyKeszitoForm.Nyomtatvany01());
                     break;
                 case MenuNyomtatvany53:
                     OsForm nyomtatvany53 = NyomtatvanyKeszitoForm.Nyomtatvany53();

@@ -153,6 +153,7 @@ namespace Ber
             szDB.NevVezeteknev = sz.VEZNEV;
             szDB.NevUtonev = sz.UTONEV;
             szDB.FOGJEL = j.FoglalkozasJellege;
+            szDB.VallalatTipus = sz.VALLAL.VTIPUS;
             szDB.HaviBer = j.HAVIBER ?? 0;
             szDB.OraBer = j.ORABER ?? 0;
             szDB.BerezesiForma = j.BERFORM;

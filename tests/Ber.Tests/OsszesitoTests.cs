@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Ber.Tests
+{
+    public class OsszesitoTests
+    {
+        private static readonly XNamespace abev = "http://www.apeh.hu/abev/nyomtatvanyok/2005/01";
+        private static int mezoId = 1;
+
+        /// <summary>
+        /// Company 0001 with one employee (200 000 Ft a month), whose March payroll is made and saved through the menu
+        /// </summary>
+        private static SZAMFEJT MarciusiSzamfejtes()
+        {
+            AdatbazisTests.UjAdatbazis();
+            JOGVISZONY jogviszony = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 1, 1));
+            jogviszony.HAVIBER = 200000;
+            jogviszony.HETIMIDO = 40;
+            jogviszony.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            jogviszony.TavolletiDijSzamitasiMod = "T";
+            jogviszony.FEORSZAM = "2511";
+            jogviszony.SZEMELY.ADOAZON = "8123456789";
+            Adatbazis.DB.vallalat.VTIPUS = Allando.VallalkozasTipusa.Tarsas1;
+            Adatbazis.DB.vallalat.ADOSZAM = "12345676242";
+            Adatbazis.DB.SaveDB(false, true);
+            Globalis.AktualisHonapInt = 3;
+            Globalis.Tulajdonos = new Tulajdonos();
+            Globalis.Felhasznalo = new FelhasznaloKezelo();
+            Program.foForm = new FoForm();
+            using (new DialogusValaszolo("OK", "OK"))
+            {
+                Program.foForm.MenuKivalasztas("", FoForm.MenuSzamfejtes);
+                SzamfejtesAlkalmazottForm form = Application.OpenForms.OfType<SzamfejtesAlkalmazottForm>().Last();
+                DateTime hatar = DateTime.Now.AddSeconds(10);
+                while ((OsForm.AnimacioFolyamatban || !form.Visible) && DateTime.Now < hatar)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                InditasTests.Mezo<Button>(form, "MentesButton").PerformClick();
+            }
+            return Adatbazis.DB.AktualisSzamfejtesek(3, 3).Single();
+        }
+
+        private static void Mezo(string nyomtatvany, string akcio, string eazon)
+        {
+            Adatbazis.DB.DbForintBer.Nyomtatvany.AddObject(new Nyomtatvany { ID = mezoId++, Nyomtatvany1 = nyomtatvany, AkcioAzon = akcio, EAzon = eazon, Adattipus = "N", MaxHossz = 15 });
+        }
+
+        /// <summary>
+        /// The menu entry's window: target folder, parameters, Létrehozás; the written forms' fields by form id
+        /// </summary>
+        private static Dictionary<string, Dictionary<string, string>> Keszit(int menu, Action<NyomtatvanyKeszitoForm> beallit = null)
+        {
+            string mappa = Path.Combine(Path.GetTempPath(), "BerOsszesito_" + Guid.NewGuid().ToString("N"));
+            using (new DialogusValaszolo("OK"))
+            {
+                Program.foForm.MenuKivalasztas("", menu);
+                NyomtatvanyKeszitoForm form = Application.OpenForms.OfType<NyomtatvanyKeszitoForm>().Last();
+                InditasTests.Mezo<TextBox>(form, "mappaTextBox").Text = mappa;
+                if (beallit != null)
+                    beallit(form);
+                InditasTests.Mezo<Button>(form, "keszitButton").PerformClick();
+                form.Close();
+            }
+            return XDocument.Load(Directory.GetFiles(mappa).Single()).Root.Elements(abev + "nyomtatvany").ToDictionary(
+                n => n.Descendants(abev + "nyomtatvanyazonosito").Single().Value,
+                n => n.Descendants(abev + "mezo").ToDictionary(m => (string)m.Attribute("eazon"), m => m.Value));
+        }
+
+        [Fact]
+        public void Nyomtatvany08AHonapSzamfejtesebol()
+        {
+            MarciusiSzamfejtes();
+            Mezo("1408A", "maganszemelyek_szama", "0A0001C001A");
+            Mezo("1408A", "szocho_ado_osseg_osszesen", "0B0001C001A");
+            Mezo("1408A", "nyugdijjarulek_osszes", "0B0001C002A");
+            Mezo("1408M", "szocho_osszeg", "0C0001C001A");
+            Adatbazis.DB.SaveDB(false, true);
+
+            var nyomtatvanyok = Keszit(FoForm.MenuNyomtatvany08);
+
+            Assert.Equal(new[] { "1408A", "1408M" }, nyomtatvanyok.Keys);
+            Assert.Equal("1", nyomtatvanyok["1408A"]["0A0001C001A"]);
+            Assert.Equal("54000", nyomtatvanyok["1408A"]["0B0001C001A"]);
+            Assert.Equal("20000", nyomtatvanyok["1408A"]["0B0001C002A"]);
+            Assert.Equal("54000", nyomtatvanyok["1408M"]["0C0001C001A"]);
+        }
+
+        [Fact]
+        public void Nyomtatvany01ANegyedevCegautoAdojaval()
+        {
+            MarciusiSzamfejtes();
+            // 51-90 kW, Euro 6 petrol, from February: 11 000 Ft a month
+            Adatbazis.DB.vallalat.CegAutoAdo.Add(new CegAutoAdo { Rendszam = "ABC-123", Tol = new DateTime(2014, 2, 1), Ig = new DateTime(2014, 12, 31), KW = 80,
+                KornyVedelmiOsztaly = Utils.Segedlet.CEGAUTOAdo_KVO.BenzinesEuro6, TulajdoniHanyad = 100, HaviAdoOsszege = 11000 });
+            Mezo("1401", "szam_cegauto_ado_ho_01", "0B0001C001A");
+            Mezo("1401", "szam_cegauto_ado_ho_02", "0B0001C002A");
+            Mezo("1401", "fizetendo_cegauto_ado_osszesen", "0B0001C003A");
+            Mezo("1401", "db_90_5_ho_03", "0B0001C004A");
+            Adatbazis.DB.SaveDB(false, true);
+
+            var mezok = Keszit(FoForm.MenuNyomtatvany01, f => f.Controls[0].Controls.OfType<NumericUpDown>().First().Value = 1)["1401"];
+
+            Assert.False(mezok.ContainsKey("0B0001C001A"));
+            Assert.Equal("11000", mezok["0B0001C002A"]);
+            Assert.Equal("22000", mezok["0B0001C003A"]);
+            Assert.Equal("1", mezok["0B0001C004A"]);
+        }
+
+        /// <summary>
+        /// The rows of a dBase file, each a field name → trimmed text map
+        /// </summary>
+        private static List<Dictionary<string, string>> DBaseSorok(string fajl)
+        {
+            byte[] b = File.ReadAllBytes(fajl);
+            int sorokSzama = BitConverter.ToInt32(b, 4), fejHossz = BitConverter.ToInt16(b, 8), sorHossz = BitConverter.ToInt16(b, 10);
+            var mezok = new List<Tuple<string, int>>();
+            for (int p = 32; b[p] != 0x0D; p += 32)
+                mezok.Add(Tuple.Create(Encoding.ASCII.GetString(b, p, 11).TrimEnd('\0'), (int)b[p + 16]));
+            var sorok = new List<Dictionary<string, string>>();
+            for (int i = 0; i < sorokSzama; i++)
+            {
+                int p = fejHossz + i * sorHossz + 1;
+                var sor = new Dictionary<string, string>();
+                foreach (var m in mezok)
+                {
+                    sor[m.Item1] = Encoding.GetEncoding(852).GetString(b, p, m.Item2).Trim();
+                    p += m.Item2;
+                }
+                sorok.Add(sor);
+            }
+            return sorok;
+        }
+
+        [Fact]
+        public void FokonyviAtadasAzOsszesitoSorabol()
+        {
+            MarciusiSzamfejtes();
+            // Totals line 14 is the social contribution tax
+            KontirElem szocho = new KontirElem { ID = 14, KepernyoSorrend = "14" };
+            Adatbazis.DB.DbForintBer.KontirElem.AddObject(szocho);
+            Adatbazis.DB.vallalat.KontirElemAdat.Add(new KontirElemAdat { KontirElem = szocho, KonyvNaplo = "B", TartozikSzamla = "5611", KovetelSzamla = "4731",
+                TartozikKoltseghelyBontva = false, KovetelKoltseghelyBontva = false, Szoveg = "" });
+            Adatbazis.DB.SaveDB(false, true);
+            string mappa = Path.Combine(Path.GetTempPath(), "BerFokonyv_" + Guid.NewGuid().ToString("N"));
+
+            using (var valaszolo = new DialogusValaszolo("OK"))
+            {
+                Program.foForm.MenuKivalasztas("", FoForm.MenuAtadasFokonyvbe);
+                AtadasFokonyvbeForm form = Application.OpenForms.OfType<AtadasFokonyvbeForm>().Last();
+                InditasTests.Mezo<TextBox>(form, "programHelyeTextBox").Text = mappa;
+                InditasTests.Mezo<Button>(form, "OKButton").PerformClick();
+                form.Close();
+                Assert.Contains("1 könyvelési tétel átadása elkészült!", valaszolo.Szovegek.Last());
+            }
+
+            var fej = DBaseSorok(Path.Combine(mappa, "FELNF.DBF")).Single();
+            Assert.Equal(new[] { "B", "1", "14", "03", "31", "Bérfelad03", "Szociális hozzájárulási a" },
+                new[] { fej["NAPLO"], fej["SORSZAM"], fej["BIZEV"], fej["HONAP"], fej["BIZDAT"], fej["BIZSZAM"], fej["SZOVEG"] });
+            var tetelek = DBaseSorok(Path.Combine(mappa, "FELNT.DBF"));
+            Assert.Equal(new[] { "K 4731 54000.00", "T 5611 54000.00" }, tetelek.Select(t => t["TK"] + " " + t["FOKSZAM"] + " " + t["OSSZ"]).OrderBy(t => t));
+            Assert.True(File.Exists(Path.Combine(mappa, "FELAD.PAR")));
+        }
+    }
+}
