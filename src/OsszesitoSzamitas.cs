@@ -127,11 +127,11 @@ namespace Ber
         }
 
         /// <summary>
-        /// Az utolsó Szamol számfejtéseinek költséghely kódjai
+        /// Az utolsó Szamol számfejtéseinek költséghely kódjai ("": költséghely nélküli számfejtések)
         /// </summary>
         public IEnumerable<string> HasznaltKoltseghelyKodok()
         {
-            return szamfejtesek.Select(KoltseghelyKod).Where(k => k != null).Distinct().ToList();
+            return szamfejtesek.Select(KoltseghelyKod).Distinct().ToList();
         }
 
         private static Sor KontirSor(KontirElemAdat elem)
@@ -142,7 +142,7 @@ namespace Ber
         private static string KoltseghelyKod(SZAMFEJT sz)
         {
             KTGHELY ktghely = Adatbazis.DB.vallalat.KTGHELY.FirstOrDefault(k => k.KTGHELYAZON == sz.KoltsegHely);
-            return ktghely == null ? null : ktghely.Kod;
+            return ktghely == null ? "" : ktghely.Kod ?? "";
         }
     }
 }

@@ -142,6 +142,42 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void FokonyviAtadasKoltseghelyenkentBontva()
+        {
+            MarciusiSzamfejtes().SzocHoOsszeg = 0;
+            // Payrolls in two cost centres and one without: the split debit side gets a row per cost centre, balancing the credit
+            VALLAL ceg = Adatbazis.DB.vallalat;
+            JOGVISZONY jogviszony = ceg.SZEMELY.Single().JOGVISZONY.Single();
+            foreach (string kod in new[] { "K1", "K2", null })
+            {
+                KTGHELY ktghely = kod == null ? null : new KTGHELY { Kod = kod, KTGNEV = "Költséghely " + kod };
+                if (ktghely != null)
+                    ceg.KTGHELY.Add(ktghely);
+                Adatbazis.DB.SaveDB(false, true);
+                jogviszony.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, FOGJEL = Allando.FoglalkoztatasJellege.Alkalmazott2, SzocHoOsszeg = 1000,
+                    KoltsegHely = ktghely == null ? (int?)null : ktghely.KTGHELYAZON });
+            }
+            KontirElem szocho = new KontirElem { ID = 14, KepernyoSorrend = "14" };
+            Adatbazis.DB.DbForintBer.KontirElem.AddObject(szocho);
+            ceg.KontirElemAdat.Add(new KontirElemAdat { KontirElem = szocho, KonyvNaplo = "B", TartozikSzamla = "5611", KovetelSzamla = "4731",
+                TartozikKoltseghelyBontva = true, KovetelKoltseghelyBontva = false, Szoveg = "Szocho" });
+            Adatbazis.DB.SaveDB(false, true);
+            string mappa = Path.Combine(Path.GetTempPath(), "BerFokonyv_" + Guid.NewGuid().ToString("N"));
+
+            using (new DialogusValaszolo("OK"))
+            {
+                Program.foForm.MenuKivalasztas("", FoForm.MenuAtadasFokonyvbe);
+                AtadasFokonyvbeForm form = Application.OpenForms.OfType<AtadasFokonyvbeForm>().Last();
+                InditasTests.Mezo<TextBox>(form, "programHelyeTextBox").Text = mappa;
+                InditasTests.Mezo<Button>(form, "OKButton").PerformClick();
+                form.Close();
+            }
+
+            Assert.Equal(new[] { "K 4731 3000.00 ", "T 5611 1000.00 ", "T 5611 1000.00 K1", "T 5611 1000.00 K2" },
+                DBaseSorok(Path.Combine(mappa, "FELNT.DBF")).Select(t => t["TK"] + " " + t["FOKSZAM"] + " " + t["OSSZ"] + " " + t["GYUJTO"]).OrderBy(t => t));
+        }
+
+        [Fact]
         public void FokonyviAtadasAzOsszesitoSorabol()
         {
             MarciusiSzamfejtes();
