@@ -189,10 +189,11 @@ namespace Ber
             FejlecKitoltes08M(ny08M, false, "", "", "");
            
             // The sequence number goes up only after runs that are not simplified employment. So
-            // runs A (simplified), B and C get 1, 1, 2. The last-run flag is true only when this
-            // number equals the run count.
+            // runs A (simplified), B and C get 1, 1, 2. The last-run flag is true on the last run
+            // that is not simplified employment.
             int JogviszonySorszam = 1;
             int EgyszerusitettSzamfejtesoSzama = 0;
+            SZAMFEJT utolso = szamfejtesek.LastOrDefault(s => s.FOGJEL != Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6);
 
             NyomtatvanyElemDictionary szemely08m = new NyomtatvanyElemDictionary("1408M", this);
 
@@ -200,7 +201,7 @@ namespace Ber
             {
                 LetrehozSzemelyesSzamfejtes(szamfejtes, szemely08m, ceges, JogviszonySorszam,
                     ny08M, szemely, 
-                    ref EgyszerusitettSzamfejtesoSzama, JogviszonySorszam == szamfejtesek.Count());
+                    ref EgyszerusitettSzamfejtesoSzama, szamfejtes == utolso);
                 if (szamfejtes.FOGJEL != Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6)
                 {
                     JogviszonySorszam++;

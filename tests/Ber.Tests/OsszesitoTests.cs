@@ -96,6 +96,27 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void Nyomtatvany08KulonAdozoOsszesenEgyszerusitettFoglalkoztatasMellett()
+        {
+            SZAMFEJT sz = MarciusiSzamfejtes();
+            sz.NemOsszevonandoSZJA_ = 16000;
+            sz.SZEJUT.Add(new SZEJUT { AdatlapSor = "167", OSSZEG = 100000, EGYEBJUT = new EGYEBJUT { EGYEBAZ = 1, EGYEBNEV = "Osztalék" } });
+            // The same person's simplified employment in the month comes after the dividend's payroll
+            JOGVISZONY egyszerusitett = new JOGVISZONY { BELEPES = new DateTime(2014, 3, 10), FoglalkozasJellege = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6 };
+            sz.JOGVISZONY.SZEMELY.JOGVISZONY.Add(egyszerusitett);
+            egyszerusitett.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, FOGJEL = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6,
+                VallalatTipus = Allando.VallalkozasTipusa.Tarsas1, SzamfejtesKezdet = new DateTime(2014, 3, 10), SzamfejtesVeg = new DateTime(2014, 3, 10) });
+            Mezo("1408M", "osztalek_brutto_osszeg", "0D0001C001A");
+            Mezo("1408M", "kulon_adozo_osszeg_osszesen", "0D0001C002A");
+            Adatbazis.DB.SaveDB(false, true);
+
+            var mezok = Keszit(FoForm.MenuNyomtatvany08)["1408M"];
+
+            Assert.Equal("100000", mezok["0D0001C001A"]);
+            Assert.Equal("100000", mezok["0D0001C002A"]);
+        }
+
+        [Fact]
         public void Nyomtatvany01ANegyedevCegautoAdojaval()
         {
             MarciusiSzamfejtes();
