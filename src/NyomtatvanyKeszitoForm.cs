@@ -100,22 +100,21 @@ namespace Ber
         }
 
         /// <summary>
-        /// 08-as havi bevallás a választott hónapra, a hónap nyomtatványon szereplő jogviszonyainak személyeivel
+        /// 08-as havi bevallás az aktuális hónapra (az összesítő ezt a hónapot olvassa), a hónap nyomtatványon
+        /// szereplő jogviszonyainak személyeivel
         /// </summary>
         public static OsForm Nyomtatvany08()
         {
-            NumericUpDown honap = new NumericUpDown { Minimum = 1, Maximum = 12, Value = Globalis.AktualisHonapInt, Width = 60 };
+            int ho = Globalis.AktualisHonapInt;
             ComboBox tipus = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200, DataSource = Enum.GetValues(typeof(NyomtatvanyAlap.BevallasTipus)) };
             TextBox vonalkod = new TextBox { Width = 200 };
             CheckBox tJeloles = new CheckBox { Text = "T jelölés", AutoSize = true };
-            return new NyomtatvanyKeszitoForm("08-as havi bevallás", mappa =>
+            return new NyomtatvanyKeszitoForm("08-as havi bevallás: " + Globalis.szamfejtesiEv + "." + Globalis.AktualisHonap, mappa =>
             {
-                int ho = (int)honap.Value;
                 List<SZEMELY> szemelyek = Ber.Nyomtatvany08.JogviszonyokNyomtatvanyon(ho).Select(j => j.SZEMELY).Distinct().ToList();
                 return Mentes(new Nyomtatvany08(szemelyek, Segedeszkoz.HonapEleje(ho), Segedeszkoz.HonapVege(ho), (NyomtatvanyAlap.BevallasTipus)tipus.SelectedItem, vonalkod.Text, tJeloles.Checked),
                     Path.Combine(mappa, "1408_" + Globalis.AktualisVAzon + "_" + ho.ToString("D2") + ".xml"));
-            }, new Label { Text = "Hónap:", AutoSize = true }, honap, new Label { Text = "Bevallás fajtája:", AutoSize = true }, tipus,
-                new Label { Text = "Helyesbített bevallás vonalkódja:", AutoSize = true }, vonalkod, tJeloles);
+            }, new Label { Text = "Bevallás fajtája:", AutoSize = true }, tipus, new Label { Text = "Helyesbített bevallás vonalkódja:", AutoSize = true }, vonalkod, tJeloles);
         }
 
         /// <summary>
