@@ -41,6 +41,7 @@ namespace Ber
 
 
 
+
         public class FelhasznaloCsoport : ListBoxDataSourceSet
         {
             public static ListBoxDataSource Adminisztrator1 = new ListBoxDataSource("1", "Adminisztrátor");
@@ -129,6 +130,8 @@ namespace Ber
             public static ListBoxDataSource BizonylatNelkul2 = new ListBoxDataSource("2", "Bizonylat nélkül");
             public static ListBoxDataSource BizNelkulA4 = new ListBoxDataSource("4", "Bizonylat nélkül (A)");
             public static ListBoxDataSource BizNelkulB5 = new ListBoxDataSource("5", "Bizonylat nélkül (B)");
+            public static ListBoxDataSource NincsNyil0 = new ListBoxDataSource("0", "Nincs nyilatkozat");
+            public static ListBoxDataSource Teteles3 = new ListBoxDataSource("3", "Tételes költségelszámolás");
         }
 
         public class EltartottTipusKod : ListBoxDataSourceSet
@@ -253,11 +256,13 @@ namespace Ber
         public class TBKifizetoHely : ListBoxDataSourceSet
         {
             public static ListBoxDataSource NemN = new ListBoxDataSource("N", "Nem kifizetőhely");
+            public static ListBoxDataSource AltalanosI = new ListBoxDataSource("I", "Társadalombiztosítási kifizetőhely");
         }
 
         public class AdofizetesModja : ListBoxDataSourceSet
         {
             public static ListBoxDataSource KIVA5 = new ListBoxDataSource("5", "KIVA");
+            public static ListBoxDataSource EVA2 = new ListBoxDataSource("2", "EVA");
         }
 
         public class TavolletiDijSzamMod : ListBoxDataSourceSet
@@ -275,6 +280,28 @@ namespace Ber
             public static ListBoxDataSource Tgys = new ListBoxDataSource("TGYS", "Terhességi-gyermekágyi segély");
             public static ListBoxDataSource GYED = new ListBoxDataSource("GYED", "Gyermekgondozási díj");
             public static ListBoxDataSource BTP = new ListBoxDataSource("BTP", "Baleseti táppénz");
+        }
+
+        public class EgyeniSZJAFizetesModja : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource KATA4 = new ListBoxDataSource("4", "KATA");
+        }
+
+        public class FelszamolasKod : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Vege3 = new ListBoxDataSource("3", "Megszűnés");
+        }
+
+        public class NyomtatvanyTipus : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Ny08 = new ListBoxDataSource("08", "08-as bevallás");
+        }
+
+        public class NyugdijKod08 : ListBoxDataSourceSet
+        {
+            public static ListBoxDataSource Rehabilitacios2011_3 = new ListBoxDataSource("3", "Rehabilitációs járadék (2011)");
+            public static ListBoxDataSource NokKedvezmenyes7 = new ListBoxDataSource("7", "Nők kedvezményes nyugdíja");
+            public static ListBoxDataSource KorhatertBetoltott8 = new ListBoxDataSource("8", "Öregségi nyugdíjkorhatárt betöltött");
         }
     }
 }
