@@ -51,7 +51,7 @@ namespace Ber.Tests
             {
                 Program.foForm.MenuKivalasztas("Bérlap", FoForm.MenuBerlap);
                 RiportForm form = Application.OpenForms.OfType<RiportForm>().Last();
-                RiportokTests.Var(() => form.ReportViewer.LocalReport.DataSources.Count > 0);
+                DialogusValaszolo.Var(() => form.ReportViewer.LocalReport.DataSources.Count > 0);
                 DataRow sor = Tabla(form.ReportViewer, "DataSet").Rows[0];
                 Assert.Equal("Kovács Árpád", sor["SzemelyNev"]);
                 Assert.Equal("200 000 Ft/hó", sor["Alapber"]);
@@ -101,7 +101,7 @@ namespace Ber.Tests
                 Program.foForm.MenuKivalasztas("OEP igazolás", FoForm.MenuOEPIgazolas);
             OEPIgazolasForm form = Application.OpenForms.OfType<OEPIgazolasForm>().Last();
             DataGridView honapok = InditasTests.Mezo<DataGridView>(form.OEPIgazolasControl, "GridView");
-            RiportokTests.Var(() => honapok.Rows.Count == 12);
+            DialogusValaszolo.Var(() => honapok.Rows.Count == 12);
             honapok.Rows[0].Cells["RENDSZERES"].Value = "150 000";
             DataGridView tavollet = InditasTests.Mezo<DataGridView>(form.OEPIgazolasControl, "GridViewTavollet");
             tavollet.Rows.Add("2013.05.02.", "2013.05.10.", 30);
@@ -138,7 +138,7 @@ namespace Ber.Tests
                 Program.foForm.MenuKivalasztas("OEP igazolás", FoForm.MenuOEPIgazolas);
                 OEPIgazolasForm form = Application.OpenForms.OfType<OEPIgazolasForm>().Last();
                 DataGridView honapok = InditasTests.Mezo<DataGridView>(form.OEPIgazolasControl, "GridView");
-                RiportokTests.Var(() => honapok.Rows.Count == 12);
+                DialogusValaszolo.Var(() => honapok.Rows.Count == 12);
                 honapok.Rows[0].Cells["RENDSZERES"].Value = "150 000";
                 InditasTests.Mezo<Button>(form, "nyomtatvanyButton").PerformClick();
                 NyomtatvanyKeszitoForm keszito = Application.OpenForms.OfType<NyomtatvanyKeszitoForm>().Last();

@@ -50,6 +50,20 @@ namespace Ber.Tests
             }
         }
 
+        /// <summary>
+        /// Pumps the message loop until the condition holds (at most 20 seconds), then asserts it
+        /// </summary>
+        internal static void Var(Func<bool> feltetel)
+        {
+            DateTime hatar = DateTime.Now.AddSeconds(20);
+            while (!feltetel() && DateTime.Now < hatar)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Xunit.Assert.True(feltetel());
+        }
+
         public void Dispose()
         {
             timer.Dispose();

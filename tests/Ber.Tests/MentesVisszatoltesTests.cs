@@ -9,17 +9,6 @@ namespace Ber.Tests
 {
     public class MentesVisszatoltesTests
     {
-        private static void Var(Func<bool> feltetel)
-        {
-            DateTime hatar = DateTime.Now.AddSeconds(20);
-            while (!feltetel() && DateTime.Now < hatar)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(feltetel());
-        }
-
         /// <summary>
         /// The menu entry's window, once its grid lists the companies; the path typed in, and one button pressed
         /// </summary>
@@ -27,11 +16,11 @@ namespace Ber.Tests
         {
             Program.foForm.MenuKivalasztas("", menu);
             AdatokArchivalasaForm form = Application.OpenForms.OfType<AdatokArchivalasaForm>().Last();
-            Var(() => form.Visible);
+            DialogusValaszolo.Var(() => form.Visible);
             InditasTests.Mezo<TextBox>(form, "dirPathTextBox").Text = utvonal;
             if (menu == FoForm.MenuVisszatoltes)
                 form.BetoltButton.PerformClick();
-            Var(() => InditasTests.Mezo<GridViewControl>(form, "GridView").Rows.Count == 2);
+            DialogusValaszolo.Var(() => InditasTests.Mezo<GridViewControl>(form, "GridView").Rows.Count == 2);
             if (gomb != null)
                 InditasTests.Mezo<Button>(form, gomb).PerformClick();
             return form;

@@ -203,17 +203,6 @@ namespace Ber.Tests
             Assert.Equal("", ertek(borito.Element("adatlap"), "Szakagazat"));
         }
 
-        private static void Var(Func<bool> feltetel)
-        {
-            DateTime hatar = DateTime.Now.AddSeconds(20);
-            while (!feltetel() && DateTime.Now < hatar)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-            Assert.True(feltetel());
-        }
-
         [Fact]
         public void SZJAAdatokAtveteleAdatlapjaEsM29Atvetele()
         {
@@ -231,7 +220,7 @@ namespace Ber.Tests
             Program.foForm.MenuKivalasztas("", FoForm.MenuSZJAAdatszolgaltatas);
             SZJAAdatSzListaForm lista = Application.OpenForms.OfType<SZJAAdatSzListaForm>().Last();
             var racs = InditasTests.Mezo<CustomControls.SZJAAdatSzolgaltatasGrid>(lista, "GridView");
-            Var(() => racs.Rows.Count == 1);
+            DialogusValaszolo.Var(() => racs.Rows.Count == 1);
             using (new DialogusValaszolo("Nem", "Nem"))
                 InditasTests.Mezo<Button>(lista, "AtvetelButton").PerformClick();
             Func<string, decimal?> cella = cimke => szemely.SZJAAdatlapAdat.Single(c => c.Cimke == cimke).SzamErtek;

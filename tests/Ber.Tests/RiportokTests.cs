@@ -10,17 +10,6 @@ namespace Ber.Tests
 {
     public class RiportokTests
     {
-        internal static void Var(Func<bool> feltetel)
-        {
-            DateTime hatar = DateTime.Now.AddSeconds(20);
-            while (!feltetel() && DateTime.Now < hatar)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(feltetel());
-        }
-
         /// <summary>
         /// An employment since 2014.01.01 with 20 days of leave, and its March payroll: 3 days of paid leave,
         /// 2 days of leave redeemed in cash and the given health-insurance benefits (code, amount); the main window
@@ -52,7 +41,7 @@ namespace Ber.Tests
         {
             Program.foForm.MenuKivalasztas("", menu);
             RiportForm form = Application.OpenForms.OfType<RiportForm>().Last();
-            Var(() => form.ReportViewer.LocalReport.DataSources.Count > 0);
+            DialogusValaszolo.Var(() => form.ReportViewer.LocalReport.DataSources.Count > 0);
             DataTable tabla = ReportViewer.Tabla(form.ReportViewer.LocalReport.DataSources.Single(d => d.Name == "DataSet").Value);
             form.Close();
             return tabla;
@@ -104,8 +93,8 @@ namespace Ber.Tests
                 Program.foForm.MenuKivalasztas("", FoForm.MenuTBKifizetohelyi);
                 TBKifizetohelyiElszamolasForm form = Application.OpenForms.OfType<TBKifizetohelyiElszamolasForm>().Last();
                 CustomControls.RTFViewer viewer = InditasTests.Mezo<CustomControls.RTFViewer>(form, "RTFViewer");
-                Var(() => viewer.Szoveg.Contains("601003"));
-                Var(() => valaszolo.Szovegek.Count == 1);
+                DialogusValaszolo.Var(() => viewer.Szoveg.Contains("601003"));
+                DialogusValaszolo.Var(() => valaszolo.Szovegek.Count == 1);
                 string[] sorok = viewer.Szoveg.Split('\n');
                 Assert.Contains("CEGNEV: Teszt Kft.", sorok);
                 Assert.Contains("601003: 30 000", sorok);
@@ -146,7 +135,7 @@ namespace Ber.Tests
             {
                 Program.foForm.MenuKivalasztas("", menu);
                 RTFRiportForm form = Application.OpenForms.OfType<RTFRiportForm>().Last();
-                Var(() => form.RTFViewer.Szoveg.Contains("NEV"));
+                DialogusValaszolo.Var(() => form.RTFViewer.Szoveg.Contains("NEV"));
                 form.Close();
                 return form.RTFViewer.Szoveg.Split('\n');
             }
@@ -222,7 +211,7 @@ namespace Ber.Tests
             {
                 Program.foForm.MenuKivalasztas("", FoForm.MenuKilepoAdatlap);
                 RTFRiportForm form = Application.OpenForms.OfType<RTFRiportForm>().Last();
-                Var(() => form.RTFViewer.Szoveg.Contains("NEV"));
+                DialogusValaszolo.Var(() => form.RTFViewer.Szoveg.Contains("NEV"));
                 form.Close();
                 string[] sorok = form.RTFViewer.Szoveg.Split('\n');
                 Assert.Equal(100000m, sor15);

@@ -8,17 +8,6 @@ namespace Ber.Tests
 {
     public class TorzsadatokTests
     {
-        internal static void Var(Func<bool> feltetel)
-        {
-            DateTime hatar = DateTime.Now.AddSeconds(20);
-            while (!feltetel() && DateTime.Now < hatar)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(feltetel());
-        }
-
         /// <summary>
         /// The window that the menu entry opens, once it is on screen
         /// </summary>
@@ -27,7 +16,7 @@ namespace Ber.Tests
             using (new DialogusValaszolo(gombok))
                 Program.foForm.MenuKivalasztas("", menu);
             T form = Application.OpenForms.OfType<T>().Last();
-            Var(() => form.Visible && !OsForm.AnimacioFolyamatban);
+            DialogusValaszolo.Var(() => form.Visible && !OsForm.AnimacioFolyamatban);
             return form;
         }
 
@@ -111,7 +100,7 @@ namespace Ber.Tests
 
             NyomtatvanyDBForm form = MenuAblak<NyomtatvanyDBForm>(FoForm.MenuNyomtatvanyDB);
             DataGridView grid = InditasTests.Mezo<DataGridView>(form, "GridView");
-            Var(() => grid.Rows.Count == 3);
+            DialogusValaszolo.Var(() => grid.Rows.Count == 3);
             InditasTests.Mezo<TextBox>(form, "KodTextBox").Text = "02";
             Assert.Equal("a2", ((Nyomtatvany)grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).DataBoundItem).Adoazon);
             ((Nyomtatvany)grid.Rows[0].DataBoundItem).Hibauzenet = "Hiányzik";
@@ -122,7 +111,7 @@ namespace Ber.Tests
             // Kilép discards the edits.
             form = MenuAblak<NyomtatvanyDBForm>(FoForm.MenuNyomtatvanyDB);
             grid = InditasTests.Mezo<DataGridView>(form, "GridView");
-            Var(() => grid.Rows.Count == 3);
+            DialogusValaszolo.Var(() => grid.Rows.Count == 3);
             ((Nyomtatvany)grid.Rows[0].DataBoundItem).Hibauzenet = "Eldobva";
             InditasTests.Mezo<Button>(form, "KilepButton").PerformClick();
             Assert.Equal(new[] { null, "Hiányzik" }, Adatbazis.DB.DbForintBer.Nyomtatvany.OrderBy(n => n.ID).Select(n => n.Hibauzenet).ToArray());
