@@ -66,14 +66,12 @@ namespace Ber
         }
 
         /// <summary>
-        /// Eldobja a környezet el nem mentett változásait: új környezet ugyanazon az adatbázison
+        /// Eldobja a környezet el nem mentett változásait: új környezet ugyanazon az adatbázison (a cég
+        /// az új környezetből töltődik újra)
         /// </summary>
         public void AdatbazisContextReset(ref DBForintBerEntities ctx, bool vallalatUjratoltes)
         {
-            string vazon = vallalat != null ? vallalat.VAzon : null;
             AdatbazisContextFelepitese(ref ctx);
-            if (vallalatUjratoltes && vazon != null)
-                vallalat = ctx.VALLAL.FirstOrDefault(v => v.VAzon == vazon);
         }
 
         /// <summary>

@@ -236,9 +236,7 @@ namespace Ber
                 case MenuSzamfejtesEgyszerusitett:
                 case MenuSzamfejtesEgyeb:
                     Szamfejtes.Tipus tipus = azon == MenuSzamfejtesEgyszerusitett ? Szamfejtes.Tipus.Egyszerusitett : azon == MenuSzamfejtesEgyeb ? Szamfejtes.Tipus.Egyeb : Szamfejtes.Tipus.Alkalmazott;
-                    SzamfejtesAlkalmazottForm szamfejtesForm = SzamfejtesAlkalmazottForm.Inditas(tipus, azon == MenuBereloleg);
-                    if (szamfejtesForm != null)
-                        AblakMegnyitas(szamfejtesForm);
+                    AblakMegnyitas(SzamfejtesAlkalmazottForm.Inditas(tipus, azon == MenuBereloleg));
                     break;
                 case MenuCegautoAdo:
                     MsgBox.Show(CegautoAdoKimutatas.Kimutatas(), "Cégautóadó", MsgBoxIcon.Information);
@@ -264,14 +262,10 @@ namespace Ber
                     AblakMegnyitas(new ElektronikusUtalasForm(CustomControls.AtutalasiMegbizasControl.Atutalandok()));
                     break;
                 case MenuBejelentesIgazolas:
-                    RTFRiportForm bejelentes = RTFRiportForm.BejelentesIgazolas();
-                    if (bejelentes != null)
-                        AblakMegnyitas(bejelentes);
+                    AblakMegnyitas(RTFRiportForm.BejelentesIgazolas());
                     break;
                 case MenuKilepoAdatlap:
-                    RTFRiportForm kilepo = RTFRiportForm.KilepoAdatlap();
-                    if (kilepo != null)
-                        AblakMegnyitas(kilepo);
+                    AblakMegnyitas(RTFRiportForm.KilepoAdatlap());
                     break;
                 case MenuAtadasFokonyvbe:
                     AblakMegnyitas(new AtadasFokonyvbeForm());
@@ -283,9 +277,7 @@ namespace Ber
                     AblakMegnyitas(NyomtatvanyKeszitoForm.Nyomtatvany01());
                     break;
                 case MenuNyomtatvany53:
-                    OsForm nyomtatvany53 = NyomtatvanyKeszitoForm.Nyomtatvany53();
-                    if (nyomtatvany53 != null)
-                        AblakMegnyitas(nyomtatvany53);
+                    AblakMegnyitas(NyomtatvanyKeszitoForm.Nyomtatvany53());
                     break;
                 case MenuNyomtatvanyM29:
                     AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyM29());
@@ -297,14 +289,10 @@ namespace Ber
                     AblakMegnyitas(NyomtatvanyKeszitoForm.NyomtatvanyTarifaAdat());
                     break;
                 case MenuBerlap:
-                    RiportForm berlap = RiportForm.Berlap(szoveg);
-                    if (berlap != null)
-                        AblakMegnyitas(berlap);
+                    AblakMegnyitas(RiportForm.Berlap(szoveg));
                     break;
                 case MenuOEPIgazolas:
-                    OEPIgazolasForm oep = OEPIgazolasForm.Inditas();
-                    if (oep != null)
-                        AblakMegnyitas(oep);
+                    AblakMegnyitas(OEPIgazolasForm.Inditas());
                     break;
                 case MenuJogviszony:
                     if (Adatbazis.DB.vallalat == null)
@@ -329,8 +317,13 @@ namespace Ber
             }
         }
 
+        /// <summary>
+        /// A menüpont ablakának megjelenítése; null: a menüpont indítását a felhasználó elvetette
+        /// </summary>
         private void AblakMegnyitas(OsForm ablak)
         {
+            if (ablak == null)
+                return;
             EltuntetesAblakMenu();
             aktivAblak = ablak;
             OsForm.PopupFormBeallitas(ablak, OsForm.MegjelenitesiMod.Jobbrol);

@@ -25,6 +25,11 @@ namespace Ber
             }
         }
 
+        private static decimal? EHO27(SZAMFEJT sz)
+        {
+            return sz.EHO27MunkaltatoNemBerenKivuli + sz.EHO27MunkaltatoOsszevonando + sz.EHO27SzakmunkasTanuloOsszeg + sz.EHO27HallgatoiSzerzOsszeg;
+        }
+
         private static readonly List<Sor> Sorok = new List<Sor>
         {
             new Sor("g_brutto", "Bruttó bér", sz => sz.OsszesBer + sz.BetegszabadsagKorrekcioPenz + sz.BetegSzabEllatasDija + sz.NemRendszeresJovedelemDija + sz.EgyebJuttatasokDijaAdoAlap),
@@ -51,9 +56,9 @@ namespace Ber
             new Sor("k_szakkal", "Szakképzési hozzájárulás alapja", sz => sz.SzakkepzesiJarulekAlap),
             new Sor("g_szakkjar", "Szakképzési hozzájárulás", sz => sz.SzakkepzesiJarulekOsszeg),
             new Sor("k_ideho10", "Egészségügyi hozzájárulás 14%", sz => sz.EHO14MunkaltatoBerenKivuli),
-            new Sor("k_ideho27", "Egészségügyi hozzájárulás 27%", sz => sz.EHO27MunkaltatoNemBerenKivuli + sz.EHO27MunkaltatoOsszevonando + sz.EHO27SzakmunkasTanuloOsszeg + sz.EHO27HallgatoiSzerzOsszeg),
+            new Sor("k_ideho27", "Egészségügyi hozzájárulás 27%", EHO27),
             new Sor("g_euhsz14", "Százalékos egészségügyi hozzájárulás 14%", sz => sz.EHO14MunkaltatoBerenKivuli + sz.EHOMunkavallaloOsszeg),
-            new Sor("g_euhsz27", "Százalékos egészségügyi hozzájárulás 27%", sz => sz.EHO27MunkaltatoNemBerenKivuli + sz.EHO27MunkaltatoOsszevonando + sz.EHO27SzakmunkasTanuloOsszeg + sz.EHO27HallgatoiSzerzOsszeg),
+            new Sor("g_euhsz27", "Százalékos egészségügyi hozzájárulás 27%", EHO27),
             new Sor("g_euszj", "Egészségügyi szolgáltatási járulék", sz => sz.EUSzolgaltatasiJarulekOsszeg),
             new Sor("k_szjaterm", "Kifizetőt terhelő SZJA: egyes meghatározott juttatások", sz => sz.SZJAMunkaltatoNemBerenKivuli),
             new Sor("k_term25", "Kifizetőt terhelő SZJA: béren kívüli juttatások", sz => sz.SZJAMunkaltatoBerenKivuli),

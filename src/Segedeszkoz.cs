@@ -39,11 +39,16 @@ namespace Ber
         /// </summary>
         public static string TeljesCim(VALLAL v)
         {
-            string utca = string.Join(" ", new[] { v.UTCA, v.KOZTER, string.IsNullOrEmpty(v.HAZSZAM) ? "" : v.HAZSZAM.TrimEnd('.') + "." }.Where(s => !string.IsNullOrEmpty(s)));
-            string[] reszek = { v.EPULET, v.LEPCSO, v.EMELET, v.AJTO };
+            return Cim(v.IRSZAM, v.HELYSEG, v.UTCA, v.KOZTER, v.HAZSZAM, v.EPULET, v.LEPCSO, v.EMELET, v.AJTO);
+        }
+
+        private static string Cim(string irszam, string helyseg, string utcaNev, string kozter, string hazszam, string epulet, string lepcso, string emelet, string ajto)
+        {
+            string utca = string.Join(" ", new[] { utcaNev, kozter, string.IsNullOrEmpty(hazszam) ? "" : hazszam.TrimEnd('.') + "." }.Where(s => !string.IsNullOrEmpty(s)));
+            string[] reszek = { epulet, lepcso, emelet, ajto };
             string[] jelek = { " ép.", " lh.", " em.", " ajtó" };
             string tobbi = string.Concat(reszek.Select((r, i) => string.IsNullOrEmpty(r) ? "" : " " + r + jelek[i]));
-            return ((v.IRSZAM ?? "") + " " + (v.HELYSEG ?? "")).Trim() + (utca != "" ? ", " + utca : "") + tobbi;
+            return ((irszam ?? "") + " " + (helyseg ?? "")).Trim() + (utca != "" ? ", " + utca : "") + tobbi;
         }
 
         /// <summary>
@@ -171,7 +176,7 @@ namespace Ber
         /// </summary>
         public static decimal Kerekit(decimal d)
         {
-            return Math.Round(d, 0, MidpointRounding.AwayFromZero);
+            return d.Kerekit();
         }
 
         /// <summary>
@@ -333,7 +338,7 @@ namespace Ber
         /// </summary>
         public static string TeljesCim(SZEMELY sz)
         {
-            return TeljesCim(new VALLAL { IRSZAM = sz.IRSZAM, HELYSEG = sz.HELYSEG, UTCA = sz.KOZTNEV, KOZTER = sz.KOZTER, HAZSZAM = sz.HAZSZAM, EPULET = sz.EPULET, LEPCSO = sz.LEPCSO, EMELET = sz.EMELET, AJTO = sz.AJTO });
+            return Cim(sz.IRSZAM, sz.HELYSEG, sz.KOZTNEV, sz.KOZTER, sz.HAZSZAM, sz.EPULET, sz.LEPCSO, sz.EMELET, sz.AJTO);
         }
 
         /// <summary>
@@ -394,7 +399,7 @@ namespace Ber
         public static decimal toDecimal(string s)
         {
             decimal d;
-            return Decimal.TryParse((s ?? "").Replace(" ", "").Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0;
+            return tryToDecimal(s, out d) ? d : 0;
         }
 
         /// <summary>
