@@ -46,7 +46,7 @@ namespace Ber.Tests
         /// <summary>
         /// The menu entry's window: target folder typed in, Létrehozás pressed; the written file and the dialogs' texts
         /// </summary>
-        private static string Keszit(int menu, List<string> szovegek, Action<NyomtatvanyKeszitoForm> beallit = null)
+        internal static string Keszit(int menu, List<string> szovegek, Action<NyomtatvanyKeszitoForm> beallit = null)
         {
             string mappa = Path.Combine(Path.GetTempPath(), "BerNyomtatvany_" + Guid.NewGuid().ToString("N"));
             using (var valaszolo = new DialogusValaszolo("OK"))
@@ -63,7 +63,7 @@ namespace Ber.Tests
             return Directory.GetFiles(mappa).Single();
         }
 
-        private static Dictionary<string, string> Mezok(XElement nyomtatvany)
+        internal static Dictionary<string, string> Mezok(XElement nyomtatvany)
         {
             return nyomtatvany.Descendants(abev + "mezo").ToDictionary(m => (string)m.Attribute("eazon"), m => m.Value);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -13,7 +12,6 @@ namespace Ber.Tests
     public class OsszesitoTests
     {
         private static readonly XNamespace abev = "http://www.apeh.hu/abev/nyomtatvanyok/2005/01";
-        private static int mezoId = 1;
 
         /// <summary>
         /// Company 0001 with one employee (200 000 Ft a month), whose March payroll is made and saved through the menu
@@ -35,24 +33,14 @@ namespace Ber.Tests
             Globalis.Tulajdonos = new Tulajdonos();
             Globalis.Felhasznalo = new FelhasznaloKezelo();
             Program.foForm = new FoForm();
-            using (new DialogusValaszolo("OK", "OK"))
-            {
-                Program.foForm.MenuKivalasztas("", FoForm.MenuSzamfejtes);
-                SzamfejtesAlkalmazottForm form = Application.OpenForms.OfType<SzamfejtesAlkalmazottForm>().Last();
-                DateTime hatar = DateTime.Now.AddSeconds(10);
-                while ((OsForm.AnimacioFolyamatban || !form.Visible) && DateTime.Now < hatar)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
-                InditasTests.Mezo<Button>(form, "MentesButton").PerformClick();
-            }
+            SzamfejtesAlkalmazottForm form = TorzsadatokTests.MenuAblak<SzamfejtesAlkalmazottForm>(FoForm.MenuSzamfejtes, "OK", "OK");
+            InditasTests.Mezo<Button>(form, "MentesButton").PerformClick();
             return Adatbazis.DB.AktualisSzamfejtesek(3, 3).Single();
         }
 
         private static void Mezo(string nyomtatvany, string akcio, string eazon)
         {
-            Adatbazis.DB.DbForintBer.Nyomtatvany.AddObject(new Nyomtatvany { ID = mezoId++, Nyomtatvany1 = nyomtatvany, AkcioAzon = akcio, EAzon = eazon, Adattipus = "N", MaxHossz = 15 });
+            NyomtatvanyTests.Mezo(nyomtatvany, akcio, eazon, "N", 15);
         }
 
         /// <summary>
@@ -60,20 +48,9 @@ namespace Ber.Tests
         /// </summary>
         private static Dictionary<string, Dictionary<string, string>> Keszit(int menu, Action<NyomtatvanyKeszitoForm> beallit = null)
         {
-            string mappa = Path.Combine(Path.GetTempPath(), "BerOsszesito_" + Guid.NewGuid().ToString("N"));
-            using (new DialogusValaszolo("OK"))
-            {
-                Program.foForm.MenuKivalasztas("", menu);
-                NyomtatvanyKeszitoForm form = Application.OpenForms.OfType<NyomtatvanyKeszitoForm>().Last();
-                InditasTests.Mezo<TextBox>(form, "mappaTextBox").Text = mappa;
-                if (beallit != null)
-                    beallit(form);
-                InditasTests.Mezo<Button>(form, "keszitButton").PerformClick();
-                form.Close();
-            }
-            return XDocument.Load(Directory.GetFiles(mappa).Single()).Root.Elements(abev + "nyomtatvany").ToDictionary(
-                n => n.Descendants(abev + "nyomtatvanyazonosito").Single().Value,
-                n => n.Descendants(abev + "mezo").ToDictionary(m => (string)m.Attribute("eazon"), m => m.Value));
+            string fajl = NyomtatvanyTests.Keszit(menu, new List<string>(), beallit);
+            return XDocument.Load(fajl).Root.Elements(abev + "nyomtatvany").ToDictionary(
+                n => n.Descendants(abev + "nyomtatvanyazonosito").Single().Value, NyomtatvanyTests.Mezok);
         }
 
         [Fact]

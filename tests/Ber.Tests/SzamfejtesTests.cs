@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,18 +37,7 @@ namespace Ber.Tests
         /// </summary>
         private static T Ablak<T>(int menu) where T : Form
         {
-            using (new DialogusValaszolo("OK", "OK"))
-            {
-                Program.foForm.MenuKivalasztas("", menu);
-                T form = Application.OpenForms.OfType<T>().Last();
-                DateTime hatar = DateTime.Now.AddSeconds(10);
-                while ((OsForm.AnimacioFolyamatban || !form.Visible) && DateTime.Now < hatar)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
-                return form;
-            }
+            return TorzsadatokTests.MenuAblak<T>(menu, "OK", "OK");
         }
 
         private static Szamfejtes Szamfejtese(SzamfejtesAlkalmazottForm form)
