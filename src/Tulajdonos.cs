@@ -233,7 +233,7 @@ namespace Ber
                         Egyceges = true;
                         LokalisAdatbazis = true;
                         Nev = NemRegisztraltTulNev;
-                        ElectraModul = false;
+                        ElectraModul = true;
                         EVZARModul = false;
                     }
                     return false;
