@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
@@ -124,6 +126,49 @@ namespace Ber.Tests
             Assert.False(InditasTests.Mezo<Button>(form, "OKButton").Enabled);
             Assert.False(InditasTests.Mezo<RadioButton>(form, "OTP178RadioButton").Enabled);
             form.Close();
+        }
+
+        /// <summary>
+        /// The four bank transfer writers, each given two transfers: the file read back holds a record per transfer
+        /// with its amount, and the total
+        /// </summary>
+        [Fact]
+        public void BankiUtalasFajlok()
+        {
+            Adatok();
+            var atutalandok = new System.Collections.Generic.List<CustomControls.AtutalasiMegbizasControl.AtutalandoElem> {
+                new CustomControls.AtutalasiMegbizasControl.AtutalandoElem { Nev = "Kovács Árpád", Szamlaszam = "1177301611111118", Osszeg = 150000, Kozlemeny = "Munkabér 2014.03" },
+                new CustomControls.AtutalasiMegbizasControl.AtutalandoElem { Nev = "Szabó Őrs", Szamlaszam = "11773016-22222228-12345678", Osszeg = 90500, Kozlemeny = "Munkabér 2014.03" } };
+            string mappa = Path.Combine(Path.GetTempPath(), "BerUtalas_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(mappa);
+            using (new DialogusValaszolo("OK", "OK", "OK", "OK"))
+            {
+                new ElectraEUtalas(atutalandok).Elkeszit(mappa);
+                new ElectraCSUtalas(atutalandok).Elkeszit(mappa);
+                new TagoltUtalas(atutalandok).Elkeszit(mappa);
+                new EOTP178Utalas(atutalandok).Elkeszit(mappa, new DateTime(2014, 4, 1));
+            }
+            Func<string, int, string[]> sorok = (nev, kodlap) => File.ReadAllText(Path.Combine(mappa, "Utalas201403" + nev), Encoding.GetEncoding(kodlap)).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+
+            string[] edifact = File.ReadAllText(Path.Combine(mappa, "Utalas201403.edi"), Encoding.GetEncoding(28592)).Split('\'');
+            Assert.Equal("MOA+9:240500:HUF", edifact[7]);
+            Assert.Equal(new[] { "SEQ++2", "MOA+9:90500:HUF", "FII+BF+117730162222222812345678", "NAD+BE+++Szabó Őrs" }, edifact.Skip(16).Take(4));
+            Assert.Equal("UNT+21+1", edifact[22]);
+
+            string[] cs = sorok("_cs.txt", 1250);
+            Assert.Equal(4, cs.Length);
+            Assert.StartsWith("01ATUTAL0", cs[0]);
+            Assert.Equal("02000001" + "0000150000" + "117730161111111800000000" + "Kovács Árpád".PadRight(35) + "Munkabér 2014.03".PadRight(70), cs[1]);
+            Assert.Equal("030000020000000000240500", cs[3]);
+
+            Assert.Equal(new[] { "Teszt Kft.;;Kovács Árpád;117730161111111800000000;150000;Munkabér 2014.03",
+                "Teszt Kft.;;Szabó Őrs;117730162222222812345678;90500;Munkabér 2014.03" }, sorok("_tagolt.txt", 1250));
+
+            string[] otp = sorok("_otp178.txt", 1250);
+            Assert.All(otp, s => Assert.Equal(178, s.Length));
+            Assert.Equal("20140401Teszt Kft.", otp[0].Substring(41, 18));
+            Assert.StartsWith("020000020000090500117730162222222812345678Szabó Őrs", otp[2]);
+            Assert.StartsWith("030000020000000000240500 ", otp[3]);
         }
     
         /// <summary>
