@@ -288,6 +288,12 @@ namespace Ber
                 ig = 0;
                 return true;
             }
+            // An exemption starting after the period (with no last working day: the day after
+            // the exit) has no days in this month.
+            if (felmondasiNap > szamfejtesVeg)
+            {
+                return false;
+            }
             tol = (short)felmondasiNap.Day;
             ig = (short)szamfejtesVeg.Day;
             return MostUtolsoMunkakap() || targyhoNapok > 0;

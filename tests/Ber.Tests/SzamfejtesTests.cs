@@ -67,6 +67,17 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void KilepesHonapjaUtolsoMunkanapNelkul()
+        {
+            Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2).KILEPES = new DateTime(2014, 3, 31);
+            Adatbazis.DB.SaveDB(false, true);
+            SZAMFEJT sz = Mentes(Ablak<SzamfejtesAlkalmazottForm>(FoForm.MenuSzamfejtes));
+            // No last working day: no notice-exemption time, the month up to the exit is paid
+            Assert.DoesNotContain(sz.SZTAVOL, t => t.TAVOKAZ == (byte)Allando.TavolletKaz.Felmentes);
+            Assert.Equal(200000, sz.AlapBer);
+        }
+
+        [Fact]
         public void BerelolegLevonasaAHaviSzamfejtesbenEsALevonasokKorlatja()
         {
             Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2);
