@@ -176,7 +176,9 @@ namespace Ber
             try
             {
                 bool szamolt = szamfejtes.Szamol();
-                FormAdatokFrissitese();
+                // A konstruktorban (a leszármazott mezői előtt) még nem frissít: a Load mutatja az adatokat
+                if (Visible)
+                    FormAdatokFrissitese();
                 return szamolt;
             }
             catch (Exception exc)
@@ -277,7 +279,7 @@ namespace Ber
             tabControl = new TabControl { Location = new Point(8, 40), Size = new Size(990, 570) };
             adatokTabPage = new TabPage("Adatok");
             tabControl.TabPages.Add(adatokTabPage);
-            MaganszamelyGroupBox = new GroupBox { Text = "Összesítés", Location = new Point(560, 50), Size = new Size(410, 380) };
+            MaganszamelyGroupBox = new GroupBox { Text = "Összesítés", Location = new Point(560, 50), Size = new Size(410, 180) };
             labelFH90 = new Label { Location = new Point(12, 10), AutoSize = true, Font = new Font(Font.FontFamily, 12, FontStyle.Bold) };
             Controls.Add(labelFH90);
             Controls.Add(tabControl);
@@ -337,10 +339,11 @@ namespace Ber
             adatokTabPage.Controls.Add(NaptarLabel);
 
             int oy = 24;
+            GroupBox doboz = MaganszamelyGroupBox;
             Func<string, Label> sor = szoveg =>
             {
                 Label l = new Label { Text = szoveg, Location = new Point(12, oy), AutoSize = true };
-                MaganszamelyGroupBox.Controls.Add(l);
+                doboz.Controls.Add(l);
                 oy += 24;
                 return l;
             };
@@ -348,7 +351,7 @@ namespace Ber
             {
                 Label s = sor(szoveg);
                 Label l = new Label { Location = new Point(230, s.Top), AutoSize = true };
-                MaganszamelyGroupBox.Controls.Add(l);
+                doboz.Controls.Add(l);
                 return new[] { s, l };
             };
             bruttoLabel = sor("");
@@ -357,7 +360,10 @@ namespace Ber
             munkaeropiaciLabel = sor("");
             szjaLabel = sor("");
             kifizetendoLabel = sor("");
-            oy += 12;
+            // A munkáltató terhei külön csoportban: a magánszemély csoportját az egyszerűsített foglalkoztatás elrejti
+            doboz = new GroupBox { Text = "Munkáltató", Location = new Point(560, 240), Size = new Size(410, 150) };
+            adatokTabPage.Controls.Add(doboz);
+            oy = 24;
             Label[] p = par("Szociális hozzájárulási adó:");
             szochoKIVAAdoLabelStatikus = p[0]; szochoKIVAAdoLabel = p[1];
             szakkepzesiLabel = sor("");

@@ -151,9 +151,8 @@ namespace Ber
         protected override void FormAdatokFrissitese()
         {
             base.FormAdatokFrissitese();
-            belepesTextBox.Text = szamfejtes.szDB.Belepes.ToString();
-            // A missing exit date is shown as DateTime.MinValue, not as an empty field.
-            kilepesTextBox.Text = (szamfejtes.szDB.Kilepes ?? DateTime.MinValue).ToString();
+            belepesTextBox.Text = szamfejtes.szDB.Belepes.toStringSpecHu();
+            kilepesTextBox.Text = szamfejtes.szDB.Kilepes.toStringSpecHu();
             nyugdijCegLabelStatikus.Visible = nyugdijCegLabel.Visible = false;
             ekhoCegesLabelStatikus.Visible = ekhoCegesLabel.Visible = false;
             KorkBiztLabelStatikus.Visible = KorkBiztLabel.Visible = false;
