@@ -297,6 +297,7 @@ namespace Ber
             Sor16 = Sor13CalcBox.ValueDecimal;
             Sor26 = Sor28CalcBox.ValueDecimal;
             Sor27 = Sor29CalcBox.ValueDecimal;
+            DialogResult = DialogResult.OK;
             Close();
         }
 

@@ -98,8 +98,8 @@ namespace Ber
             if (riport.VanKulfoldiJovedelem(ref sor15, ref sor16))
                 using (KilepoAdatlapKulfoldiForm kulfoldi = new KilepoAdatlapKulfoldiForm { Sor15 = sor15, Sor16 = sor16 })
                 {
-                    kulfoldi.ShowDialog(Program.foForm);
-                    riport.KulfoldiJovedelemAdoMegadasa(kulfoldi.Sor26, kulfoldi.Sor27);
+                    if (kulfoldi.ShowDialog(Program.foForm) == DialogResult.OK)
+                        riport.KulfoldiJovedelemAdoMegadasa(kulfoldi.Sor26, kulfoldi.Sor27);
                 }
             return new RTFRiportForm("Kilépő adatlap", riport);
         }
