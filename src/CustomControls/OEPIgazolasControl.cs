@@ -152,8 +152,9 @@ namespace Ber.CustomControls
             ElozoTavollet TavolletSor;
             foreach (DataGridViewRow Sor in GridViewTavollet.Rows)
             {
-                // The placeholder new row of the absence grid holds no data and is skipped.
-                if (!Sor.IsNewRow)
+                // The placeholder new row of the absence grid holds no data and is skipped, and so
+                // is a row left blank (Mono keeps the new row once a cell of it was edited).
+                if (!Sor.IsNewRow && Sor.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) != ""))
                 {
                     TavolletSor = (ElozoTavollet)Sor.Tag;
                     // A null Tag marks a row entered on screen and not yet stored. Stored rows
@@ -171,6 +172,11 @@ namespace Ber.CustomControls
                     TavolletSor.TavolletOKAzonosito = (int)Segedeszkoz.toDecimal(Sor.Cells["TAVOK"].Value.ToString());
                 }
             }
+
+            // Stored rows no longer in the grid were removed with Delete (Mono raises no UserDeletedRow).
+            foreach (ElozoTavollet torolt in Adatbazis.DB.DbForintBer.ElozoTavollet.Where(j => j.JOGAZON == JogAzon).ToList())
+                if (!GridViewTavollet.Rows.Cast<DataGridViewRow>().Any(s => s.Tag == torolt))
+                    Adatbazis.DB.DbForintBer.DeleteObject(torolt);
 
             // Saving comes before the certificate is built, so the report is calculated after the
             // entered values are stored.
