@@ -75,7 +75,8 @@ namespace Ber
         }
 
         /// <summary>
-        /// Új, üres adatbázis fájl a program sémájából; verzioval a VERZIO táblába az aktuális verzió kerül
+        /// Új, üres adatbázis fájl a program sémájából; verzioval a VERZIO táblába az aktuális verzió és a séma
+        /// alapsorai (INSERT) is bekerülnek, nélküle (mentési sablon, amelybe a Mentes másol) ezek sem
         /// </summary>
         public static void AdatbazisLetrehozasa(string fileNev, bool verzioval)
         {
@@ -90,7 +91,7 @@ namespace Ber
                 {
                     foreach (string utasitas in sema.Split(new[] { ";\n", ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                     {
-                        if (utasitas.Trim() == "")
+                        if (utasitas.Trim() == "" || (!verzioval && utasitas.Contains("INSERT INTO")))
                             continue;
                         using (DbCommand cmd = conn.CreateCommand())
                         {

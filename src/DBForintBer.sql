@@ -2,7 +2,8 @@
 -- (DBForintBer.csdl/.ssdl/.msl), one column per property. Run statement by statement: each statement
 -- ends with a semicolon at the end of a line. Identity keys are INTEGER PRIMARY KEY AUTOINCREMENT, so
 -- that the SQL CE identity reseed (stubs/SqlCeIdentityInterceptor.cs) can set their sqlite_sequence.
--- VERZIO stays empty here, the program inserts the schema version.
+-- VERZIO stays empty here, the program inserts the schema version. The reference rows (INSERT INTO) go into a new
+-- database only; the backup template stays empty, as the backup copies these tables into it.
 
 CREATE TABLE [Atutalas] (
     [ID] INTEGER PRIMARY KEY AUTOINCREMENT
@@ -434,6 +435,9 @@ CREATE TABLE [Levonas] (
     [KIFKORLAT] bit,
     [LEVNEV] nvarchar
 );
+
+-- The deduction type of the mid-month advance (SZAMFEJT.BerelolegLevonasAzonosito): from the net pay, not from the tax base
+INSERT INTO [Levonas] ([LEVAZON], [ADOACSOKK], [KIFKORLAT], [LEVNEV]) VALUES (1, 0, 0, 'Bérelőleg');
 
 CREATE TABLE [MEP] (
     [ID] int NOT NULL PRIMARY KEY
@@ -1136,6 +1140,16 @@ CREATE TABLE [TAVOK] (
     [NEV] nvarchar,
     [OEPKod] nvarchar
 );
+
+-- The absence types that the code names (BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA); the payroll pays each of them
+INSERT INTO [TAVOK] ([TAVOKAZ], [FIZETETT], [NEV]) VALUES
+    (16, 1, 'Betegszabadság'),
+    (17, 1, 'Fizetett szabadság'),
+    (18, 1, 'Munkaszüneti nap'),
+    (19, 1, 'Igazolt távollét'),
+    (20, 1, 'Felmentési idő'),
+    (21, 1, 'Állásidő'),
+    (24, 1, 'Apák munkaidő kedvezménye');
 
 CREATE TABLE [TavolletAdatok] (
     [ID] INTEGER PRIMARY KEY AUTOINCREMENT,
