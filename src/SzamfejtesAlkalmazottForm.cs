@@ -235,7 +235,17 @@ namespace Ber
             {
                 DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, DataSource = lista };
                 foreach (string mezo in mezok)
-                    grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = mezo, HeaderText = mezo });
+                {
+                    DataGridViewColumn oszlop = new DataGridViewTextBoxColumn { DataPropertyName = mezo, HeaderText = mezo };
+                    if (mezo == "TAVOKAZ")
+                    {
+                        // A távollét oka a TAVOK sorai közül, névvel
+                        DataGridViewComboBoxColumn tavok = new DataGridViewComboBoxColumn { CellTemplate = new TavolletCella(), DataPropertyName = mezo, HeaderText = "Távollét" };
+                        tavok.Items.AddRange(Adatbazis.DB.DbForintBer.TAVOK.OrderBy(t => t.NEV).Select(t => t.NEV).ToArray());
+                        oszlop = tavok;
+                    }
+                    grid.Columns.Add(oszlop);
+                }
                 Button ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
                 Button ujSor = new Button { Text = "Új sor", Dock = DockStyle.Bottom };
                 Button torles = new Button { Text = "Törlés", Dock = DockStyle.Bottom };
@@ -255,6 +265,24 @@ namespace Ber
                 uj(t);
             }
             Szamolas();
+        }
+
+        /// <summary>
+        /// A távollét oka: értéke a TAVOKAZ kód, szövege (és a választható elemek) a TAVOK neve
+        /// </summary>
+        private class TavolletCella : DataGridViewComboBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                int kod = value as int? ?? 0;
+                return Adatbazis.DB.DbForintBer.TAVOK.Where(t => t.TAVOKAZ == kod).Select(t => t.NEV).FirstOrDefault() ?? "";
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                string nev = formattedValue as string;
+                return Adatbazis.DB.DbForintBer.TAVOK.Where(t => t.NEV == nev).Select(t => t.TAVOKAZ).FirstOrDefault();
+            }
         }
 
         private void TavolletekSzerkesztese(bool fizetett)
