@@ -13,7 +13,7 @@ namespace Ber.Tests
     public class BerlapOEPTests
     {
         /// <summary>
-        /// An employee with 200 000 Ft monthly wage, 40 hours a week (the paid-holiday absence code known), and the March payroll made by the engine;
+        /// An employee with 200 000 Ft monthly wage, 40 hours a week, and the March payroll made by the engine;
         /// the main window on March
         /// </summary>
         private static SZAMFEJT Szamfejtes()
@@ -24,7 +24,6 @@ namespace Ber.Tests
             jogviszony.HETIMIDO = 40;
             jogviszony.TavolletiDijSzamitasiMod = "T";
             jogviszony.SZEMELY.TAJ = "123456789";
-            Adatbazis.DB.DbForintBer.TAVOK.AddObject(new TAVOK { TAVOKAZ = 18, NEV = "Munkaszüneti nap", FIZETETT = true });
             for (short h = 1; h <= 12; h++)
                 Adatbazis.DB.vallalat.NAPTAR.Add(new NAPTAR { HONAP = h, EVSZAM = 2014 });
             SZAMFEJT sz = new SZAMFEJT { JOGAZON = jogviszony.JOGAZON };
@@ -43,10 +42,17 @@ namespace Ber.Tests
             return ReportViewer.Tabla(viewer.LocalReport.DataSources.Single(d => d.Name == nev).Value);
         }
 
+        /// <summary>
+        /// March with 3 days of paid leave (10-12) besides the public holiday (15): the absences by the names of the
+        /// absence types that a new database holds
+        /// </summary>
         [Fact]
         public void BerlapAMenubol()
         {
-            Szamfejtes();
+            SZAMFEJT sz = Szamfejtes();
+            sz.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = 17, TOL = 10, IG = 12, NapokSzama = 3, OrakSzama = 24, FIZETETT = true });
+            new SzamfejtesAlkalmazott(sz, 3, false).Szamol();
+            Adatbazis.DB.SaveDB(false, true);
             using (new DialogusValaszolo("OK"))
             {
                 Program.foForm.MenuKivalasztas("Bérlap", FoForm.MenuBerlap);
@@ -55,12 +61,16 @@ namespace Ber.Tests
                 DataRow sor = Tabla(form.ReportViewer, "DataSet").Rows[0];
                 Assert.Equal("Kovács Árpád", sor["SzemelyNev"]);
                 Assert.Equal("200 000 Ft/hó", sor["Alapber"]);
-                Assert.Equal(200000m, sor["LeodlgozottBer"]);
+                // 18 of 21 working days worked, the rest is the leave's pay
+                Assert.Equal(171429m, sor["LeodlgozottBer"]);
                 Assert.Equal(131000m, sor["Kifizetendo"]);
                 DataRow nyugdij = Tabla(form.ReportViewer, "Egyenijarulek").Rows.Cast<DataRow>().First();
                 Assert.Equal("Nyugdíjjárulék:", nyugdij["Nev"]);
                 Assert.Equal(20000m, nyugdij["Osszeg"]);
                 Assert.Equal(54000m, Tabla(form.ReportViewer, "Munkaltatoi").Rows[0]["Osszeg"]);
+                Assert.Equal(new[] { "Fizetett szabadság 10-12", "Munkaszüneti nap 15-15" },
+                    Tabla(form.ReportViewer, "Tavollet").Rows.Cast<DataRow>().Select(r => r["Nev"] + " " + r["Tol"] + "-" + r["Ig"]));
+                Assert.Equal("3,00", Tabla(form.ReportViewer, "MunkaNapOra").Rows.Cast<DataRow>().Single(r => (string)r["Nev"] == "Fizetett szabadság")["NapErtek"]);
                 form.Close();
             }
         }

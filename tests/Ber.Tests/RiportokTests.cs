@@ -24,7 +24,7 @@ namespace Ber.Tests
             jogviszony.ALAPSZAB = 20;
             jogviszony.SZEMELY.TAJ = "123456789";
             SZAMFEJT szamfejt = new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, SzamfejtesKezdet = new DateTime(2014, 3, 1), SzamfejtesVeg = new DateTime(2014, 3, 31) };
-            szamfejt.SZTAVOL.Add(new SZTAVOL { TAVOK = new TAVOK { TAVOKAZ = 17, NEV = "Fizetett szabadság" }, NapokSzama = 3 });
+            szamfejt.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = 17, NapokSzama = 3 });
             szamfejt.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 1, NEMRNEV = "Szabadság megváltás" }, NEMRJELL = Allando.NemRendszJelleg.SzabadsagMegv5, NAPOK = 2, OSSZEG = 20000 });
             for (int i = 0; i < ellatasok.Length; i += 2)
                 szamfejt.SZTBEL.Add(new SZTBEL { TBELLATAS = new TBELLATAS { ELLAZON = i + 1, BEVKOD = (string)ellatasok[i], ELLNEV = "Ellátás" }, ELLATAS = (decimal)ellatasok[i + 1] });
@@ -274,7 +274,6 @@ namespace Ber.Tests
         {
             SZAMFEJT szamfejt = Adatok();
             szamfejt.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 2, NEMRNEV = "Túlvett szabadság" }, NEMRJELL = Allando.NemRendszJelleg.TulvettSzabadsag7, NAPOK = 1, OSSZEG = -10000 });
-            Adatbazis.DB.DbForintBer.TAVOK.AddObject(new TAVOK { TAVOKAZ = 18, NEV = "Betegszabadság" });
             Adatbazis.DB.SaveDB(false, true);
 
             DataRow osszesito = ReportViewer.Tabla(new SzabadsagOsszesitoRiport(false, true).AdatForras().Single().Value).Rows[0];

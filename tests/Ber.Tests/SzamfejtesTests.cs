@@ -81,8 +81,6 @@ namespace Ber.Tests
         public void BerelolegLevonasaAHaviSzamfejtesbenEsALevonasokKorlatja()
         {
             Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2);
-            Adatbazis.DB.DbForintBer.AddToLevonas(new Levonas { LEVAZON = 1, LEVNEV = "Bérelőleg" });
-            Adatbazis.DB.SaveDB(false, true);
 
             // Advance of 50 000: its net (50 000 - 5 000 - 3 500 - 750 - 8 000) is deducted from the month's pay
             SzamfejtesAlkalmazottForm elolegForm = Ablak<SzamfejtesAlkalmazottForm>(FoForm.MenuBereloleg);
