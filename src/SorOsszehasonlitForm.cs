@@ -23,8 +23,8 @@ namespace Ber
         public VALASZTAS_TIPUS akcio = VALASZTAS_TIPUS.Hozzaad;
 
         private readonly GridViewControl racs = new GridViewControl();
-        private readonly Button kivalasztButton = new Button { Text = "Kiválaszt (Ctrl-Ent)", Width = 170 };
-        private readonly Button hozzaadButton = new Button { Text = "Új sorként felvesz", Width = 170 };
+        private readonly Button kivalasztButton = new Button { Text = "Kiválaszt (Ctrl-Ent)", Size = new Size(170, 27) };
+        private readonly Button hozzaadButton = new Button { Text = "Új sorként felvesz", Size = new Size(170, 27) };
 
         /// <summary>
         /// csakValasztas: új sorként nem vehető fel, csak meglévő választható
