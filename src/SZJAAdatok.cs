@@ -48,11 +48,12 @@ namespace Ber
             Action<string, decimal> hozzaad = (cimke, ertek) => cellak[cimke] = (cellak.ContainsKey(cimke) ? cellak[cimke] : 0) + ertek;
             foreach (SZAMFEJT sz in szamfejtesek)
             {
-                // Bérjövedelem (munkaviszonyból; a többi jövedelem sorát az adatlapon kell kitölteni),
-                // személyi kedvezmény, levont adóelőleg
+                // Bérjövedelem (munkaviszonyból; a többi jövedelem sorát az adatlapon kell kitölteni), az összevont
+                // adóalapba tartozó jövedelmek összesen, személyi kedvezmény, levont adóelőleg
                 Szamfejtes.Tipus tipus = Szamfejtes.TipusJellegbol(sz.FOGJEL);
                 if (tipus == Szamfejtes.Tipus.Alkalmazott || tipus == Szamfejtes.Tipus.Egyszerusitett)
                     hozzaad("1-D", sz.OsszevontAdoAlap);
+                hozzaad("17-D", sz.OsszevontAdoAlap);
                 hozzaad("43-B", sz.SzemelyiKedvMerteke);
                 hozzaad("55-D", sz.SZJAMerteke);
                 // IV. családi kedvezmény havonta: eltartottak száma, érvényesített kedvezmény (adó), családi járulékkedvezmény

@@ -282,6 +282,16 @@ namespace Ber
         private static readonly string[] m30Sorok = { "1", "2", "3", "4", "5", "6", "7", "13", "15", "16", "17", "43", "48", "49", "50", "55", "57",
             "165", "167", "168", "173", "175", "176", "610", "IV_1", "IV_2", "IV_3", "IV_4", "IV_5", "IV_6", "IV_7", "IV_8", "IV_9", "IV_10", "IV_11", "IV_12", "IV_13" };
         private static readonly string[] m30Oszlopok = { "A", "B", "C", "D" };
+        private static readonly string[] m30SorNevek = { "Bérjövedelem (munkaviszonyból)", "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem",
+            "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem",
+            "Önálló tevékenységből származó jövedelem", "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem",
+            "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó jövedelmek összesen", "Személyi kedvezmény", "Adót csökkentő tétel",
+            "Adót csökkentő tétel", "Adót csökkentő tétel", "Levont adóelőleg", "Egyéb levont adó", "Külön adózó jövedelem (C: jövedelem, D: adó)",
+            "Külön adózó jövedelem (C: jövedelem, D: adó)", "Külön adózó jövedelem (C: jövedelem, D: adó)", "Külön adózó jövedelem (C: jövedelem, D: adó)",
+            "Külön adózó jövedelem (C: jövedelem, D: adó)", "Külön adózó jövedelem (C: jövedelem, D: adó)", "Eltartottak száma",
+            "Családi kedvezmény: január", "Családi kedvezmény: február", "Családi kedvezmény: március", "Családi kedvezmény: április", "Családi kedvezmény: május",
+            "Családi kedvezmény: június", "Családi kedvezmény: július", "Családi kedvezmény: augusztus", "Családi kedvezmény: szeptember",
+            "Családi kedvezmény: október", "Családi kedvezmény: november", "Családi kedvezmény: december", "Családi kedvezmény összesen" };
 
         private SZEMELY szemely;
         private SzemelySZJAAdat adat;
@@ -359,6 +369,7 @@ namespace Ber
             {
                 int i = AdatokGridView.Rows.Add();
                 AdatokGridView.Rows[i].Cells["SOR"].Value = sor;
+                AdatokGridView.Rows[i].Cells["NEV"].Value = m30SorNevek[i];
                 foreach (string oszlop in m30Oszlopok)
                 {
                     SZJAAdatlapAdat cella = szemely.SZJAAdatlapAdat.FirstOrDefault(c => c.Cimke == sor + "-" + oszlop);
