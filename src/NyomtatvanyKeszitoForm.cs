@@ -89,13 +89,13 @@ namespace Ber
         }
 
         /// <summary>
-        /// M29 munkáltatói adómegállapítás a cég személyeire (akiknek van SZJA adata)
+        /// M29 munkáltatói adómegállapítás a cég személyeire, akik SZJA adatában a munkáltatói elszámolást választották
         /// </summary>
         public static OsForm NyomtatvanyM29()
         {
             CheckBox helyesbites = new CheckBox { Text = "Helyesbítés", AutoSize = true };
             return new NyomtatvanyKeszitoForm("M29 munkáltatói adómegállapítás",
-                mappa => Mentes(new NyomtatvanyM29(Adatbazis.DB.Szemelyek(false).ToList(), helyesbites.Checked),
+                mappa => Mentes(new NyomtatvanyM29(Adatbazis.DB.Szemelyek(false).Where(sz => sz.SzemelySZJAAdat.Any(a => a.MunkaltatoiElszamolas)).ToList(), helyesbites.Checked),
                     Path.Combine(mappa, Segedeszkoz.Right(Globalis.szamfejtesiEv, 2) + "M29_" + Globalis.AktualisVAzon + ".xml")), helyesbites);
         }
 

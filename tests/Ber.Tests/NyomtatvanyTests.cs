@@ -116,8 +116,9 @@ namespace Ber.Tests
             szemely.SzemelySZJAAdat.Add(new SzemelySZJAAdat { MunkaltatoiElszamolas = true, CsKedvMegoszt1Adoazon = "", CsKedvMegoszt2Adoazon = "" });
             szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "3-B", SzamErtek = 500 });
             szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "3-D", SzamErtek = 500 });
-            // A person without SZJA data gets no sheet.
-            Adatbazis.DB.vallalat.SZEMELY.Add(new SZEMELY { VEZNEV = "Nagy", ADOAZON = "8000000000" });
+            // A person who did not choose the employer's assessment gets no sheet.
+            Adatbazis.DB.vallalat.SZEMELY.Add(new SZEMELY { VEZNEV = "Nagy", ADOAZON = "8000000000",
+                SzemelySZJAAdat = { new SzemelySZJAAdat { CsKedvMegoszt1Adoazon = "", CsKedvMegoszt2Adoazon = "" } } });
             Mezo("14M29A", "adatszolg_jellege", "0A0001C001A");
             Mezo("14M29A", "maganszemelyek_szama", "0A0001C002A", "N", 6);
             Mezo("14M29M", "adoazonosito_jel", "0A0001C001A");
@@ -225,6 +226,7 @@ namespace Ber.Tests
                 InditasTests.Mezo<Button>(lista, "AtvetelButton").PerformClick();
             Func<string, decimal?> cella = cimke => szemely.SZJAAdatlapAdat.Single(c => c.Cimke == cimke).SzamErtek;
             Assert.Equal(600000, cella("1-D"));
+            Assert.Equal(600000, cella("17-D"));
             Assert.Equal(96000, cella("55-D"));
             Assert.Equal(10000, cella("IV_2-C"));
             Assert.Equal(1, cella("610-B"));
