@@ -52,7 +52,7 @@ namespace Ber
 
         /// <summary>
         /// Biztosítotti bejelentés igazolása: a választott jogviszony választott változásáról (belépés,
-        /// kilépés, a munkakör korábbi változásai)
+        /// kilépés, a munkakör korábbi változásai, egyéb járulékköteles jogviszony, munkaidő változás, szünetelés)
         /// </summary>
         public static RTFRiportForm BejelentesIgazolas()
         {
@@ -77,10 +77,54 @@ namespace Ber
                         FEOR_Uj = i + 1 < munkakorok.Count ? munkakorok[i + 1].FEORSZAM : Segedeszkoz.AktualisFEOR(jogviszony),
                         Meddig = munkakorok[i].MEDDIG.Value
                     }));
+            foreach (SZAMFEJT egyeb in jogviszony.SZAMFEJT.Where(sz => sz.AKTUALIS && Szamfejtes.TipusJellegbol(sz.FOGJEL) == Szamfejtes.Tipus.Egyeb))
+                valtozasok.Add(new KeyValuePair<string, BejelentesBiztositottakrol.Valtozas>("Egyéb járulékköteles jogviszony " + egyeb.SzamfejtesKezdet.toStringSpecHu() + " - " + egyeb.SzamfejtesVeg.toStringSpecHu(),
+                    new BejelentesBiztositottakrol.Valtozas { tipus = BejelentesBiztositottakrol.ValtozasTipus.EgyebJarKotJogv, jogviszony = jogviszony, egyebSzamfejtes = egyeb }));
+            // A munkaidő változásait és a szüneteléseket a jogviszony nem tárolja: adataikat a választás után kell megadni
+            string[] bekerendok = { "Munkaidő változás", "Biztosítás szünetelésének kezdete", "Biztosítás szünetelésének vége", "Egyéni vállalkozói szünetelés kezdete", "Egyéni vállalkozói szünetelés vége" };
+            for (int i = 0; i < bekerendok.Length; i++)
+                valtozasok.Add(new KeyValuePair<string, BejelentesBiztositottakrol.Valtozas>(bekerendok[i],
+                    new BejelentesBiztositottakrol.Valtozas { tipus = BejelentesBiztositottakrol.ValtozasTipus.MunkaidoValt + i, jogviszony = jogviszony }));
             List<KeyValuePair<string, BejelentesBiztositottakrol.Valtozas>> valasztott = ValasztoForm.Valaszt("Változás", valtozasok, v => v.Key);
             if (valasztott.Count == 0)
                 return null;
-            return new RTFRiportForm("Igazolás a biztosított bejelentéséről", new BejelentesBiztositottakrol(valasztott[0].Value));
+            BejelentesBiztositottakrol.Valtozas valtozas = valasztott[0].Value;
+            if (bekerendok.Contains(valasztott[0].Key) && !ValtozasAdatai(valasztott[0].Key, ref valtozas))
+                return null;
+            return new RTFRiportForm("Igazolás a biztosított bejelentéséről", new BejelentesBiztositottakrol(valtozas));
+        }
+
+        /// <summary>
+        /// A változás napja (a szünetelésnél kezdete és vége), munkaidő változásnál a korábbi és az új heti munkaidő;
+        /// false, ha a felhasználó nem adta meg
+        /// </summary>
+        private static bool ValtozasAdatai(string cim, ref BejelentesBiztositottakrol.Valtozas valtozas)
+        {
+            bool munkaido = valtozas.tipus == BejelentesBiztositottakrol.ValtozasTipus.MunkaidoValt;
+            bool vegeKell = valtozas.tipus == BejelentesBiztositottakrol.ValtozasTipus.BiztSzunetVeg || valtozas.tipus == BejelentesBiztositottakrol.ValtozasTipus.EgyValSzunetVeg;
+            DateTimePicker kezdet = new DateTimePicker { Format = DateTimePickerFormat.Short, Value = Segedeszkoz.HonapEleje(Globalis.AktualisHonapInt) };
+            DateTimePicker vege = new DateTimePicker { Format = DateTimePickerFormat.Short, Value = Segedeszkoz.HonapEleje(Globalis.AktualisHonapInt) };
+            NumericUpDown regi = new NumericUpDown { Maximum = 168, DecimalPlaces = 2, Value = valtozas.jogviszony.HETIMIDO };
+            NumericUpDown uj = new NumericUpDown { Maximum = 168, DecimalPlaces = 2, Value = valtozas.jogviszony.HETIMIDO };
+            using (Form form = new Form { Text = cim, StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog, ClientSize = new Size(300, 200) })
+            {
+                FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(10) };
+                Button okButton = new Button { Text = "OK", DialogResult = DialogResult.OK };
+                panel.Controls.AddRange(munkaido
+                    ? new Control[] { new Label { Text = "A változás napja:", AutoSize = true }, kezdet, new Label { Text = "Korábbi heti munkaidő:", AutoSize = true }, regi, new Label { Text = "Új heti munkaidő:", AutoSize = true }, uj }
+                    : new Control[] { new Label { Text = "A szünetelés kezdete:", AutoSize = true }, kezdet, new Label { Text = "A szünetelés vége:", AutoSize = true }, vege }.Take(vegeKell ? 4 : 2).ToArray());
+                panel.Controls.Add(okButton);
+                form.Controls.Add(panel);
+                form.AcceptButton = okButton;
+                if (form.ShowDialog(Program.foForm) != DialogResult.OK)
+                    return false;
+            }
+            valtozas.Bizt_szunet_kezdet = kezdet.Value.Date;
+            valtozas.Bizt_szunet_vege = vege.Value.Date;
+            valtozas.Meddig = kezdet.Value.Date.AddDays(-1);
+            valtozas.heti_munkaido_Regi = regi.Value;
+            valtozas.heti_munkaido_Uj = uj.Value;
+            return true;
         }
 
         /// <summary>
