@@ -21,7 +21,11 @@ namespace Ber
         /// </summary>
         public string HalozatiAdatbazis = "";
 
-        public static string KozosAdatTerulet = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Ber2014") + Path.DirectorySeparatorChar;
+        /// <summary>
+        /// Mono alatt a közös applikációs adatok mappája (/usr/share) csak a root számára írható: ott a gép minden
+        /// felhasználója által írható, újraindításkor is megmaradó /var/tmp
+        /// </summary>
+        public static string KozosAdatTerulet = Path.Combine(Environment.OSVersion.Platform == PlatformID.Unix ? "/var/tmp" : Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Ber2014") + Path.DirectorySeparatorChar;
         private static string AdatFile { get { return KozosAdatTerulet + "kozos.xml"; } }
 
         /// <summary>
