@@ -282,6 +282,9 @@ namespace Ber
         private static readonly string[] m30Sorok = { "1", "2", "3", "4", "5", "6", "7", "13", "15", "16", "17", "43", "48", "49", "50", "55", "57",
             "165", "167", "168", "173", "175", "176", "610", "IV_1", "IV_2", "IV_3", "IV_4", "IV_5", "IV_6", "IV_7", "IV_8", "IV_9", "IV_10", "IV_11", "IV_12", "IV_13" };
         private static readonly string[] m30Oszlopok = { "A", "B", "C", "D" };
+        /// <summary>
+        /// Az M30 sorok megnevezése, az m30Sorok sorrendjében
+        /// </summary>
         private static readonly string[] m30SorNevek = { "Bérjövedelem (munkaviszonyból)", "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem",
             "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem",
             "Önálló tevékenységből származó jövedelem", "Összevont adóalapba tartozó egyéb jövedelem", "Összevont adóalapba tartozó egyéb jövedelem",
