@@ -75,7 +75,8 @@ namespace Ber
         }
 
         /// <summary>
-        /// Új, üres adatbázis fájl a program sémájából; verzioval a VERZIO táblába az aktuális verzió kerül
+        /// Új, üres adatbázis fájl a program sémájából; verzioval a VERZIO táblába az aktuális verzió kerül.
+        /// Verzió nélkül (a mentés sablonja) a séma adatsorai (INSERT) sem: a mentés azokat a táblákat maga másolja.
         /// </summary>
         public static void AdatbazisLetrehozasa(string fileNev, bool verzioval)
         {
@@ -90,7 +91,7 @@ namespace Ber
                 {
                     foreach (string utasitas in sema.Split(new[] { ";\n", ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                     {
-                        if (utasitas.Trim() == "")
+                        if (utasitas.Trim() == "" || (!verzioval && utasitas.Contains("INSERT INTO")))
                             continue;
                         using (DbCommand cmd = conn.CreateCommand())
                         {

@@ -12,7 +12,8 @@ namespace Ber.Tests
     public class NyomtatvanyTests
     {
         private static readonly XNamespace abev = "http://www.apeh.hu/abev/nyomtatvanyok/2005/01";
-        private static int mezoId = 1;
+        // Below the shipped rows' ids: a test's row of a field comes first
+        private static int mezoId = -100000;
 
         /// <summary>
         /// A field of the field table (Nyomtatvany): form, program name, ÁNYK id

@@ -57,19 +57,23 @@ namespace Ber.Tests
         public void Nyomtatvany08AHonapSzamfejtesebol()
         {
             MarciusiSzamfejtes();
-            Mezo("1408A", "maganszemelyek_szama", "0A0001C001A");
-            Mezo("1408A", "szocho_ado_osseg_osszesen", "0B0001C001A");
-            Mezo("1408A", "nyugdijjarulek_osszes", "0B0001C002A");
-            Mezo("1408M", "szocho_osszeg", "0C0001C001A");
+            // The shipped field table: each field under the program's own key, sheets 08-13 per relationship
+            Adatbazis.DB.vallalat.TELEFON = "(06 1) 234-5678 / 12";
             Adatbazis.DB.SaveDB(false, true);
 
-            var nyomtatvanyok = Keszit(FoForm.MenuNyomtatvany08);
+            var szovegek = new List<string>();
+            XElement[] nyomtatvanyok = XDocument.Load(NyomtatvanyTests.Keszit(FoForm.MenuNyomtatvany08, szovegek)).Root.Elements(abev + "nyomtatvany").ToArray();
 
-            Assert.Equal(new[] { "1408A", "1408M" }, nyomtatvanyok.Keys);
-            Assert.Equal("1", nyomtatvanyok["1408A"]["0A0001C001A"]);
-            Assert.Equal("54000", nyomtatvanyok["1408A"]["0B0001C001A"]);
-            Assert.Equal("20000", nyomtatvanyok["1408A"]["0B0001C002A"]);
-            Assert.Equal("54000", nyomtatvanyok["1408M"]["0C0001C001A"]);
+            Assert.Equal(new[] { "1408A", "1408M" }, nyomtatvanyok.Select(n => n.Descendants(abev + "nyomtatvanyazonosito").Single().Value));
+            var ceges = NyomtatvanyTests.Mezok(nyomtatvanyok[0]);
+            var szemely = NyomtatvanyTests.Mezok(nyomtatvanyok[1]);
+            Assert.Equal("1", ceges["maganszemelyek_szama"]);
+            Assert.Equal("54000", ceges["szocho_ado_osseg_osszesen"]);
+            Assert.Equal("20000", ceges["nyugdijjarulek_osszes"]);
+            Assert.Equal("(06 1) 234-5678", ceges["ugyintezo_telefonszama"]);
+            Assert.Equal("54000", szemely["szocho_osszeg"]);
+            Assert.Equal("8123456789", szemely["000001adoazonosito_jel_09"]);
+            Assert.Contains("Túl hosszú szöveg a 'ugyintezo_telefonszama' mezőben (max.15), rövidítve lett!", szovegek.Last());
         }
 
         [Fact]
