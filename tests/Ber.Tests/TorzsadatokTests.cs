@@ -93,6 +93,9 @@ namespace Ber.Tests
         public void NyomtatvanyMezoiSzurhetokEsMenthetok()
         {
             AdatbazisTests.UjAdatbazis();
+            // Two rows of its own in place of the shipped ones
+            foreach (Nyomtatvany n in Adatbazis.DB.DbForintBer.Nyomtatvany.ToList())
+                Adatbazis.DB.DbForintBer.DeleteObject(n);
             Adatbazis.DB.DbForintBer.Nyomtatvany.AddObject(new Nyomtatvany { ID = 1, Nyomtatvany1 = "1408", Kod = "01-01", Adoazon = "a1", Lap = "01" });
             Adatbazis.DB.DbForintBer.Nyomtatvany.AddObject(new Nyomtatvany { ID = 2, Nyomtatvany1 = "1408", Kod = "02-01", Adoazon = "a2", Lap = "02" });
             Adatbazis.DB.SaveDB(false, true);
