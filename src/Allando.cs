@@ -267,6 +267,7 @@ namespace Ber
 
         public class TavolletiDijSzamMod : ListBoxDataSourceSet
         {
+            public static ListBoxDataSource SzamitottT = new ListBoxDataSource("T", "Számított távolléti díj");
             public static ListBoxDataSource AModszerA = new ListBoxDataSource("A", "Kézzel megadott távolléti díj");
         }
 

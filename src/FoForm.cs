@@ -297,9 +297,16 @@ namespace Ber
                 case MenuJogviszony:
                     if (Adatbazis.DB.vallalat == null)
                         break;
-                    JOGVISZONY jogviszony = ValasztoForm.Valaszt1("Jogviszonyok", Adatbazis.DB.Jogviszonyok().ToList(),
-                        j => Segedeszkoz.TeljesNev(j.SZEMELY) + " (" + j.BELEPES.toStringSpecHu() + ")");
-                    if (jogviszony != null)
+                    // A választó első sora az új jogviszony: utána a személy választása
+                    JOGVISZONY jogviszony = ValasztoForm.Valaszt1("Jogviszonyok", new[] { new JOGVISZONY { JOGAZON = -1 } }.Concat(Adatbazis.DB.Jogviszonyok().ToList()),
+                        j => j.JOGAZON == -1 ? "<Új jogviszony>" : Segedeszkoz.TeljesNev(j.SZEMELY) + " (" + j.BELEPES.toStringSpecHu() + ")");
+                    if (jogviszony != null && jogviszony.JOGAZON == -1)
+                    {
+                        SZEMELY szemely = ValasztoForm.Valaszt1("Személyek", Adatbazis.DB.Szemelyek(false).ToList(), sz => Segedeszkoz.TeljesNev(sz));
+                        if (szemely != null)
+                            AblakMegnyitas(new JogviszonyTorzsForm(szemely, null));
+                    }
+                    else if (jogviszony != null)
                         AblakMegnyitas(new JogviszonyTorzsForm(jogviszony.SZEMELY, jogviszony));
                     break;
                 case MenuKoltseghely:

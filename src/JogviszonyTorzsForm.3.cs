@@ -196,7 +196,8 @@ namespace Ber
 
             haviberTextBox.Value = jogviszony.HAVIBER.ToString();
             oraBerTextBox.Value = jogviszony.ORABER.ToString();
-            szakkepzhozChooseBox.Text = jogviszony.SZAKKEPZKOT != null && jogviszony.SZAKKEPZKOT == true ? "I" : "N";
+            // An empty flag means liable here, as the payroll reads it (SZAKKEPZKOT ?? true).
+            szakkepzhozChooseBox.Text = jogviszony.SZAKKEPZKOT != false ? "I" : "N";
             try
             {
                 berfizListaControl.KivalasztottAzonEx = jogviszony.BERFIZMOD;

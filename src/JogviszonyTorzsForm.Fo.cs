@@ -20,6 +20,7 @@ namespace Ber
         private VALLAL vallalt;
         private HashSet<Control> ervenytelenek = new HashSet<Control>();
         private List<EHAVIBER> torlendoHaviBerek = new List<EHAVIBER>();
+        private List<JOGTBELL> torlendoTBEllatasok = new List<JOGTBELL>();
 
         /// <summary>
         /// A személy jogviszonya; jogviszony null: új jogviszony a személynek
@@ -56,6 +57,15 @@ namespace Ber
             foglModListaControl.Feltolt(new Allando.FoglalkoztatasModja().ToList());
             munkaidoListaControl.Feltolt(new Allando.MunkaidoTipus().ToList());
             tavDijVaneListaUserControl.Feltolt(new Allando.TavolletiDijSzamMod().ToList());
+            kilepOkListaControl.Feltolt(new Allando.KilepesOk().ToList());
+            berFormListaControl.Feltolt(new Allando.BerezesiForma().ToList());
+            berfizListaControl.Feltolt(new Allando.BerfizetesModja().ToList());
+            adoLevonListaControl.Feltolt(new Allando.SZJAFizetesModja().ToList());
+            egyeniSZJAListaControl.Feltolt(new Allando.EgyeniSZJAFizetesModja().ToList());
+            szakmTanJarFizModListaControl.Feltolt(new Allando.SzakmunkasTanJarulekFiz().ToList());
+            szakmTanKepzesiIdoListaControl.Feltolt(new Allando.SzakmunkasTanKikepIdeje().ToList());
+            eltartottMegosztModListaControl.Feltolt(new Allando.EltartottMegosztasMod().ToList());
+            kltsElszNyilatUserControl.Feltolt(new Allando.KoltsegelszamoloasiNyilatkozat().ToList());
             string vazon = vallalt.VAzon;
             kltsHelyListaControl.Feltolt(Adatbazis.DB.DbForintBer.KTGHELY.Where(k => k.VAzon == vazon).OrderBy(k => k.Kod).ToList()
                 .Select(k => new ListBoxDataSource(k.Kod, k.KTGNEV)));
@@ -367,10 +377,17 @@ namespace Ber
             j.SzocSzovetkezetTagjaDatumtol = DatumDBFormara(szocSzovTolTextBox.Text);
             j.MasikTagallambanBiztositott = masikTagallBiztChooseBox.Text == "I";
             ElozoHaviBerekMentese();
+            foreach (JOGTBELL torolt in torlendoTBEllatasok)
+                if (torolt.EntityState == System.Data.Entity.EntityState.Added)
+                    Adatbazis.DB.DbForintBer.Detach(torolt);
+                else
+                    Adatbazis.DB.DbForintBer.DeleteObject(torolt);
         }
 
         private void OKButton_Click(object sender, EventArgs e)
         {
+            SorokEllenorzese(ElozoHaviBerDataGridView, ElozoHaviBerDataGridView_RowValidated);
+            SorokEllenorzese(TBEllatasDataGridView, TBEllatasDataGridView_RowValidated);
             if (!TeljesValidalas(true))
                 return;
             AdatokMentese();
@@ -380,12 +397,27 @@ namespace Ber
         }
 
         /// <summary>
+        /// Mentés előtt minden sor ellenőrzése (és tárolása) az első hibás sorig: a RowValidated
+        /// magától csak a sor elhagyásakor fut
+        /// </summary>
+        private void SorokEllenorzese(GridViewControl tabla, DataGridViewCellEventHandler sorValidalas)
+        {
+            foreach (DataGridViewRow sor in tabla.Rows)
+                if (sor.Index == 0 || errorProviderAll.GetError(tabla) == "")
+                    sorValidalas(tabla, new DataGridViewCellEventArgs(0, sor.Index));
+        }
+
+        /// <summary>
         /// Kilépés mentés nélkül: az új jogviszony kikerül a környezetből, a meglévőn nem marad változás
+        /// (a táblázatból tárolt TB ellátás sorok sem)
         /// </summary>
         private void MegseButton_Click(object sender, EventArgs e)
         {
             if (MsgBox.Show("Kilép mentés nélkül?", "Kilépés", MsgButtons.YesNo, MsgBoxIcon.Question, MessageBoxDefaultButton.Button2) == MsgBoxDialogResult.No)
                 return;
+            foreach (JOGTBELL tbEllatas in jogviszony.JOGTBELL.Where(t => t.EntityState == System.Data.Entity.EntityState.Added).ToList())
+                Adatbazis.DB.DbForintBer.Detach(tbEllatas);
+            Adatbazis.DB.Ujratolt(jogviszony.JOGTBELL);
             if (jogviszony != null && jogviszony.EntityState == System.Data.Entity.EntityState.Added)
                 Adatbazis.DB.DbForintBer.Detach(jogviszony);
             Close();
@@ -630,8 +662,8 @@ namespace Ber
         }
 
         /// <summary>
-        /// A jogviszony egyéb juttatásai, bérpótlékai, levonásai, TB ellátásai: a modellben csak a
-        /// kód (és a mérték, összeg) van, ezért ezek a táblázatok csak mutatnak
+        /// A jogviszony egyéb juttatásai, bérpótlékai, levonásai: a modellben csak a kód (és a
+        /// mérték, összeg) van, ezért ezek a táblázatok csak mutatnak
         /// </summary>
         private void EgyebJuttatasokGridBetoltese()
         {
@@ -662,13 +694,19 @@ namespace Ber
         private void TBellatasokGridBetoltese()
         {
             TBEllatasDataGridView.Rows.Clear();
-            ComboElemek(ELLNEV, jogviszony.JOGTBELL.Select(t => t.TBELLATAS.ELLNEV));
-            ComboElemek(ELTARTOTTNEV, szemely.ELTARTOTT.Select(el => el.ELTKOD));
+            ComboElemek(ELLNEV, Adatbazis.DB.DbForintBer.TBELLATAS.OrderBy(t => t.ELLAZON).Select(t => t.ELLNEV).ToList());
+            ComboElemek(ELTARTOTTNEV, szemely.ELTARTOTT.Select(EltartottNev));
             foreach (JOGTBELL t in jogviszony.JOGTBELL)
             {
                 ELTARTOTT eltartott = szemely.ELTARTOTT.FirstOrDefault(el => el.ID == t.ELTARTAZ);
-                TBEllatasDataGridView.Rows[TBEllatasDataGridView.Rows.Add(t.ELLAZON, t.TBELLATAS.ELLNEV, eltartott != null ? eltartott.ELTKOD : null, t.ELLATAS)].Tag = t;
+                TBEllatasDataGridView.Rows[TBEllatasDataGridView.Rows.Add(t.ELLAZON, t.TBELLATAS.ELLNEV, eltartott != null ? EltartottNev(eltartott) : null,
+                    (t.ELLATAS ?? 0).toStringOsszegUres(0, false))].Tag = t;
             }
+        }
+
+        private static string EltartottNev(ELTARTOTT eltartott)
+        {
+            return Segedeszkoz.TeljesNevEltarott(eltartott, Segedeszkoz.NevTipus.Mostani);
         }
 
         /// <summary>
@@ -714,14 +752,14 @@ namespace Ber
                     jogviszony.EHAVIBER.Add(haviBer);
                     sor.Tag = haviBer;
                 }
-                haviBer.EBER = HaviBerOsszeg(sor) ?? 0;
+                haviBer.EBER = Osszeg(sor.Cells[EBER.Index].Value) ?? 0;
                 haviBer.DATUM = DatumDBFormara(Convert.ToString(sor.Cells[DATUM.Index].Value));
             }
         }
 
-        private decimal? HaviBerOsszeg(DataGridViewRow sor)
+        private static decimal? Osszeg(object ertek)
         {
-            string szoveg = new string(Convert.ToString(sor.Cells[EBER.Index].Value).Where(c => char.IsDigit(c) || c == ',' || c == '-').ToArray());
+            string szoveg = new string(Convert.ToString(ertek).Where(c => char.IsDigit(c) || c == ',' || c == '-').ToArray());
             decimal d;
             return decimal.TryParse(szoveg, System.Globalization.NumberStyles.Number, new System.Globalization.CultureInfo("hu-HU"), out d) ? (decimal?)d : null;
         }
@@ -733,7 +771,7 @@ namespace Ber
         {
             DataGridViewRow sor = ElozoHaviBerDataGridView.Rows[e.RowIndex];
             string hiba = "";
-            if (!sor.IsNewRow && (HaviBerOsszeg(sor) == null || DatumDBFormara(Convert.ToString(sor.Cells[DATUM.Index].Value)) == null))
+            if (!sor.IsNewRow && (Osszeg(sor.Cells[EBER.Index].Value) == null || DatumDBFormara(Convert.ToString(sor.Cells[DATUM.Index].Value)) == null))
                 hiba = "Az előző havi bér sorában az összeg és a dátum (éééé.hh.nn) kötelező!";
             errorProviderAll.SetError(ElozoHaviBerDataGridView, hiba);
         }
@@ -743,8 +781,8 @@ namespace Ber
             DataGridViewCell cella = ElozoHaviBerDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex];
             if (e.ColumnIndex == DATUM.Index && DatumDBFormara(Convert.ToString(cella.Value)) != null)
                 cella.Value = DatumDBFormara(Convert.ToString(cella.Value)).toStringSpecHu();
-            else if (e.ColumnIndex == EBER.Index && HaviBerOsszeg(cella.OwningRow) != null)
-                cella.Value = HaviBerOsszeg(cella.OwningRow).Value.toStringOsszegUres(0, false);
+            else if (e.ColumnIndex == EBER.Index && Osszeg(cella.Value) != null)
+                cella.Value = Osszeg(cella.Value).Value.toStringOsszegUres(0, false);
         }
 
         private void TablazatHiba(object sender, DataGridViewDataErrorEventArgs e)
@@ -826,12 +864,53 @@ namespace Ber
         {
         }
 
-        private void TBEllatasDataGridView_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private static int? TBEllatasKod(string nev)
         {
+            return Adatbazis.DB.DbForintBer.TBELLATAS.Where(t => t.ELLNEV == nev).Select(t => (int?)t.ELLAZON).FirstOrDefault();
         }
 
+        /// <summary>
+        /// A választott ellátás kódja a kód oszlopba; az összeg üres vagy szám (a szerkesztett
+        /// értékből: Mono a cellába csak a CellValidated után írja)
+        /// </summary>
+        private void TBEllatasDataGridView_CellValidated(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewCell cella = TBEllatasDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            string szoveg = Convert.ToString(cella.EditedFormattedValue);
+            if (e.ColumnIndex == ELLNEV.Index)
+                cella.OwningRow.Cells[ELLAZON.Index].Value = TBEllatasKod(szoveg);
+            else if (e.ColumnIndex == ELLATAS.Index)
+                errorProviderAll.SetError(TBEllatasDataGridView, szoveg != "" && Osszeg(szoveg) == null ? "A TB ellátás összege szám!" : "");
+        }
+
+        /// <summary>
+        /// A TB ellátás sora a JOGTBELL sorába (új sor: új JOGTBELL a jogviszonyhoz); az ellátás
+        /// kötelező, az összeg üres vagy szám; a hiba a táblázaton
+        /// </summary>
         private void TBEllatasDataGridView_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
+            DataGridViewRow sor = TBEllatasDataGridView.Rows[e.RowIndex];
+            int? kod = TBEllatasKod(Convert.ToString(sor.Cells[ELLNEV.Index].Value));
+            string osszeg = Convert.ToString(sor.Cells[ELLATAS.Index].Value);
+            string hiba = "";
+            if (!sor.IsNewRow && (kod == null || (osszeg != "" && Osszeg(osszeg) == null)))
+                hiba = "A TB ellátás sorában az ellátás kötelező, az összeg szám!";
+            else if (!sor.IsNewRow)
+            {
+                JOGTBELL tbEllatas = sor.Tag as JOGTBELL;
+                if (tbEllatas == null)
+                {
+                    tbEllatas = new JOGTBELL();
+                    jogviszony.JOGTBELL.Add(tbEllatas);
+                    sor.Tag = tbEllatas;
+                }
+                string eltartott = Convert.ToString(sor.Cells[ELTARTOTTNEV.Index].Value);
+                tbEllatas.ELLAZON = kod.Value;
+                tbEllatas.ELLATAS = Osszeg(osszeg);
+                tbEllatas.ELTARTAZ = szemely.ELTARTOTT.Where(el => EltartottNev(el) == eltartott).Select(el => (int?)el.ID).FirstOrDefault();
+                sor.Cells[ELLAZON.Index].Value = kod;
+            }
+            errorProviderAll.SetError(TBEllatasDataGridView, hiba);
         }
 
         private void TBEllatasDataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -841,6 +920,9 @@ namespace Ber
 
         private void TBEllatasDataGridView_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
         {
+            if (e.Row.Tag is JOGTBELL)
+                torlendoTBEllatasok.Add((JOGTBELL)e.Row.Tag);
+            errorProviderAll.SetError(TBEllatasDataGridView, "");
         }
 
         #endregion

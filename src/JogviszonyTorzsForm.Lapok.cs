@@ -205,6 +205,11 @@ namespace Ber
             Oszlop(ELTARTOTTNEV, "Eltartott");
             Oszlop(ELLATAS, "Összeg");
             Tablazat(levonasokPage, TBEllatasGroupBox, "TB ellátások", 240, 220, TBEllatasDataGridView);
+            // A TB ellátások sorai a JOGTBELL sorai: szerkeszthetők, a kódot az ellátás választása tölti
+            TBEllatasDataGridView.ReadOnly = false;
+            TBEllatasDataGridView.AllowUserToAddRows = true;
+            TBEllatasDataGridView.AllowUserToDeleteRows = true;
+            ELLAZON.ReadOnly = true;
             KovetkezoGomb(levonasokPage, levPageNextButton);
 
             // Az előzmények közül csak a havi bér tárolható; a munkakör és munkaidő előzményt a modell nem tárolja.

@@ -72,6 +72,7 @@ namespace Ber
             // 
             // GridView
             // 
+            this.GridView.AllowUserToAddRows = false;
             this.GridView.AllowUserToDeleteRows = false;
             this.GridView.AllowUserToOrderColumns = true;
             this.GridView.AutoGenerateColumns = false;

@@ -187,7 +187,7 @@ public class MessageFilter : IMessageFilter
         {
             if (Ber.Program.foForm.ActiveControl != null)
             {
-                if (Ber.Program.foForm.ActiveControl == Ber.Program.foForm.menuForm)
+                if (m.HWnd == Ber.Program.foForm.menuForm.Handle)
                 {
                     TreeNode tn = Ber.Program.foForm.menuForm.SelectedNode();
                     if (tn != null)

@@ -66,6 +66,31 @@ namespace Ber.Tests
         }
     
         [Fact]
+        public void DuplaKattintasCsakAMenufanInditjaAMenupontot()
+        {
+            Globalis.Tulajdonos = new Tulajdonos();
+            Program.foForm = new FoForm();
+            MenuForm menu = Program.foForm.menuForm;
+            ((TreeView)menu).SelectedNode = menu.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => (int)n.Tag == FoForm.MenuLicensz);
+            Program.foForm.ActiveControl = menu;
+            MessageFilter szuro = new MessageFilter();
+
+            // A double-click in another window's text box leaves the menu alone, the tree's starts its entry.
+            using (Form masik = new Form())
+            {
+                TextBox szoveg = new TextBox();
+                masik.Controls.Add(szoveg);
+                Message m = Message.Create(szoveg.Handle, 0x203, IntPtr.Zero, IntPtr.Zero);
+                Assert.False(szuro.PreFilterMessage(ref m));
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is LicenszForm);
+            }
+            Message dupla = Message.Create(menu.Handle, 0x203, IntPtr.Zero, IntPtr.Zero);
+            Assert.True(szuro.PreFilterMessage(ref dupla));
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is LicenszForm);
+            Program.foForm.EltuntetesAblakMenu();
+        }
+
+        [Fact]
         public void IndulasCegetHonapotValasztEsEgyszerKerdezASzabadsagrol()
         {
             AdatbazisTests.UjAdatbazis();

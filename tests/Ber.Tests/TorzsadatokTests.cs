@@ -100,9 +100,9 @@ namespace Ber.Tests
 
             NyomtatvanyDBForm form = MenuAblak<NyomtatvanyDBForm>(FoForm.MenuNyomtatvanyDB);
             DataGridView grid = InditasTests.Mezo<DataGridView>(form, "GridView");
-            DialogusValaszolo.Var(() => grid.Rows.Count == 3);
+            DialogusValaszolo.Var(() => grid.Rows.Count == 2);
             InditasTests.Mezo<TextBox>(form, "KodTextBox").Text = "02";
-            Assert.Equal("a2", ((Nyomtatvany)grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).DataBoundItem).Adoazon);
+            Assert.Equal("a2", ((Nyomtatvany)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Adoazon);
             ((Nyomtatvany)grid.Rows[0].DataBoundItem).Hibauzenet = "Hiányzik";
             using (new DialogusValaszolo("Igen"))
                 InditasTests.Mezo<Button>(form, "MentButton").PerformClick();
@@ -111,7 +111,7 @@ namespace Ber.Tests
             // Kilép discards the edits.
             form = MenuAblak<NyomtatvanyDBForm>(FoForm.MenuNyomtatvanyDB);
             grid = InditasTests.Mezo<DataGridView>(form, "GridView");
-            DialogusValaszolo.Var(() => grid.Rows.Count == 3);
+            DialogusValaszolo.Var(() => grid.Rows.Count == 2);
             ((Nyomtatvany)grid.Rows[0].DataBoundItem).Hibauzenet = "Eldobva";
             InditasTests.Mezo<Button>(form, "KilepButton").PerformClick();
             Assert.Equal(new[] { null, "Hiányzik" }, Adatbazis.DB.DbForintBer.Nyomtatvany.OrderBy(n => n.ID).Select(n => n.Hibauzenet).ToArray());
@@ -121,7 +121,12 @@ namespace Ber.Tests
         {
             Globalis.Tulajdonos = new Tulajdonos();
             Program.foForm = new FoForm();
-            return MenuAblak<JogviszonyTorzsForm>(FoForm.MenuJogviszony, "OK");
+            // The chooser's first row is the new employment; the test's employment is the second.
+            using (new DialogusValaszolo("OK") { Kitolto = f => f.Controls.OfType<ListBox>().Single().SelectedIndex = 1 })
+                Program.foForm.MenuKivalasztas("", FoForm.MenuJogviszony);
+            JogviszonyTorzsForm form = Application.OpenForms.OfType<JogviszonyTorzsForm>().Last();
+            DialogusValaszolo.Var(() => form.Visible && !OsForm.AnimacioFolyamatban);
+            return form;
         }
 
         [Fact]
@@ -160,6 +165,34 @@ namespace Ber.Tests
             Assert.Equal(new DateTime(2014, 6, 30), jogviszony.KILEPES);
             Assert.Equal(Allando.MunkaidoTipus.TeljesT, jogviszony.MUNKATR);
             Assert.Equal(200000m, jogviszony.EHAVIBER.Single().EBER);
+        }
+
+        [Fact]
+        public void UjJogviszonyAMenubolMenthetoEsSzamfejtheto()
+        {
+            AdatbazisTests.UjAdatbazis();
+            AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 1, 1));
+            Globalis.Tulajdonos = new Tulajdonos();
+            Program.foForm = new FoForm();
+
+            // The chooser's first row is the new employment, then the person is chosen.
+            JogviszonyTorzsForm form = MenuAblak<JogviszonyTorzsForm>(FoForm.MenuJogviszony, "OK", "OK");
+            InditasTests.Mezo<ListaUserControl>(form, "foglJellListaControl").KivalasztottAzon = Allando.FoglalkoztatasJellege.Egyeb5;
+            InditasTests.Mezo<ListaUserControl>(form, "foglModListaControl").KivalasztottAzon = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            InditasTests.Mezo<MaskedTextBox>(form, "belepDatumTextBox").Text = "2014.03.01";
+            InditasTests.Mezo<ListaUserControl>(form, "berfizListaControl").KivalasztottAzon = Allando.BerfizetesModja.Keszpenz1;
+            using (var valaszolo = new DialogusValaszolo())
+            {
+                InditasTests.Mezo<Button>(form, "OKButton").PerformClick();
+                Assert.Empty(valaszolo.Szovegek);
+            }
+            Assert.True(form.IsDisposed);
+
+            // Saved, and offered by the other-payments payroll's chooser.
+            Adatbazis.DB.AdatbazisContextReset(ref Adatbazis.DB.DbForintBer, true);
+            JOGVISZONY uj = Adatbazis.DB.Jogviszonyok(Szamfejtes.Tipus.Egyeb, true).Single();
+            Assert.Equal("Kovács", uj.SZEMELY.VEZNEV);
+            Assert.Equal(new DateTime(2014, 3, 1), uj.BELEPES);
         }
 
         [Fact]
