@@ -398,7 +398,7 @@ namespace Ber
 
         /// <summary>
         /// Mentés előtt minden sor ellenőrzése (és tárolása) az első hibás sorig: a RowValidated
-        /// magától csak a sor elhagyásakor fut
+        /// magától csak a sor elhagyásakor fut (Mono alatt akkor sem)
         /// </summary>
         private void SorokEllenorzese(GridViewControl tabla, DataGridViewCellEventHandler sorValidalas)
         {
