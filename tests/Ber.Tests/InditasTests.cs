@@ -70,6 +70,7 @@ namespace Ber.Tests
         {
             Globalis.Tulajdonos = new Tulajdonos();
             Program.foForm = new FoForm();
+            OsForm.AnimacioFolyamatban = false; // an earlier test's window may have been left sliding in
             MenuForm menu = Program.foForm.menuForm;
             ((TreeView)menu).SelectedNode = menu.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => (int)n.Tag == FoForm.MenuLicensz);
             Program.foForm.ActiveControl = menu;
