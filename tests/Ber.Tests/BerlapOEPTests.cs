@@ -161,7 +161,7 @@ namespace Ber.Tests
             XNamespace abev = "http://www.apeh.hu/abev/nyomtatvanyok/2005/01";
             XElement nyomtatvany = XDocument.Load(Directory.GetFiles(mappa).Single()).Root.Element(abev + "nyomtatvany");
             Assert.Equal("2.1", nyomtatvany.Descendants(abev + "nyomtatvanyverzio").Single().Value);
-            Dictionary<string, string> mezok = nyomtatvany.Descendants(abev + "mezo").ToDictionary(m => (string)m.Attribute("eazon"), m => m.Value);
+            Dictionary<string, string> mezok = NyomtatvanyTests.Mezok(nyomtatvany);
             Assert.Equal("123456789", mezok["taj"]);
             Assert.Equal("TAPP", mezok["ellatas_tipus"]);
             Assert.Equal("150000", mezok["tp_ber101"]);
