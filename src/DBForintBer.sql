@@ -78,6 +78,9 @@ CREATE TABLE [EGYEBJUT] (
     [EGYEBNEV] nvarchar
 );
 
+-- The type that the other payroll (SzamfejtesEgyeb) gives its item: the first one
+INSERT INTO [EGYEBJUT] ([EGYEBAZ], [EGYEBNEV]) VALUES (1, 'Egyéb juttatás');
+
 CREATE TABLE [EHAVIBER] (
     [ID] INTEGER PRIMARY KEY AUTOINCREMENT,
     [JOGAZON] int NOT NULL,
@@ -461,6 +464,14 @@ CREATE TABLE [NemRend] (
     [NEMRAZ] int NOT NULL PRIMARY KEY,
     [NEMRNEV] nvarchar
 );
+
+-- The non-regular income kinds that the code tells apart (Allando.NemRendszJelleg): same code, same name
+INSERT INTO [NemRend] ([NEMRAZ], [NEMRNEV]) VALUES
+    (1, 'Jutalom'),
+    (4, 'Jutalék'),
+    (5, 'Szabadság megváltás'),
+    (6, 'Végkielégítés'),
+    (7, 'Túlvett szabadság levonása');
 
 CREATE TABLE [NORA] (
     [SZAMFAZON] int NOT NULL PRIMARY KEY,
@@ -1151,6 +1162,15 @@ INSERT INTO [TAVOK] ([TAVOKAZ], [FIZETETT], [NEV]) VALUES
     (21, 1, 'Állásidő'),
     (24, 1, 'Apák munkaidő kedvezménye');
 
+-- Unpaid absence types: unpaid leave (the program's own code, no known 08 code) and GYED, GYES, GYET with the codes
+-- that the 08 gives their periods (Nyomtatvany08.7.cs), also as their 08 code (JOGSZABALY); no OEP code is known
+-- (OEPKod empty: the OEP form takes the name)
+INSERT INTO [TAVOK] ([TAVOKAZ], [FIZETETT], [JOGSZABALY], [NEV], [OEPKod]) VALUES
+    (1, 0, '', 'Fizetés nélküli szabadság', ''),
+    (3, 0, '3', 'Gyermekgondozási díj (GYED)', ''),
+    (4, 0, '4', 'Gyermekgondozási segély (GYES)', ''),
+    (13, 0, '13', 'Gyermeknevelési támogatás (GYET)', '');
+
 CREATE TABLE [TavolletAdatok] (
     [ID] INTEGER PRIMARY KEY AUTOINCREMENT,
     [JOGAZON] int NOT NULL,
@@ -1174,6 +1194,39 @@ CREATE TABLE [TBELLATAS] (
     [BEVKOD] nvarchar,
     [ELLNEV] nvarchar
 );
+
+-- One benefit per line that the TB settlement sums (TBKifizetohelyiElszamolasRiport); the code names only the sick
+-- pay lines (one third of 601003 and 601103 is the employer's), the other lines go by their code
+INSERT INTO [TBELLATAS] ([ELLAZON], [BEVKOD], [ELLNEV]) VALUES
+    (1, '601001', 'TB ellátás (601001)'),
+    (2, '601002', 'TB ellátás (601002)'),
+    (3, '601003', 'Táppénz (601003)'),
+    (4, '601004', 'TB ellátás (601004)'),
+    (5, '601005', 'TB ellátás (601005)'),
+    (6, '601006', 'TB ellátás (601006)'),
+    (7, '601007', 'TB ellátás (601007)'),
+    (8, '601008', 'TB ellátás (601008)'),
+    (9, '601009', 'TB ellátás (601009)'),
+    (10, '601010', 'TB ellátás (601010)'),
+    (11, '601011', 'TB ellátás (601011)'),
+    (12, '601101', 'TB ellátás (601101)'),
+    (13, '601102', 'TB ellátás (601102)'),
+    (14, '601103', 'Táppénz (601103)'),
+    (15, '601104', 'TB ellátás (601104)'),
+    (16, '601105', 'TB ellátás (601105)'),
+    (17, '601106', 'TB ellátás (601106)'),
+    (18, '601107', 'TB ellátás (601107)'),
+    (19, '601108', 'TB ellátás (601108)'),
+    (20, '601109', 'TB ellátás (601109)'),
+    (21, '601110', 'TB ellátás (601110)'),
+    (22, '601111', 'TB ellátás (601111)'),
+    (23, '601112', 'TB ellátás (601112)'),
+    (24, '601113', 'TB ellátás (601113)'),
+    (25, '601301', 'TB ellátás (601301)'),
+    (26, '601302', 'TB ellátás (601302)'),
+    (27, '601303', 'TB ellátás (601303)'),
+    (28, '601503', 'TB ellátás (601503)'),
+    (29, '601504', 'TB ellátás (601504)');
 
 CREATE TABLE [VALLAL] (
     [VAzon] nvarchar NOT NULL PRIMARY KEY,

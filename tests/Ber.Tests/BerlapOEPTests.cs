@@ -51,6 +51,8 @@ namespace Ber.Tests
         {
             SZAMFEJT sz = Szamfejtes();
             sz.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = 17, TOL = 10, IG = 12, NapokSzama = 3, OrakSzama = 24, FIZETETT = true });
+            // Sick pay (line 601003) of the benefit types that a new database holds, paid with the wage
+            sz.SZTBEL.Add(new SZTBEL { ELLAZON = 3, ELLATAS = 30000 });
             new SzamfejtesAlkalmazott(sz, 3, false).Szamol();
             Adatbazis.DB.SaveDB(false, true);
             using (new DialogusValaszolo("OK"))
@@ -63,7 +65,8 @@ namespace Ber.Tests
                 Assert.Equal("200 000 Ft/hó", sor["Alapber"]);
                 // 18 of 21 working days worked, the rest is the leave's pay
                 Assert.Equal(171429m, sor["LeodlgozottBer"]);
-                Assert.Equal(131000m, sor["Kifizetendo"]);
+                Assert.Equal(161000m, sor["Kifizetendo"]);
+                Assert.Equal("Táppénz (601003)", Tabla(form.ReportViewer, "TBellatas").Rows[0]["Nev"]);
                 DataRow nyugdij = Tabla(form.ReportViewer, "Egyenijarulek").Rows.Cast<DataRow>().First();
                 Assert.Equal("Nyugdíjjárulék:", nyugdij["Nev"]);
                 Assert.Equal(20000m, nyugdij["Osszeg"]);
@@ -138,7 +141,7 @@ namespace Ber.Tests
         public void OEPNyomtatvanyAzIgazolasAblakabol()
         {
             SZAMFEJT sz = Szamfejtes();
-            sz.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 1, NEMRNEV = "Jutalom" }, NEMRJELL = Allando.NemRendszJelleg.Jutalom1, EgBiztJarulekKoteles = true, OSSZEG = 50000 });
+            sz.SZNEMREND.Add(new SZNEMREND { NEMRAZ = 1, NEMRJELL = Allando.NemRendszJelleg.Jutalom1, EgBiztJarulekKoteles = true, OSSZEG = 50000 });
             foreach (string mezo in new[] { "taj", "ellatas_tipus", "tp_ber101", "tp_ber203", "pot2_kifiz1", "pot2_jogc1", "pot2_nber1", "legyen_potlap" })
                 NyomtatvanyTests.Mezo("OEP_foglalkoztatoi_ig", mezo, mezo);
             Adatbazis.DB.SaveDB(false, true);

@@ -81,7 +81,7 @@ namespace Ber.Tests
         {
             SZAMFEJT sz = MarciusiSzamfejtes();
             sz.NemOsszevonandoSZJA_ = 16000;
-            sz.SZEJUT.Add(new SZEJUT { AdatlapSor = "167", OSSZEG = 100000, EGYEBJUT = new EGYEBJUT { EGYEBAZ = 1, EGYEBNEV = "Osztalék" } });
+            sz.SZEJUT.Add(new SZEJUT { AdatlapSor = "167", OSSZEG = 100000, EGYEBAZ = 1 });
             // The same person's simplified employment in the month comes after the dividend's payroll
             JOGVISZONY egyszerusitett = new JOGVISZONY { BELEPES = new DateTime(2014, 3, 10), FoglalkozasJellege = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6 };
             sz.JOGVISZONY.SZEMELY.JOGVISZONY.Add(egyszerusitett);

@@ -14,8 +14,8 @@ namespace Ber.Tests
     {
         /// <summary>
         /// An employment since 2014.01.01 with 20 days of leave, and its March payroll: 3 days of paid leave,
-        /// 2 days of leave redeemed in cash and the given health-insurance benefits (code, amount); the main window
-        /// on March
+        /// 2 days of leave redeemed in cash and the given health-insurance benefits (settlement line of a shipped
+        /// benefit type, amount); the main window on March
         /// </summary>
         internal static SZAMFEJT Adatok(params object[] ellatasok)
         {
@@ -25,9 +25,9 @@ namespace Ber.Tests
             jogviszony.SZEMELY.TAJ = "123456789";
             SZAMFEJT szamfejt = new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, SzamfejtesKezdet = new DateTime(2014, 3, 1), SzamfejtesVeg = new DateTime(2014, 3, 31) };
             szamfejt.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = 17, NapokSzama = 3 });
-            szamfejt.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 1, NEMRNEV = "Szabadság megváltás" }, NEMRJELL = Allando.NemRendszJelleg.SzabadsagMegv5, NAPOK = 2, OSSZEG = 20000 });
+            szamfejt.SZNEMREND.Add(new SZNEMREND { NEMRAZ = 5, NEMRJELL = Allando.NemRendszJelleg.SzabadsagMegv5, NAPOK = 2, OSSZEG = 20000 });
             for (int i = 0; i < ellatasok.Length; i += 2)
-                szamfejt.SZTBEL.Add(new SZTBEL { TBELLATAS = new TBELLATAS { ELLAZON = i + 1, BEVKOD = (string)ellatasok[i], ELLNEV = "Ellátás" }, ELLATAS = (decimal)ellatasok[i + 1] });
+                szamfejt.SZTBEL.Add(new SZTBEL { TBELLATAS = Adatbazis.DB.DbForintBer.TBELLATAS.AsEnumerable().Single(t => t.BEVKOD == (string)ellatasok[i]), ELLATAS = (decimal)ellatasok[i + 1] });
             jogviszony.SZAMFEJT.Add(szamfejt);
             Adatbazis.DB.SaveDB(false, true);
             Globalis.Tulajdonos = new Tulajdonos();
@@ -214,7 +214,7 @@ namespace Ber.Tests
             SZAMFEJT szamfejt = Adatok();
             szamfejt.AlapBer = 200000;
             szamfejt.SZJAMerteke = 32000;
-            szamfejt.SZEJUT.Add(new SZEJUT { EGYEBJUT = new EGYEBJUT { EGYEBAZ = 1, EGYEBNEV = "Költségtérítés" }, AdatlapSor = "2", OSSZEG = 50000, AdoAlap = 45000 });
+            szamfejt.SZEJUT.Add(new SZEJUT { EGYEBAZ = 1, AdatlapSor = "2", OSSZEG = 50000, AdoAlap = 45000 });
             szamfejt.JOGVISZONY.KILEPES = new DateTime(2014, 3, 31);
             szamfejt.JOGVISZONY.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.BizNelkulB5;
             Adatbazis.DB.SaveDB(false, true);
@@ -273,7 +273,7 @@ namespace Ber.Tests
         public void SzabadsagSzabalyok()
         {
             SZAMFEJT szamfejt = Adatok();
-            szamfejt.SZNEMREND.Add(new SZNEMREND { NemRend = new NemRend { NEMRAZ = 2, NEMRNEV = "Túlvett szabadság" }, NEMRJELL = Allando.NemRendszJelleg.TulvettSzabadsag7, NAPOK = 1, OSSZEG = -10000 });
+            szamfejt.SZNEMREND.Add(new SZNEMREND { NEMRAZ = 7, NEMRJELL = Allando.NemRendszJelleg.TulvettSzabadsag7, NAPOK = 1, OSSZEG = -10000 });
             Adatbazis.DB.SaveDB(false, true);
 
             DataRow osszesito = ReportViewer.Tabla(new SzabadsagOsszesitoRiport(false, true).AdatForras().Single().Value).Rows[0];
