@@ -893,9 +893,11 @@ namespace Ber
             int? kod = TBEllatasKod(Convert.ToString(sor.Cells[ELLNEV.Index].Value));
             string osszeg = Convert.ToString(sor.Cells[ELLATAS.Index].Value);
             string hiba = "";
-            if (!sor.IsNewRow && (kod == null || (osszeg != "" && Osszeg(osszeg) == null)))
+            // Az üresen hagyott új sor (Mono megtartja az új sort, ha egy cellája szerkesztésbe került) nem sor
+            bool ures = sor.IsNewRow || (sor.Tag == null && sor.Cells.Cast<DataGridViewCell>().All(c => Convert.ToString(c.Value) == ""));
+            if (!ures && (kod == null || (osszeg != "" && Osszeg(osszeg) == null)))
                 hiba = "A TB ellátás sorában az ellátás kötelező, az összeg szám!";
-            else if (!sor.IsNewRow)
+            else if (!ures)
             {
                 JOGTBELL tbEllatas = sor.Tag as JOGTBELL;
                 if (tbEllatas == null)

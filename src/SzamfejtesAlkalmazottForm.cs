@@ -20,6 +20,8 @@ namespace Ber
         public bool CsakMegtekintes;
         private readonly bool berEloleg;
         private bool adatokMutatva;
+        // A távollétek táblázata a fizetett (vagy a nem fizetett) távollét fajtákat kínálja
+        private bool fizetettTavolletek;
         private Szamfejtes _szamfejtes;
 
         /// <summary>
@@ -237,12 +239,14 @@ namespace Ber
                 foreach (string mezo in mezok)
                 {
                     DataGridViewColumn oszlop = new DataGridViewTextBoxColumn { DataPropertyName = mezo, HeaderText = mezo };
-                    if (mezo == "TAVOKAZ")
+                    Dictionary<int, string> fajtak;
+                    string fejlec = TetelFajtak(mezo, out fajtak);
+                    if (fejlec != null)
                     {
-                        // A távollét oka a TAVOK sorai közül, névvel
-                        DataGridViewComboBoxColumn tavok = new DataGridViewComboBoxColumn { CellTemplate = new TavolletCella(), DataPropertyName = mezo, HeaderText = "Távollét" };
-                        tavok.Items.AddRange(Adatbazis.DB.DbForintBer.TAVOK.OrderBy(t => t.NEV).Select(t => t.NEV).ToArray());
-                        oszlop = tavok;
+                        // A tétel fajtája a törzs sorai közül, névvel
+                        DataGridViewComboBoxColumn fajta = new DataGridViewComboBoxColumn { CellTemplate = new KodNevCella(), DataPropertyName = mezo, HeaderText = fejlec, Tag = fajtak };
+                        fajta.Items.AddRange(fajtak.Values.OrderBy(n => n).ToArray());
+                        oszlop = fajta;
                     }
                     grid.Columns.Add(oszlop);
                 }
@@ -268,25 +272,48 @@ namespace Ber
         }
 
         /// <summary>
-        /// A távollét oka: értéke a TAVOKAZ kód, szövege (és a választható elemek) a TAVOK neve
+        /// A névvel választható tételfajták (kód, név) és oszlopuk fejléce a mező szerint (más mezőnél null); a
+        /// távollétek közül a táblázat fajtái: a fizetettek vagy a nem fizetettek
         /// </summary>
-        private class TavolletCella : DataGridViewComboBoxCell
+        private string TetelFajtak(string mezo, out Dictionary<int, string> fajtak)
         {
+            DBForintBerEntities db = Adatbazis.DB.DbForintBer;
+            fajtak = null;
+            switch (mezo)
+            {
+                case "TAVOKAZ": fajtak = db.TAVOK.Where(t => t.FIZETETT == fizetettTavolletek).ToDictionary(t => t.TAVOKAZ, t => t.NEV); return "Távollét";
+                case "EGYEBAZ": fajtak = db.EGYEBJUT.ToDictionary(t => t.EGYEBAZ, t => t.EGYEBNEV); return "Juttatás";
+                case "NEMRAZ": fajtak = db.NemRend.ToDictionary(t => t.NEMRAZ, t => t.NEMRNEV); return "Jövedelem";
+                case "ELLAZON": fajtak = db.TBELLATAS.ToDictionary(t => t.ELLAZON, t => t.ELLNEV); return "Ellátás";
+                case "LEVAZON": fajtak = db.Levonas.ToDictionary(t => t.LEVAZON, t => t.LEVNEV); return "Levonás";
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A tétel fajtája: értéke a kód, szövege (és a választható elemek) a fajta neve; a kódok és nevek az oszlop
+        /// Tag-jében (Mono kombó cellája maga nem képez a kód és a név között)
+        /// </summary>
+        private class KodNevCella : DataGridViewComboBoxCell
+        {
+            private Dictionary<int, string> Fajtak { get { return (Dictionary<int, string>)OwningColumn.Tag; } }
+
             protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
             {
-                int kod = value as int? ?? 0;
-                return Adatbazis.DB.DbForintBer.TAVOK.Where(t => t.TAVOKAZ == kod).Select(t => t.NEV).FirstOrDefault() ?? "";
+                string nev;
+                return Fajtak.TryGetValue(value as int? ?? 0, out nev) ? nev : "";
             }
 
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 string nev = formattedValue as string;
-                return Adatbazis.DB.DbForintBer.TAVOK.Where(t => t.NEV == nev).Select(t => t.TAVOKAZ).FirstOrDefault();
+                return Fajtak.FirstOrDefault(f => f.Value == nev).Key;
             }
         }
 
         private void TavolletekSzerkesztese(bool fizetett)
         {
+            fizetettTavolletek = fizetett;
             TetelekSzerkesztese(fizetett ? "Fizetett távollétek" : "Nem fizetett távollétek", szamfejtes.szDB.SZTAVOL, t => t.FIZETETT == fizetett, t =>
             {
                 t.FIZETETT = fizetett;
