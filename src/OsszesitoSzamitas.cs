@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 
 namespace Ber
 {
@@ -28,6 +29,22 @@ namespace Ber
         private static decimal? EHO27(SZAMFEJT sz)
         {
             return sz.EHO27MunkaltatoNemBerenKivuli + sz.EHO27MunkaltatoOsszevonando + sz.EHO27SzakmunkasTanuloOsszeg + sz.EHO27HallgatoiSzerzOsszeg;
+        }
+
+        /// <summary>
+        /// A személy előző évi adómegállapításának összege, a személy hónapbeli első számfejtésén: visszafizetes esetén a
+        /// visszajáró adó a megállapítás hónapjában, különben a hónapban levont részlet
+        /// </summary>
+        private static decimal? ElozoEviAdo(SZAMFEJT sz, bool visszafizetes)
+        {
+            SZEMELY szemely = sz.JOGVISZONY.SZEMELY;
+            decimal osszeg = (szemely.ElozoEviSZJAOsszege ?? 0) - (szemely.ElozoEviLevontSZJAOsszege ?? 0);
+            if (osszeg == 0 || Adatbazis.DB.AktualisSzamfejtesekSzemely(szemely.SZEMELYAZ, sz.IDOSZAK, sz.IDOSZAK).Min(s => s.SZAMFAZON) != sz.SZAMFAZON)
+                return null;
+            if (visszafizetes)
+                return szemely.ElozoEviAdomegallapitasHonapja == sz.IDOSZAK && osszeg < 0 ? -osszeg : (decimal?)null;
+            PropertyInfo levont = typeof(SZEMELY).GetProperty("ElozoEviSZJALevontHaviOsszeg" + sz.IDOSZAK.ToString("D2"));
+            return osszeg > 0 && levont != null ? (decimal?)levont.GetValue(szemely, null) : null;
         }
 
         private static readonly List<Sor> Sorok = new List<Sor>
@@ -70,6 +87,17 @@ namespace Ber
             new Sor("g_ekhomagn", "EKHO: magánszemélyt terhelő nyugdíjjárulék", sz => sz.EKHONyugdijjarulekMaganszemelyOsszeg),
             new Sor("g_ekhomage", "EKHO: magánszemélyt terhelő egészségbiztosítási járulék", sz => sz.EKHOTermEgbiztJarulekMaganszemelyOsszeg),
             new Sor("g_efkh", "Egyszerűsített foglalkoztatás közterhe", sz => sz.EgyszerusitettKozteher),
+            // A hozzájárulást csökkentő tételeket (gyakorlati képzés) az adatok nem tárolják: a nettó összeg a hozzájárulás
+            new Sor("g_szakkepz", "Szakképzési hozzájárulás nettó összege", sz => sz.SzakkepzesiJarulekOsszeg),
+            new Sor("szakkap_hja_kedv_kerek", "Szakképzési hozzájárulás alapját csökkentő kedvezmény", sz => sz.SzakkepzesiJarulekKedvAlap),
+            new Sor("g_kckedv", "Szocho kedvezmény: közfoglalkoztatás", sz => sz.SzochoKedv_KozfoglalkoztatasiKedvOsszeg),
+            new Sor("g_rszmkedv", "Szocho kedvezmény: részmunkaidős", sz => sz.ReszmunkaidosKedvOsszeg),
+            new Sor("g_startj10", "START-kártya: fizetendő 10% szocho", sz => sz.StartKartyaKedvOsszeg == null ? null : (sz.SzochoKedv100SzazAlap * 0.1m).KerekitNull()),
+            new Sor("g_startj20", "START-kártya: fizetendő 20% szocho", sz => sz.StartKartyaKedvOsszeg == null ? null : (sz.SzochoKedv200SzazAlap * 0.2m).KerekitNull()),
+            new Sor("g_euh152", "Egészségügyi hozzájárulás összesen", sz => EHO27(sz) + sz.EHO14MunkaltatoBerenKivuli + sz.EHOMunkavallaloOsszeg),
+            new Sor("g_nyujarg", "Nyugdíjjárulék GYED után", sz => sz.TBEllatas_GYEDNyugdijjarulekOsszeg),
+            new Sor("g_kovlev", "Előző évi adómegállapítás: levont adó", sz => ElozoEviAdo(sz, false)),
+            new Sor("g_visszado", "Előző évi adómegállapítás: visszafizetett adó", sz => ElozoEviAdo(sz, true)),
         };
 
         private Dictionary<string, decimal?[]> ertekek = new Dictionary<string, decimal?[]>();

@@ -71,6 +71,7 @@ namespace Ber.Tests
                 Assert.Equal(new[] { "Fizetett szabadság 10-12", "Munkaszüneti nap 15-15" },
                     Tabla(form.ReportViewer, "Tavollet").Rows.Cast<DataRow>().Select(r => r["Nev"] + " " + r["Tol"] + "-" + r["Ig"]));
                 Assert.Equal("3,00", Tabla(form.ReportViewer, "MunkaNapOra").Rows.Cast<DataRow>().Single(r => (string)r["Nev"] == "Fizetett szabadság")["NapErtek"]);
+                Assert.Equal(24m, Tabla(form.ReportViewer, "MunkaNapOra").Rows.Cast<DataRow>().Single(r => (string)r["Nev"] == "Fizetett szabadság")["OraErtek"]);
                 form.Close();
             }
         }

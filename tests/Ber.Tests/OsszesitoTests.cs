@@ -70,6 +70,8 @@ namespace Ber.Tests
             Assert.Equal("1", ceges["maganszemelyek_szama"]);
             Assert.Equal("54000", ceges["szocho_ado_osseg_osszesen"]);
             Assert.Equal("20000", ceges["nyugdijjarulek_osszes"]);
+            // 1,5% of 200 000 Ft in thousands
+            Assert.Equal("3", ceges["szakkepzesi_hozz_netto_ooszeg_osszes_ezer"]);
             Assert.Equal("(06 1) 234-5678", ceges["ugyintezo_telefonszama"]);
             Assert.Equal("54000", szemely["szocho_osszeg"]);
             Assert.Equal("8123456789", szemely["000001adoazonosito_jel_09"]);
