@@ -37,8 +37,7 @@ namespace Ber
                 szDB.FizTavolletBere = (TavBer).Kerekit().Kerekit();
                 szDB.BetegSzabEllatasDija = BetegSzabEllatDij.Kerekit();
                 szDB.FizUnnOra = FizUnnOra;
-                szDB.FizSzabadsagOra = szDB.SZTAVOL.Where(szt => szt.FIZETETT == true && szt.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab).Sum(szt => szt.OrakSzama);
-                szDB.BetegSzabadsagOra = szDB.SZTAVOL.Where(szt => szt.FIZETETT == true && szt.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Betegszabadság).Sum(szt => szt.OrakSzama);
+                SzabadsagOrak();
 
                 // Holidays falling into the release period are counted only for hourly-paid
                 // employees (OraBer above zero); for everyone else the field is forced to 0.

@@ -99,6 +99,15 @@ namespace Ber
         }
 
         /// <summary>
+        /// The paid-leave and sick-leave hours that the payslip shows, from the paid absence records
+        /// </summary>
+        protected void SzabadsagOrak()
+        {
+            szDB.FizSzabadsagOra = szDB.SZTAVOL.Where(szt => szt.FIZETETT == true && szt.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab).Sum(szt => szt.OrakSzama);
+            szDB.BetegSzabadsagOra = szDB.SZTAVOL.Where(szt => szt.FIZETETT == true && szt.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag).Sum(szt => szt.OrakSzama);
+        }
+
+        /// <summary>
         /// A manual day count, when set, wins unless mindigSzamol is true. Otherwise a day counts
         /// as worked if it is an "M" day with no paid or unpaid absence.
         /// </summary>

@@ -156,6 +156,7 @@ namespace Ber
             szDB.FizTavolletBere = tavBer.Kerekit();
             szDB.BetegSzabEllatasDija = egesz.Kerekit();
             szDB.FizUnnOra = FizetettUnnepiOra;
+            SzabadsagOrak();
             // Days and hours are recalculated here, ignoring manual values, and stored before the
             // pay and charge steps that read them.
             szDB.LedolgozottNapokSzama = LedolgozottNapokSzama(true);
