@@ -254,7 +254,8 @@ namespace Ber
                 Button ujSor = new Button { Text = "Új sor", Dock = DockStyle.Bottom };
                 Button torles = new Button { Text = "Törlés", Dock = DockStyle.Bottom };
                 ujSor.Click += (s, e) => lista.Add(new T());
-                torles.Click += (s, e) => { if (grid.CurrentRow != null) lista.RemoveAt(grid.CurrentRow.Index); };
+                // A sorfejjel kijelölt sor (Mono ekkor nem teszi azt aktuálissá), különben az aktuális
+                torles.Click += (s, e) => { DataGridViewRow sor = grid.SelectedRows.Count > 0 ? grid.SelectedRows[0] : grid.CurrentRow; if (sor != null) lista.RemoveAt(sor.Index); };
                 f.FormClosing += (s, e) => { grid.EndEdit(); grid.CurrentCell = null; };
                 f.Controls.Add(grid);
                 f.Controls.AddRange(new Control[] { torles, ujSor, ok });
