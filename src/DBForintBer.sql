@@ -1167,9 +1167,9 @@ INSERT INTO [TAVOK] ([TAVOKAZ], [FIZETETT], [NEV]) VALUES
 -- (OEPKod empty: the OEP form takes the name)
 INSERT INTO [TAVOK] ([TAVOKAZ], [FIZETETT], [JOGSZABALY], [NEV], [OEPKod]) VALUES
     (1, 0, '', 'Fizetés nélküli szabadság', ''),
-    (3, 0, '3', 'Gyermekgondozási díj (GYED)', ''),
-    (4, 0, '4', 'Gyermekgondozási segély (GYES)', ''),
-    (13, 0, '13', 'Gyermeknevelési támogatás (GYET)', '');
+    (3, 0, '3', 'GYED (gyermekgondozási díj)', ''),
+    (4, 0, '4', 'GYES (gyermekgondozási segély)', ''),
+    (13, 0, '13', 'GYET (gyermeknevelési támogatás)', '');
 
 CREATE TABLE [TavolletAdatok] (
     [ID] INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -55,7 +55,7 @@ namespace Ber
         {
             short honap = (short)Globalis.AktualisHonapInt;
             SZAMFEJT szamfejt = ValasztoForm.Valaszt1("Számfejtés", Adatbazis.DB.AktualisSzamfejtesek(honap, honap, false, true).ToList(),
-                sz => Segedeszkoz.TeljesNev(sz) + (sz.HOKOZI ? " (bérelőleg)" : ""));
+                sz => Segedeszkoz.TeljesNev(sz) + (sz.HOKOZI ? " (bérelőleg)" : Szamfejtes.TipusJellegbol(sz.FOGJEL) == Szamfejtes.Tipus.Egyeb ? " (egyéb kifizetés)" : ""));
             if (szamfejt == null)
                 return null;
             return new RiportForm(cim, f => new BerlapRiport(szamfejt.SZAMFAZON, Szamfejtes.TipusJellegbol(szamfejt.FOGJEL)), false, false);

@@ -233,6 +233,7 @@ namespace Ber
         {
             List<T> eredeti = tetelek.Where(szuro).ToList();
             BindingList<T> lista = new BindingList<T>(eredeti.ToList());
+            string fajtaMezo = null;
             using (Form f = new Form { Text = cim, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(640, 300) })
             {
                 DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, DataSource = lista };
@@ -247,6 +248,7 @@ namespace Ber
                         DataGridViewComboBoxColumn fajta = new DataGridViewComboBoxColumn { CellTemplate = new KodNevCella(), DataPropertyName = mezo, HeaderText = fejlec, Tag = fajtak };
                         fajta.Items.AddRange(fajtak.Values.OrderBy(n => n).ToArray());
                         oszlop = fajta;
+                        fajtaMezo = mezo;
                     }
                     grid.Columns.Add(oszlop);
                 }
@@ -262,9 +264,11 @@ namespace Ber
                 if (f.ShowDialog(this) != DialogResult.OK)
                     return;
             }
-            foreach (T t in eredeti.Where(t => !lista.Contains(t)))
+            // A fajta választása nélkül (0) hagyott sor nem tétel: nem tárolódik és nem marad meg
+            List<T> sorok = lista.Where(t => fajtaMezo == null || Convert.ToInt32(TypeDescriptor.GetProperties(t)[fajtaMezo].GetValue(t) ?? 0) != 0).ToList();
+            foreach (T t in eredeti.Where(t => !sorok.Contains(t)))
                 Adatbazis.DB.DbForintBer.DeleteObject(t);
-            foreach (T t in lista.Where(t => !eredeti.Contains(t)))
+            foreach (T t in sorok.Where(t => !eredeti.Contains(t)))
             {
                 tetelek.Add(t);
                 uj(t);

@@ -56,7 +56,12 @@ namespace Ber.Tests
         public void HaviSzamfejtesAMenubol()
         {
             Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2);
-            SZAMFEJT sz = Mentes(Ablak<SzamfejtesAlkalmazottForm>(FoForm.MenuSzamfejtes));
+            SzamfejtesAlkalmazottForm form = Ablak<SzamfejtesAlkalmazottForm>(FoForm.MenuSzamfejtes);
+            // A new TB benefit row left without its type is no row
+            using (new DialogusValaszolo("Új sor", "OK"))
+                InditasTests.Mezo<Button>(form, "TBEllatasokButton").PerformClick();
+            SZAMFEJT sz = Mentes(form);
+            Assert.Empty(Adatbazis.DB.DbForintBer.SZTBEL);
             Assert.Equal(new decimal[] { 200000, 20000, 8000, 6000, 3000, 32000, 131000, 54000, 3000 },
                 new[] { sz.AlapBer, sz.NyugdijjJarulekOsszeg, sz.TermEgeszsegBiztJarulekOsszeg, sz.PenzbeliEgeszsegBiztJarulekOsszeg, sz.MunkaeroPiaciJarulekOsszeg,
                     sz.SZJAMerteke, sz.KifizetedoOsszeg.Value, sz.SzocHoOsszeg, sz.SzakkepzesiJarulekOsszeg.Value });
