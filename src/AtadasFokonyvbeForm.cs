@@ -474,8 +474,8 @@ namespace Ber
                         ins.TK = Tartozik;
                         ins.Ertek = ossz.AdatLekerdez(elem, Globalis.AktualisHonapInt);
                         ins.Szoveg = (elem.Szoveg == "") ? ossz.MegnevezesLekerdez(elem) : elem.Szoveg;
-                        // The dynamic id is appended to the sort key here only, so unsplit rows of
-                        // the same screen order stay apart in sorting.
+                        // The dynamic id is appended to the sort key, so rows of different entries
+                        // of the same screen order stay apart in sorting.
                         ins.Osszesitosorrend = elem.KontirElem.KepernyoSorrend + elem.DinamukisAzon;
 
                         // Rows whose value is null or zero are dropped, so an entry with nothing
@@ -523,7 +523,7 @@ namespace Ber
                             ins.Ertek = ossz.AdatLekerdez(elem, Globalis.AktualisHonapInt);
                             ins.Koltseghely = kod;
                             ins.Szoveg = (elem.Szoveg == "") ? ossz.MegnevezesLekerdez(elem) : elem.Szoveg;
-                            ins.Osszesitosorrend = elem.KontirElem.KepernyoSorrend;
+                            ins.Osszesitosorrend = elem.KontirElem.KepernyoSorrend + elem.DinamukisAzon;
 
                             if ((ins.Ertek ?? 0) != 0)
                                 tetelek.Add(ins);
@@ -540,7 +540,7 @@ namespace Ber
                             ins.Ertek = ossz.AdatLekerdez(elem, Globalis.AktualisHonapInt);
                             ins.Koltseghely = kod;
                             ins.Szoveg = (elem.Szoveg == "") ? ossz.MegnevezesLekerdez(elem) : elem.Szoveg;
-                            ins.Osszesitosorrend = elem.KontirElem.KepernyoSorrend;
+                            ins.Osszesitosorrend = elem.KontirElem.KepernyoSorrend + elem.DinamukisAzon;
 
                             if ((ins.Ertek ?? 0) != 0)
                                 tetelek.Add(ins);
