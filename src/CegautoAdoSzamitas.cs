@@ -124,11 +124,13 @@ namespace Ber
             // from January, and an end in a later year runs to December. Example: Tol in March and
             // Ig in the next year gives 10 months.
             int elsoHonap = auto.Tol.Month;
-            if (auto.Tol.Year != Globalis.SzamfejtesiEvInt) elsoHonap = 1;
+            if (auto.Tol.Year < Globalis.SzamfejtesiEvInt) elsoHonap = 1;
+            if (auto.Tol.Year > Globalis.SzamfejtesiEvInt) elsoHonap = 13;
             int utolsoHonap = auto.Ig.Month;
-            if (auto.Ig.Year != Globalis.SzamfejtesiEvInt) utolsoHonap = 12;
+            if (auto.Ig.Year > Globalis.SzamfejtesiEvInt) utolsoHonap = 12;
+            if (auto.Ig.Year < Globalis.SzamfejtesiEvInt) utolsoHonap = 0;
 
-            ret = (utolsoHonap - elsoHonap + 1) * auto.HaviAdoOsszege;
+            ret = System.Math.Max(0, utolsoHonap - elsoHonap + 1) * auto.HaviAdoOsszege;
 
             return ret != 0 ? (decimal?)ret : null;
         }
