@@ -206,8 +206,9 @@ namespace Ber
                 j.DatumTol = elozo.DatumTol.toStringSpecHu() + "   -";
                 j.DatumIgDatum = elozo.DatumIg;
                 j.DatumIg = elozo.DatumIg.Month.ToString("D2") + "." + elozo.DatumIg.Day.ToString("D2");
-                j.Jogcim = elozo.TAVOK.NEV;
-                j.JogcimOEP = elozo.TAVOK.OEPKod;
+                // A row stored without a reason is listed with an empty legal title.
+                j.Jogcim = elozo.TAVOK?.NEV;
+                j.JogcimOEP = elozo.TAVOK?.OEPKod;
                 JovElNemlatottAdatok.Add(j);
             }
 

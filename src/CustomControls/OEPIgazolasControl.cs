@@ -169,7 +169,8 @@ namespace Ber.CustomControls
                     // being left empty.
                     TavolletSor.DatumTol = Segedeszkoz.DatumStringbol(Sor.Cells["KEZDET"].FormattedValue.ToString()) ?? Segedeszkoz.TavoliJovo;
                     TavolletSor.DatumIg = Segedeszkoz.DatumStringbol(Sor.Cells["VEG"].FormattedValue.ToString()) ?? Segedeszkoz.TavoliJovo;
-                    TavolletSor.TavolletOKAzonosito = (int)Segedeszkoz.toDecimal(Sor.Cells["TAVOK"].Value.ToString());
+                    if (Sor.Cells["TAVOK"].Value != null)
+                        TavolletSor.TavolletOKAzonosito = (int)Segedeszkoz.toDecimal(Sor.Cells["TAVOK"].Value.ToString());
                 }
             }
 
