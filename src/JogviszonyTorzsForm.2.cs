@@ -221,8 +221,8 @@ namespace Ber
         }
 
         /// <summary>
-        /// This toggle shows or hides the date pair for the variant with three children. Unlike the
-        /// other group members it does not call SzocHoKedvezmenyekValidalasa, even though the count
+        /// This toggle shows or hides the date pair for the variant with three children. Like the
+        /// other group members it calls SzocHoKedvezmenyekValidalasa, since the count
         /// reads GyedetKovetoen3GYChBox.
         /// </summary>
         private void GyedetKovetoen3GYChBox_Validating(object sender, CancelEventArgs e)
@@ -262,6 +262,7 @@ namespace Ber
                 errorProviderAll.SetError(GyedetKovetoen3GYTolTextBox, "");
                 errorProviderAll.SetError(GyedetKovetoen3GYIgTextBox, "");
             }
+            SzocHoKedvezmenyekValidalasa();
         }
 
 
@@ -723,9 +724,9 @@ namespace Ber
                     startFoglKezdTextBox.Text = belepDatumTextBox.Text;
                 }
 
-                // szemely is dereferenced here without a null check, unlike in
+                // szemely may still be null here, as in
                 // szabAlapaSzerkTextBox_Validating.
-                if (szemely.ISKVEGZ == (string)Allando.IskolaiVegzettseg.Foiskola8 || szemely.ISKVEGZ == (string)Allando.IskolaiVegzettseg.Egyetem9)
+                if (szemely != null && (szemely.ISKVEGZ == (string)Allando.IskolaiVegzettseg.Foiskola8 || szemely.ISKVEGZ == (string)Allando.IskolaiVegzettseg.Egyetem9))
                 {
                     errorProviderAll.SetError(StartKartasKedvChBox, "A kedvezmény csak középszintű végzettségig vehető igénybe!");
                 }
@@ -854,7 +855,7 @@ namespace Ber
         /// </summary>
         private void tabForwardTextBoxSpecial_Enter(object sender, EventArgs e)
         {
-            SelectNextControl(this, true, true, true, false);
+            SelectNextControl((Control)sender, true, true, true, false);
         }
 
         private void szocSzovTolTextBox_Enter(object sender, EventArgs e)
