@@ -273,8 +273,8 @@ namespace Ber
         /// <summary>
         /// Sor26 and Sor27 are the only editable values; callers read them after the form closes.
         /// </summary>
-        public decimal Sor26 { get; private set; }
-        public decimal Sor27 { get; private set; }
+        public decimal Sor26 { get; set; }
+        public decimal Sor27 { get; set; }
         #endregion
 
         #region Konstruktorok
