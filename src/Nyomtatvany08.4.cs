@@ -149,6 +149,8 @@ namespace Ber
                     + adoalap5
                     + adoalap6
                     + adoalap7
+                    + adoalap15
+                    + adoalap16
                     );
 
                 if (sz.OsztonDijas && sz.OsszevontAdoAlap.Kerekit() != 0)
