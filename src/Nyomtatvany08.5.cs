@@ -160,9 +160,9 @@ namespace Ber
             }
 
 
-            // The small farmer amount is assigned, not accumulated. Any non-zero amount sets
+            // The small farmer amount is accumulated across payroll runs. Any non-zero amount sets
             // reason code 1 for the missing advance deduction.
-            szem["ostermeloi_tev_kif_osszeg"].ValueD_Ures = sz.SZEJUT.Where(ej => ej.OstermeloiTevekenysegre).Sum(ej => ej.KeziOsszeg ?? ej.OSSZEG);
+            szem["ostermeloi_tev_kif_osszeg"].ValueD_Ures += sz.SZEJUT.Where(ej => ej.OstermeloiTevekenysegre).Sum(ej => ej.KeziOsszeg ?? ej.OSSZEG);
             if (szem["ostermeloi_tev_kif_osszeg"].ValueD != 0)
             {
                 szem["ostermelo_adoeloleg_levon_elmarad_ok"].Value = "1";
