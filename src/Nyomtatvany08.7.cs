@@ -253,7 +253,7 @@ namespace Ber
                     
                     //a felmentesi koteles jutalomhoz tartozo ellatás-nyujt. jarulek az utolso jognal borulhat
                     decimal marad = Szamfejtes.Nyugdijjarulek(sz.NemRendszeresJovedelemDijaNyugdijJarKotelesJutalom);
-                    szem["nyugdijjarulek_osszege_09"].ValueD = AranytSzamol(sz.NyugdijjJarulekOsszeg + marad + sz.CsaladiKedvNyugdijjarOsszeg, arany, utolso);
+                    szem["nyugdijjarulek_osszege_09"].ValueD = AranytSzamol(sz.NyugdijjJarulekOsszeg - marad + sz.CsaladiKedvNyugdijjarOsszeg, arany, utolso) + marad;
 
                     if (szem["csalad_jarkedv_igenybevetele_09"].Value == "I")
                     {
