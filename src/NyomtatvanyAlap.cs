@@ -144,10 +144,20 @@ namespace Ber
 
             kerekites="";
 
-                // A zero amount returns before any rounding row is read or written, so it leaves
-                // no record for this month and its carry is not updated.
+                // A zero amount returns before any rounding is computed. An existing row for this
+                // month is zeroed, so it adds nothing to later months' carry.
                 if(mostOsszeg==0)
                 {
+                    NyomtatvanyKerekites regi = Adatbazis.DB.DbForintBer.NyomtatvanyKerekites.FirstOrDefault(n =>
+                                    n.VAzon == vallalat.VAzon &&
+                                    n.Idoszak == honap &&
+                                    n.EAzon == elem.Akcio.EAzon &&
+                                    n.Nyomtatvany == elem.Akcio.Nyomtatvany1);
+                    if (regi != null)
+                    {
+                        regi.PontosOsszeg = 0;
+                        regi.NyomtatvanyOsszeg = 0;
+                    }
                     if(KellNullaIs)
                     {
                         return "0";
