@@ -125,7 +125,7 @@ namespace Ber
                     // chosen, its row is always emitted, even with 0 days.
                     if (TavNap != 0 || TavolletAzon != -1)
                     {
-                        // OsszesKiveheto, Maradek and Kivet are per relationship and repeat on
+                        // OsszesKiveheto and PenzbenMegvaltott are per relationship and repeat on
                         // every code row, so summing them across rows in the report multiplies
                         // them.
                         var nf = new
@@ -149,15 +149,15 @@ namespace Ber
                             Honap11 = vegessz1.FirstOrDefault(h => h.Idoszak == 11 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
                             Honap12 = vegessz1.FirstOrDefault(h => h.Idoszak == 12 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
 
-                            PenzbenMegvaltott = TavNap,
+                            PenzbenMegvaltott = pmn - ppn,
                             //A maradék csak a 'területi magyarázat nélküli' szabadsághoz kell
-                            Maradek = pmn - ppn,
                             //A kivehető nap képlete hónapos 'maradék szabadság' riporthoz
-                            Kivet = vegessz - TavNap - pmn + ppn,
+                            Maradek = vegessz - TavNap - pmn + ppn,
+                            Kivet = TavNap,
                             TavolletAzon = TavolletAzon
                         };
-                        // Kivet example: entitlement 20, 8 days of this code, 2 paid out, 1
-                        // withdrawn gives 20 - 8 - 2 + 1 = 11. Maradek here is 2 - 1 = 1.
+                        // Maradek example: entitlement 20, 8 days of this code, 2 paid out, 1
+                        // withdrawn gives 20 - 8 - 2 + 1 = 11. PenzbenMegvaltott here is 2 - 1 = 1.
                         fd.Add(nf);
                     }
                 }

@@ -58,7 +58,7 @@ namespace Ber.Tests
             Assert.Equal(3m, sor["Honap3"]);
             Assert.Equal(0m, sor["Honap4"]);
             Assert.Equal(20m, sor["OsszesKiveheto"]);
-            Assert.Equal(15m, sor["Kivet"]);
+            Assert.Equal(15m, sor["Maradek"]);
         }
 
         [Fact]
@@ -282,9 +282,9 @@ namespace Ber.Tests
 
             DataTable mind = ReportViewer.Tabla(new SzabadsagHaviBontasRiport(false, true) { TavolletAzon = -1 }.AdatForras().Single().Value);
             Assert.Equal("Fizetett szabadság", mind.Rows.Cast<DataRow>().Single()["Jogcim"]);
-            Assert.Equal(16m, mind.Rows[0]["Kivet"]);
+            Assert.Equal(16m, mind.Rows[0]["Maradek"]);
             DataTable egy = ReportViewer.Tabla(new SzabadsagHaviBontasRiport(false, true) { TavolletAzon = 18 }.AdatForras().Single().Value);
-            Assert.Equal(0m, egy.Rows.Cast<DataRow>().Single()["PenzbenMegvaltott"]);
+            Assert.Equal(1m, egy.Rows.Cast<DataRow>().Single()["PenzbenMegvaltott"]);
         }
     }
 }
