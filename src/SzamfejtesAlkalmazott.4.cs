@@ -315,9 +315,9 @@ namespace Ber
         private decimal EHO27SzakmunkasTanulo(decimal SZJAAlap)
         {
             decimal tsz = 0;
-            // Unlike the base, this applies 27% to every apprentice regardless of
-            // SzakmTanJarulekFizMod.
-            if (!SzakmunkasTanulo())
+            // Like the base, this applies 27% only to apprentices whose
+            // SzakmTanJarulekFizMod is NemBiztositott3.
+            if (!SzakmunkasTanulo() || szDB.SzakmTanJarulekFizMod != Allando.SzakmunkasTanJarulekFiz.NemBiztositott3)
                 return tsz;
 
             tsz = SZJAAlap * 27 / 100;
@@ -356,7 +356,7 @@ namespace Ber
             if (kiva == null)
                 return kiva;
 
-            var egyebBer = szDB.SZNEMREND.Where(n => n.NEMRJELL != Allando.NemRendszJelleg.Vegkielegites6).Sum(n => n.OSSZEG);
+            var egyebBer = szDB.SZNEMREND.Where(n => n.NEMRJELL != Allando.NemRendszJelleg.Vegkielegites6).Sum(n => n.KeziOsszeg ?? n.OSSZEG);
             // Only merged other benefits count, preferring a manual tax base.
             var kivaJoAlap = szDB.SZEJUT.Where(n => n.OsszegSzamitasiMod == Allando.EgyebjutSzamitasiMod.Osszevon1).Sum(n => n.KeziAdoAlap ?? n.AdoAlap);
             var BruttoAlap = OsszesBer() + egyebBer + kivaJoAlap;
