@@ -282,7 +282,7 @@ namespace Ber
                 }
                 else if (tavolletAzon == (int)Allando.TavolletTipus.Betegszabadsag)
                 {
-                    decimal atalg = KozfoglalkoztatottAtlagHaviTeljesitmenyber() * 70;
+                    decimal atalg = KozfoglalkoztatottAtlagHaviTeljesitmenyber();
                     osszeg = (((szDB.HaviBer + atalg) / MunkaEsUnnepnapokSzamaTavollethez(SzamfejtesKezdet.Day, SzamfejtesVeg.Day, tavolletAzon))) * (nap ?? 0) * 70 / 100;
                 }
                 else if (tavolletAzon == 22)
