@@ -361,7 +361,7 @@ namespace Ber
             DateTime Tol1 = (szDB.StartKartyaFoglKezdete ?? szDB.Belepes) > SzamfejtesKezdet ? (szDB.StartKartyaFoglKezdete ?? szDB.Belepes) : SzamfejtesKezdet;
             Tol1 = Tol1 > (szDB.StartKartyaKezdete ?? szDB.Belepes) ? Tol1 : (szDB.StartKartyaKezdete ?? szDB.Belepes);
             DateTime Ig1 = Ket5EvesKor < SzamfejtesVeg ? Ket5EvesKor : SzamfejtesVeg;
-            Ig1 = Ig1 < (szDB.StartKartyaVege ?? szDB.Belepes) ? Ig1 : (szDB.StartKartyaVege ?? szDB.Belepes);
+            Ig1 = Ig1 < (szDB.StartKartyaVege ?? Segedeszkoz.TavoliJovo) ? Ig1 : (szDB.StartKartyaVege ?? Segedeszkoz.TavoliJovo);
             Ig1 = Ig1 < Egy2EvGyakorlat ? Ig1 : Egy2EvGyakorlat;
 
             // The eligible window is capped by the day before the 25th birthday, the card end and
@@ -372,6 +372,7 @@ namespace Ber
                 return false;
             }
 
+            decimal ElozoKedvezmeny = Kedvezmeny;
             Kedvezmeny = 0;
             // Despite its name, this is the full count of calendar days in the period, not half of
             // it.
@@ -423,9 +424,14 @@ namespace Ber
                 szDB.SzochoKedvDatumig = Ig1;
                 szDB.SzochoKedv100SzazAlap = KedvezmenyAlap1Ev.Kerekit();
                 szDB.SzochoKedv200SzazAlap = KedvezmenyAlap2Ev.Kerekit();
-            }           
-            // Returns true even when Kedvezmeny stays zero, so a START card with no eligible days
-            // in the month is still counted as an applied discount.
+            }
+            else
+            {
+                Kedvezmeny = ElozoKedvezmeny;
+                return false;
+            }
+            // Returns true only when a nonzero discount was computed; otherwise the earlier
+            // discount is kept and the START card is not counted as an applied discount.
             return true;
         }
     }
