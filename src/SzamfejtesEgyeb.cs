@@ -423,10 +423,7 @@ namespace Ber
 
     protected override decimal? SzakkepzesiHozzajarulas(out decimal? Alap, out decimal? EVAsAlap, out decimal? Kedvezmeny, decimal SzocHoAdoAlap, decimal SzocHoBruttoAdoalap)
     {
-      // The base is reduced to the fee share before the base calculation, like the social
-      // contribution tax.
-      if (VanEFelhasznalasiSzerzodes())
-        SzocHoAdoAlap = SzerzoiDij(SzocHoAdoAlap);
+      // The base arrives already reduced to the fee share by the social contribution tax.
       decimal? ki=base.SzakkepzesiHozzajarulas(out Alap, out EVAsAlap, out Kedvezmeny, SzocHoAdoAlap, SzocHoBruttoAdoalap);
 
       return ki;
@@ -655,9 +652,9 @@ namespace Ber
 
       decimal? AAlap = null, KAAlap = null;
 
-      // Small-business tax base uses the pension base increased by the service-fee pension amount,
+      // Small-business tax base uses the pension base increased by the service-fee pension base,
       // with the health base as a second input.
-      szDB.KIVAAdoOsszeg = KIVASzemelyes(out AAlap, out KAAlap, szDB.NyugdijJarulekAlap + szDB.NugdijJarulekOsszegFelszDij, szDB.TermEgeszsegBiztJarulekAlap).KerekitNull();
+      szDB.KIVAAdoOsszeg = KIVASzemelyes(out AAlap, out KAAlap, szDB.NyugdijJarulekAlap + szDB.NugdijJarulekAlapFelszDij, szDB.TermEgeszsegBiztJarulekAlap).KerekitNull();
       szDB.KIVAAlap = AAlap.KerekitNull();
       szDB.KIVAKedvAlap = KAAlap.KerekitNull();
 
