@@ -237,9 +237,8 @@ namespace Ber
             szDB.EgyebJuttatasokDijaKifizetendobenMegj = EgyebJuttatasokDijaKifizetendobenMegj.Kerekit();
 
             decimal OssAdAlap = OsszevontAdoalap();
-            // As written, the return value of this call is discarded, and the unmodified sum is
-            // what gets rounded and stored.
-            OssAdAlap.HaNegativLegyenNulla();
+            // A negative sum is clamped to zero before it is rounded and stored.
+            OssAdAlap = OssAdAlap.HaNegativLegyenNulla();
             szDB.OsszevontAdoAlap = OssAdAlap.Kerekit();
             szDB.KifizetedoOsszeg = OsszesBruttoBer();
 
@@ -255,6 +254,7 @@ namespace Ber
 
                 LevonasokDija(out decimal fa, out decimal nem);
                 szDB.LevonasokDijaNemAdoAlap = nem.Kerekit();
+                szDB.LevonasokDijaAdoAlap = fa.Kerekit();
 
                 // The net payable amount is the gross amount minus both the non-tax-base and the
                 // tax-base deductions. If the gross amount is null, the result stays null.
