@@ -1057,6 +1057,7 @@ namespace Ber
                 bool? TesztnelUjraletrehoz = szamfejtesMunka.TesztnelUjraletrehoz;
                 string TesztMegjegyzes = szamfejtesMunka.TesztMegjegyzes;
                 bool? TesztOK = szamfejtesMunka.TesztOK;
+                SZAMFEJT szamitottSzamfejtes = szamfejtesMunka;
 
                 // This branches on the stored flag. Null resets the calculated fields and
                 // recalculates the existing run. False also re-initialises it first. True deletes
@@ -1090,6 +1091,7 @@ namespace Ber
                         MunkaDB.DeleteObject(szamfejtesMunka);
                         MunkaDB.SaveChanges();
                         SzamfejtesAlkalmazott sal = SzamfejtesInitializalasaAlkalmazott(JogAzon, null, honap);
+                        szamitottSzamfejtes = sal.szDB;
                         sal.UjraInitializalas();
                         sal.Szamol();
                     }
@@ -1097,11 +1099,11 @@ namespace Ber
                 }
 
                 // az éppen kiszámított szamfejtes kompenzálása
-                szamfejtesMunka.TesztnelUjraletrehoz = TesztnelUjraletrehoz;
-                szamfejtesMunka.TesztMegjegyzes = TesztMegjegyzes;
-                szamfejtesMunka.TesztOK = TesztOK;
-                if (!szamfejtesMunka.KulfoldonDolgozikAdokotelesOsszeg.HasValue)
-                    szamfejtesMunka.KulfoldonDolgozikAdokotelesOsszeg = 0;
+                szamitottSzamfejtes.TesztnelUjraletrehoz = TesztnelUjraletrehoz;
+                szamitottSzamfejtes.TesztMegjegyzes = TesztMegjegyzes;
+                szamitottSzamfejtes.TesztOK = TesztOK;
+                if (!szamitottSzamfejtes.KulfoldonDolgozikAdokotelesOsszeg.HasValue)
+                    szamitottSzamfejtes.KulfoldonDolgozikAdokotelesOsszeg = 0;
             }
             MunkaDB.SaveChanges();
             // StoreWins reloads every tracked SZAMFEJT from the database, so later reports read
