@@ -331,8 +331,8 @@ namespace Ber
                 decimal? KivaKedvAlap;
 
                 // The KIVA base is built from the pension contribution base plus the pension
-                // contribution of the service fee.
-                szDB.KIVAAdoOsszeg = KIVASzemelyes(out OsszeFelszDijSzja, out KivaKedvAlap, (szDB.NyugdijJarulekAlap + szDB.NugdijJarulekOsszegFelszDij), szDB.TermEgeszsegBiztJarulekAlap).KerekitNull();
+                // contribution base of the service fee.
+                szDB.KIVAAdoOsszeg = KIVASzemelyes(out OsszeFelszDijSzja, out KivaKedvAlap, (szDB.NyugdijJarulekAlap + szDB.NugdijJarulekAlapFelszDij), szDB.TermEgeszsegBiztJarulekAlap).KerekitNull();
                 szDB.KIVAAlap = OsszeFelszDijSzja.KerekitNull();
                 szDB.KIVAKedvAlap = KivaKedvAlap.KerekitNull();
 
