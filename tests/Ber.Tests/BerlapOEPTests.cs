@@ -119,6 +119,8 @@ namespace Ber.Tests
             honapok.Rows[0].Cells["RENDSZERES"].Value = "150 000";
             DataGridView tavollet = InditasTests.Mezo<DataGridView>(form.OEPIgazolasControl, "GridViewTavollet");
             tavollet.Rows.Add("2013.05.02.", "2013.05.10.", 30);
+            // A row given dates but no reason does not stop the save
+            tavollet.Rows.Add("2013.06.03.", "2013.06.04.", null);
             InditasTests.Mezo<Button>(form.OEPIgazolasControl, "BetoltButton").PerformClick();
 
             Assert.Equal(150000m, Adatbazis.DB.DbForintBer.EGBiztJarulekElozoEv.Single(e => e.Ho == 1).RendszeresJarulekAlap);
@@ -127,9 +129,10 @@ namespace Ber.Tests
             DataTable jovedelmek = Tabla(viewer, "JovEllatott");
             Assert.Equal(150000m, jovedelmek.Rows[0]["RendszMult"]);
             Assert.Equal(200000m, jovedelmek.Rows[2]["RendszMost"]);
-            DataRow nemEllatott = Tabla(viewer, "JovNemEllatott").Rows.Cast<DataRow>().Single();
-            Assert.Equal("2013.05.02.   -", nemEllatott["DatumTol"]);
-            Assert.Equal("FN", nemEllatott["JogcimOEP"]);
+            DataRow[] nemEllatott = Tabla(viewer, "JovNemEllatott").Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(2, nemEllatott.Length);
+            Assert.Equal("2013.05.02.   -", nemEllatott[0]["DatumTol"]);
+            Assert.Equal("FN", nemEllatott[0]["JogcimOEP"]);
             form.Close();
         }
     

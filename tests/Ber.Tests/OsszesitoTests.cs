@@ -164,7 +164,10 @@ namespace Ber.Tests
             KontirElem szocho = new KontirElem { ID = 14, KepernyoSorrend = "14" };
             Adatbazis.DB.DbForintBer.KontirElem.AddObject(szocho);
             ceg.KontirElemAdat.Add(new KontirElemAdat { KontirElem = szocho, KonyvNaplo = "B", TartozikSzamla = "5611", KovetelSzamla = "4731",
-                TartozikKoltseghelyBontva = true, KovetelKoltseghelyBontva = false, Szoveg = "Szocho" });
+                TartozikKoltseghelyBontva = true, KovetelKoltseghelyBontva = false, Szoveg = "Szocho", DinamukisAzon = "1" });
+            // A second entry of the same screen line, split on both sides: each entry keeps its own header
+            ceg.KontirElemAdat.Add(new KontirElemAdat { KontirElem = szocho, KonyvNaplo = "B", TartozikSzamla = "5612", KovetelSzamla = "4732",
+                TartozikKoltseghelyBontva = true, KovetelKoltseghelyBontva = true, Szoveg = "Szocho", DinamukisAzon = "2" });
             Adatbazis.DB.SaveDB(false, true);
             string mappa = Path.Combine(Path.GetTempPath(), "BerFokonyv_" + Guid.NewGuid().ToString("N"));
 
@@ -178,7 +181,8 @@ namespace Ber.Tests
             }
 
             Assert.Equal(new[] { "K 4731 3000.00 ", "T 5611 1000.00 ", "T 5611 1000.00 K1", "T 5611 1000.00 K2" },
-                DBaseSorok(Path.Combine(mappa, "FELNT.DBF")).Select(t => t["TK"] + " " + t["FOKSZAM"] + " " + t["OSSZ"] + " " + t["GYUJTO"]).OrderBy(t => t));
+                DBaseSorok(Path.Combine(mappa, "FELNT.DBF")).Where(t => t["SORSZAM"] == "1").Select(t => t["TK"] + " " + t["FOKSZAM"] + " " + t["OSSZ"] + " " + t["GYUJTO"]).OrderBy(t => t));
+            Assert.Equal(2, DBaseSorok(Path.Combine(mappa, "FELNF.DBF")).Count);
         }
 
         [Fact]

@@ -128,6 +128,22 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void KozfoglalkoztatottBetegszabadsagaAzAtlagosTeljesitmenyberrel()
+        {
+            JOGVISZONY jogviszony = Jogviszony(Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4);
+            jogviszony.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 2, TeljesitmenyBer = 20000 });
+            SZAMFEJT sz = new SZAMFEJT { JOGAZON = jogviszony.JOGAZON };
+            Adatbazis.DB.DbForintBer.AddToSZAMFEJT(sz);
+            for (short h = 1; h <= 12; h++)
+                Adatbazis.DB.vallalat.NAPTAR.Add(new NAPTAR { HONAP = h, EVSZAM = 2014 });
+            Adatbazis.DB.SaveDB(false, true);
+            SzamfejtesAlkalmazott szamfejtes = new SzamfejtesAlkalmazott(sz, 3, false);
+            szamfejtes.Szamol();
+            // 2 sick days: 70% of (200 000 + the 10 000 average performance pay of January and February) / 22 days
+            Assert.Equal(13364, Math.Round(szamfejtes.TavolletiDij(2, null, (int)Allando.TavolletTipus.Betegszabadsag)));
+        }
+
+        [Fact]
         public void EgyszerusitettFoglalkoztatasAMenubol()
         {
             JOGVISZONY jogviszony = Jogviszony(Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6);
@@ -164,6 +180,9 @@ namespace Ber.Tests
             Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2);
             Adatbazis.DB.vallalat.CegAutoAdo.Add(new CegAutoAdo { Rendszam = "ABC-123", KW = 80, KornyVedelmiOsztaly = Ber.Utils.Segedlet.CEGAUTOAdo_KVO.BenzinesEuro6,
                 TulajdoniHanyad = 50, Tol = new DateTime(2014, 1, 1), Ig = new DateTime(2014, 12, 31) });
+            // A car whose period ended last year owes nothing this year
+            Adatbazis.DB.vallalat.CegAutoAdo.Add(new CegAutoAdo { Rendszam = "XYZ-789", KW = 80, KornyVedelmiOsztaly = Ber.Utils.Segedlet.CEGAUTOAdo_KVO.BenzinesEuro6,
+                TulajdoniHanyad = 100, Tol = new DateTime(2013, 1, 1), Ig = new DateTime(2013, 6, 30) });
             Adatbazis.DB.SaveDB(false, true);
             using (DialogusValaszolo valaszolo = new DialogusValaszolo())
             {
@@ -171,6 +190,7 @@ namespace Ber.Tests
                 // 51-90 kW, Euro 6 petrol: 11 000 Ft a month, half owned
                 Assert.Contains("ABC-123: havi 5 500 Ft, az évben 66 000 Ft", valaszolo.Szovegek.Single());
                 Assert.Contains("03. hónap összesen: 5 500 Ft", valaszolo.Szovegek.Single());
+                Assert.Contains("XYZ-789: havi 11 000 Ft, az évben 0 Ft", valaszolo.Szovegek.Single());
             }
         }
 
