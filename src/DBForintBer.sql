@@ -1163,7 +1163,7 @@ INSERT INTO [TAVOK] ([TAVOKAZ], [FIZETETT], [NEV]) VALUES
     (24, 1, 'Apák munkaidő kedvezménye');
 
 -- Unpaid absence types: unpaid leave (the program's own code, no known 08 code) and GYED, GYES, GYET with the codes
--- that the 08 gives their periods (Nyomtatvany08.7.cs), also as their 08 code (JOGSZABALY); no OEP code is known
+-- that the 08 gives their periods (Nyomtatvany08.M09.cs), also as their 08 code (JOGSZABALY); no OEP code is known
 -- (OEPKod empty: the OEP form takes the name)
 INSERT INTO [TAVOK] ([TAVOKAZ], [FIZETETT], [JOGSZABALY], [NEV], [OEPKod]) VALUES
     (1, 0, '', 'Fizetés nélküli szabadság', ''),

@@ -10,7 +10,7 @@ namespace Ber
     /// <summary>
     /// Egy személy éves SZJA adatszolgáltatása: M30 igazolás cellái, M29 nyilatkozat adatai, adóelszámolás.
     /// A kinézetet az InitializeComponent (Designer) és Part2, Part3 (SzjaAdatszolgaltatasAdatlapForm.cs,
-    /// SZJAAdatszolgaltatasAdatlapForm.2.cs) rakja fel; itt a mezők, az M29-3 lap és az adatok.
+    /// SZJAAdatszolgaltatasAdatlapForm.AdatokM29Lapok.cs) rakja fel; itt a mezők, az M29-3 lap és az adatok.
     /// </summary>
     public partial class SZJAAdatszolgaltatasAdatlapForm : OsForm
     {
