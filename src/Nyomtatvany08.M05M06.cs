@@ -4,10 +4,8 @@ using System.Data;
 using System.Linq;
 using System.ServiceModel;
 using ClassExtensions;
-using Ber.Import;
 using System.Data.Entity;
 using System.Data.Common;
-using Ber.AdoAdatok;
 
 
 namespace Ber
@@ -34,15 +32,15 @@ namespace Ber
             // SZEJUT items are grouped by their return line, and items with an empty or null line
             // are dropped, so several items on the same line (168, for example) come through as
             // one summed row.
-            List<ob<string, decimal, decimal, decimal>> Pobj = (from g in sz.SZEJUT
-                                                                group g by new kr<string>(g.AdatlapSor) into grouping
-                                                                select new ob<string, decimal, decimal, decimal>(
+            var Pobj = (from g in sz.SZEJUT
+                                                                group g by new { g.AdatlapSor } into grouping
+                                                                select new {
                                                                     grouping.Key.AdatlapSor,
 
-                                                                    grouping.Sum(g => g.KeziOsszeg ?? g.OSSZEG),
-                                                                    grouping.Sum(g => g.KeziAdoAlap ?? g.AdoAlap),
-                                                                    grouping.Sum(g => g.SZJAMerteke) ?? 0
-                                                                )).Where(g => g.AdatlapSor != "" && g.AdatlapSor != null).ToList();
+                                                                    Osszeg = grouping.Sum(g => g.KeziOsszeg ?? g.OSSZEG),
+                                                                    Adoalap = grouping.Sum(g => g.KeziAdoAlap ?? g.AdoAlap),
+                                                                    SZJA = grouping.Sum(g => g.SZJAMerteke) ?? 0
+                                                                }).Where(g => g.AdatlapSor != "" && g.AdatlapSor != null).ToList();
 
             szem["osztalek_brutto_osszeg"].ValueD_Ures += Pobj.Where(e => e.AdatlapSor == "167").Sum(e => e.Osszeg).Kerekit();
             // The tax lines are written only when the gross amount on the sheet is non-zero and
