@@ -44,7 +44,7 @@ namespace Ber
 
                 // felmentés folytán történő kereset-kiegészítés, SZT20 a jogcim
 
-                SZTAVOL szt20 = sz.SZTAVOL.FirstOrDefault(t => t.TAVOKAZ == 20);
+                SZTAVOL szt20 = sz.SZTAVOL.FirstOrDefault(t => t.TAVOKAZ == (int)Allando.TavolletTipus.FelmentesiIdo);
                 decimal nap_mennyiseg_ossz = 0;
                 if (szt20 != null && sz.FelmentesiIdoOsszesNapok != 0)
                 {

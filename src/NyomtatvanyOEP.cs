@@ -240,7 +240,7 @@ namespace Ber
             ny["tp_keltido"].Value = datumforma(Globalis.AktualisSzamfejtesiDatum);
             // Only absences of type 16 are collected, in period then start-day order, across all
             // payroll runs loaded in the constructor.
-            List<SZTAVOL> tavok_3 = szamfejtesek.SelectMany(s => s.SZTAVOL).Where(t => t.TAVOK.TAVOKAZ == 16).OrderBy(t => t.SZAMFEJT.IDOSZAK).ThenBy(t => t.TOL).ToList();
+            List<SZTAVOL> tavok_3 = szamfejtesek.SelectMany(s => s.SZTAVOL).Where(t => t.TAVOK.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag).OrderBy(t => t.SZAMFEJT.IDOSZAK).ThenBy(t => t.TOL).ToList();
 
             
                                 

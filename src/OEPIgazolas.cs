@@ -163,7 +163,7 @@ namespace Ber
                         {
                             // Only absences with TAVOKAZ 20 count towards the release pay. The
                             // EKHO income is taken off, and the result is floored at zero.
-                            felmentBerOsszesen = karrend.SZTAVOL.Where(szt => szt.TAVOKAZ == 20).Sum(szt => szt.OSSZEG) ?? 0;
+                            felmentBerOsszesen = karrend.SZTAVOL.Where(szt => szt.TAVOKAZ == (int)Allando.TavolletTipus.FelmentesiIdo).Sum(szt => szt.OSSZEG) ?? 0;
                             felmentBerOsszesen -= karrend.EKHOsJovedelem;
                             felmentBerOsszesen = felmentBerOsszesen.HaNegativLegyenNulla();
                             // The per-day amount is kept outside the loop, so a later month with

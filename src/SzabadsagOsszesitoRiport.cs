@@ -58,9 +58,9 @@ namespace Ber
             // not fixed here.
             foreach (var jv in sz.OrderBy(jo => jo.SZEMELY.VEZNEV))
             {
-                // Only absence entries with code 17 from the current payroll records count as days
-                // taken. The code's meaning is not defined here.
-                var ikivet = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZTAVOL).Where(t => t.TAVOKAZ == 17).Sum(x => x.NapokSzama);
+                // Only paid-leave entries (code 17) from the current payroll records count as days
+                // taken.
+                var ikivet = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZTAVOL).Where(t => t.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab).Sum(x => x.NapokSzama);
                 var imeg    = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZNEMREND).Where(nr => nr.NEMRJELL == Allando.NemRendszJelleg.SzabadsagMegv5).Sum(nr => nr.NAPOK) ?? 0;
                 // The days recorded under TulvettSzabadsag7 are subtracted from the payout and
                 // added back to the remainder, so they offset the days paid out.

@@ -22,7 +22,7 @@ namespace Ber
             }
             // Previously generated holiday absences (code 18) are removed and saved first, so
             // rerunning the method rebuilds them instead of duplicating them.
-            List<SZTAVOL> rendek = szDB.SZTAVOL.Where(sz => sz.TAVOKAZ == 18).ToList();
+            List<SZTAVOL> rendek = szDB.SZTAVOL.Where(sz => sz.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap).ToList();
             foreach (var rend in rendek.ToList())
             {
                 DB.DbForintBer.SZTAVOL.DeleteObject(rend);
@@ -67,7 +67,7 @@ namespace Ber
                         szDB.SZTAVOL.Add(sz);
                         sz.TOL = hanyasTol;
                         sz.IG = (short)(d - 1);
-                        sz.TAVOKAZ = 18;
+                        sz.TAVOKAZ = (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap;
                         sz.NapokSzama = (decimal)MunkaEsUnnepnapokSzamaTavollethez((int)(sz.TOL ?? 0), (int)(sz.IG ?? 0), sz.TAVOKAZ);
                         sz.OrakSzama = (sz.NapokSzama * NapiMunkaido());
                         sz.OSSZEG = TavolletiDij(sz.NapokSzama, null, sz.TAVOKAZ);
@@ -86,7 +86,7 @@ namespace Ber
                 szDB.SZTAVOL.Add(sz);
                 sz.TOL = hanyasTol;
                 sz.IG = (short)(SzamfejtesVeg.Day);
-                sz.TAVOKAZ = 18;
+                sz.TAVOKAZ = (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap;
                 sz.NapokSzama = (decimal)MunkaEsUnnepnapokSzamaTavollethez((int)(sz.TOL ?? 0), (int)(sz.IG ?? 0), sz.TAVOKAZ);
                 sz.OrakSzama = (sz.NapokSzama * NapiMunkaido());
                 sz.OSSZEG = TavolletiDij(sz.NapokSzama, null, sz.TAVOKAZ);
@@ -324,7 +324,7 @@ namespace Ber
         }
         public decimal FelhasznalhatoSzabadsag()
         {
-            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == 17);
+            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab);
             decimal ment =  new decimal(0);
             foreach (SZTAVOL sorok in fizSzabTav)
             {
@@ -383,7 +383,7 @@ namespace Ber
             {
                 ret = (decimal)Segedeszkoz.Kerekit(10 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
             }
-            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == 16);
+            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag);
             decimal ment = new decimal(0);
             foreach (SZTAVOL sorok in fizSzabTav)
             {

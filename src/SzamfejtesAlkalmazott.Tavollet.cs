@@ -55,7 +55,7 @@ namespace Ber
 
             foreach (var item in FizetettTavollet)
             {
-                if (item.TAVOKAZ != 20)
+                if (item.TAVOKAZ != (int)Allando.TavolletTipus.FelmentesiIdo)
                     item.OSSZEG = TavolletiDij(item.NapokSzama, item.OrakSzama, item.TAVOKAZ);
                 else
                 {
@@ -86,7 +86,7 @@ namespace Ber
                 Sum(szt => szt.OSSZEG) ?? 0;
             FizetettUnnepOrakSzama = szDB.SZTAVOL.
                 Where(szt => szt.FIZETETT == true &&
-                     szt.TAVOKAZ == 18).
+                     szt.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap).
                 Sum(szt => szt.OrakSzama) ?? 0;
             var FizetettOrakSzama = szDB.SZTAVOL.
                 Where(szt => szt.FIZETETT == true &&
@@ -257,7 +257,7 @@ namespace Ber
 
             if (szDB.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6)
             {
-                if (tavolletAzon == 17)
+                if (tavolletAzon == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab)
                 {
                     decimal naptariNapokszamaAHonapban = szDB.MunkanapokSzamaCeges * (NapiMunkaido());
                     if (naptariNapokszamaAHonapban != 0)
@@ -273,7 +273,7 @@ namespace Ber
             }
             else if (szDB.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
             {
-                if (tavolletAzon == 17)
+                if (tavolletAzon == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab)
                 {
                     decimal atlag = KozfoglalkoztatottAtlagHaviTeljesitmenyber();
                     // The monthly wage plus the average performance pay is spread over the work
@@ -290,7 +290,7 @@ namespace Ber
             }
             else
             {
-                if (szDB.TavolletiDijSzamitasiMod == "T")
+                if (szDB.TavolletiDijSzamitasiMod == Allando.TavolletiDijSzamMod.SzamitottT)
                 {
                     var TDijFajtak = MilyenTDijTipusu();
 
@@ -298,7 +298,7 @@ namespace Ber
                     {
                         case TDijTipus.Haviber_NEMEgyediNaptar1:
                             {
-                                if (tavolletAzon == 18)//ünnepi
+                                if (tavolletAzon == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap)//ünnepi
                                 {
                                     osszeg = 0;
                                 }
@@ -334,7 +334,7 @@ namespace Ber
                         case TDijTipus.Haviber_EgyediNaptar3:
                         case TDijTipus.Haviber_NMunkKeret5:
                             {
-                                if (tavolletAzon == 18)//ünnepi
+                                if (tavolletAzon == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap)//ünnepi
                                 {
                                     osszeg = 0;
                                 }
@@ -393,7 +393,7 @@ namespace Ber
 
                     // Supplements are skipped for type 22 absences. They are also skipped for type
                     // 18 holidays when the wage is monthly and the pay form is Ido1.
-                    if (!(haviBeres && tavolletAzon == 18 && szDB.BerezesiForma == Allando.BerezesiForma.Ido1) && tavolletAzon != 22)
+                    if (!(haviBeres && tavolletAzon == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap && szDB.BerezesiForma == Allando.BerezesiForma.Ido1) && tavolletAzon != 22)
                     {
                         decimal MuszakEsEjaszakaiPotlekUtan;
                         decimal UgyeletKeszenlétPotlekUtan;
@@ -417,7 +417,7 @@ namespace Ber
                         osszeg = osszeg + ((oraszam ?? 0) * TeljesitmenyberUtan);
                     }
                 }
-                else if (szDB.OraBer == 0 && tavolletAzon == 18)
+                else if (szDB.OraBer == 0 && tavolletAzon == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap)
                 {
                     osszeg = 0;
                 }
@@ -428,7 +428,7 @@ namespace Ber
             }
             // For other employment kinds, type 16 pays 70% for apprentices. For others it pays the
             // configured percentage, with a minimum of 70.
-            if ((tavolletAzon == 16) && (szDB.FOGJEL != Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4) && (szDB.FOGJEL != Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6))
+            if ((tavolletAzon == (int)Allando.TavolletTipus.Betegszabadsag) && (szDB.FOGJEL != Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4) && (szDB.FOGJEL != Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6))
                 if (SzakmunkasTanulo())
                     osszeg = osszeg * 70 / 100;
                 else
