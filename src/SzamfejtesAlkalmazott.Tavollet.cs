@@ -26,7 +26,7 @@ namespace Ber
         /// </summary>
         public decimal FizetettTavolletNapokSzama(int? Azonosito = null, Boolean TolIgbolSzamol = false)
         {
-            decimal nedd2 = 0;
+            decimal napokSzama = 0;
             var FizetettTavollet = szDB.SZTAVOL.Where(t => t.FIZETETT == true && t.TOL != 0);
             foreach (var item in FizetettTavollet)
             {
@@ -35,12 +35,12 @@ namespace Ber
                         continue;
 
                 if (TolIgbolSzamol)
-                    nedd2 += MunkaEsUnnepnapokSzamaTavollethez(item.TOL ?? 1, item.IG ?? 0, item.TAVOKAZ);
+                    napokSzama += MunkaEsUnnepnapokSzamaTavollethez(item.TOL ?? 1, item.IG ?? 0, item.TAVOKAZ);
                 else
-                    nedd2 += item.NapokSzama;
+                    napokSzama += item.NapokSzama;
 
             }
-            return nedd2;
+            return napokSzama;
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Ber
         /// </summary>
         protected virtual decimal LedolgozottNapokSzama(Boolean mindigSzamol = false)
         {
-            int nedd1;
+            int ledolgozottNapok;
             if (!mindigSzamol)
                 if (szDB.KeziLedolgozottNapokSzama != null)
                     return (int)(szDB.KeziLedolgozottNapokSzama ?? 0);
@@ -121,17 +121,17 @@ namespace Ber
             // The unpaid absence calendar is refreshed before it is read below.
             NaptarFrissit(SzamfejtesNaptar.NemFizetettTavollet, -1);
 
-            nedd1 = 0;
+            ledolgozottNapok = 0;
             for (int nap = 0; nap < FizetettTavolletNaptar.MaxNapok; nap++)
             {
                 if (NemFizetettTavolletNaptar.Napok[nap] == "" && FizetettTavolletNaptar.Napok[nap] == "" && NaptipusNaptar.Napok[nap] == "M")
                 {
-                    nedd1++;
+                    ledolgozottNapok++;
                 }
             }
 
 
-            return (decimal)nedd1;
+            return (decimal)ledolgozottNapok;
         }
 
         /// <summary>
@@ -140,12 +140,12 @@ namespace Ber
         /// </summary>
         protected virtual decimal LedolgozottOrakSzama(Boolean mindigSzamol = false)
         {
-            decimal nedd;
+            decimal ledolgozottOrak;
             if (!mindigSzamol)
                 if (szDB.KeziLedolgozottOrakSzama != null)
                     return (int)(szDB.KeziLedolgozottOrakSzama ?? 0);
 
-            nedd = new decimal(0);
+            ledolgozottOrak = new decimal(0);
             if (szDB.NORA != null)
             {
                 PropertyInfo[] pis = typeof(NORA).GetProperties(BindingFlags.Public | BindingFlags.Instance);
@@ -161,7 +161,7 @@ namespace Ber
                     if (pi != null)
                     {
                         decimal napiOra = (decimal?)pi.GetValue(szDB.NORA, null) ?? 0;
-                        nedd += napiOra;
+                        ledolgozottOrak += napiOra;
                     }
                 }
             }
@@ -179,7 +179,7 @@ namespace Ber
                         {
                             // Each counted day adds one fifth of the weekly working time. Example:
                             // 40 / 5 = 8 hours.
-                            nedd += sz.Ertek / (5);
+                            ledolgozottOrak += sz.Ertek / (5);
 
                         }
                     }
@@ -187,7 +187,7 @@ namespace Ber
                 }
 
             }
-            return nedd;
+            return ledolgozottOrak;
         }
 
         /// <summary>
@@ -204,18 +204,18 @@ namespace Ber
                 OraBer = szDB.OraBer;
             else
                 {
-                    decimal neddd = Segedeszkoz.OsszefuzHaviBer(szDB.JOGVISZONY, SzamfejtesVeg, SzamfejtesVeg).First().Ertek;
-                    decimal neddd2 = szDB.SZBERPOT.Where(szb => szb.TulorabaSzamit == true).Sum(szb => szb.Osszeg) ?? 0;
-                    decimal HaviBerHozzaadottakkal = neddd + neddd2;
+                    decimal haviBer = Segedeszkoz.OsszefuzHaviBer(szDB.JOGVISZONY, SzamfejtesVeg, SzamfejtesVeg).First().Ertek;
+                    decimal tuloraPotlekok = szDB.SZBERPOT.Where(szb => szb.TulorabaSzamit == true).Sum(szb => szb.Osszeg) ?? 0;
+                    decimal HaviBerHozzaadottakkal = haviBer + tuloraPotlekok;
                     if (Tulora100AlattAltMunkarend)
                     {
-                        decimal fejhosszúsálag = (HaviBerHozzaadottakkal / (szDB.MunkanapokSzamaCeges * NapiMunkaido()));
+                        decimal cegesNaptarOraber = (HaviBerHozzaadottakkal / (szDB.MunkanapokSzamaCeges * NapiMunkaido()));
                         // 174 is the monthly hour divisor, rescaled to the weekly hours. Example:
                         // 348000 / 174 × 40 / 40 = 2000.
-                        decimal elsoberezesenek = (HaviBerHozzaadottakkal / 174) * 40 / szDB.HETIMIDO;
+                        decimal alapOraber = (HaviBerHozzaadottakkal / 174) * 40 / szDB.HETIMIDO;
                         // The company-calendar rate plus the standard rate times (multiplier − 1),
                         // all divided by the multiplier.
-                        decimal Atlagber = fejhosszúsálag + elsoberezesenek * (SzorzoT - 1);
+                        decimal Atlagber = cegesNaptarOraber + alapOraber * (SzorzoT - 1);
                         OraBer = Atlagber / SzorzoT;
 
 
@@ -460,17 +460,17 @@ namespace Ber
                  out decimal TeljesitmenyberUtan)
         {
             DateTime Datum;
-            decimal Zaroljadozottnedd;
+            decimal ZarFigyelembevettHonapok;
             decimal ZarMuszOra;
             decimal ZarBeosztasOra;
-            decimal ZarMuszekBer;
+            decimal ZarMuszakPotlekOra;
             decimal ZarUgyOra;
             decimal ZarMuszosszeg;
             decimal ZarUgyOsszeg;
             decimal ZarVasOsszeg;
 
             decimal ZarVasar;
-            int eviunnepnapokszama;
+            int ZarLedolgozottVasarnapok;
 
             decimal ZarTelj;
             decimal ZarTeljOsszeg;
@@ -481,7 +481,7 @@ namespace Ber
             {
                 ZarMuszOra = 0;
                 ZarBeosztasOra = 0;
-                ZarMuszekBer = 0;
+                ZarMuszakPotlekOra = 0;
                 ZarMuszosszeg = 0;
 
                 ZarUgyOra = 0;
@@ -497,8 +497,8 @@ namespace Ber
 
                 Datum = Segedeszkoz.HonapEleje(honap);
                 Datum = Datum.AddMonths(-6);
-                Zaroljadozottnedd = 0;
-                eviunnepnapokszama = 0;
+                ZarFigyelembevettHonapok = 0;
+                ZarLedolgozottVasarnapok = 0;
                 ZarMaxVasarnapszam = 0;
 
                 for (int sor = 0; sor < 6; sor++)
@@ -530,7 +530,7 @@ namespace Ber
                     {
                         {
 
-                            Zaroljadozottnedd = Zaroljadozottnedd + 1;
+                            ZarFigyelembevettHonapok = ZarFigyelembevettHonapok + 1;
 
 
                             ZarMuszOra = ZarMuszOra + Szf.LedolgozottOrakSzama;
@@ -549,7 +549,7 @@ namespace Ber
                                     // string starts at 0.
                                     if (Szf.NAPTAR[nap - 1].ToString() == "M")
                                     {
-                                        eviunnepnapokszama = eviunnepnapokszama + 1;
+                                        ZarLedolgozottVasarnapok = ZarLedolgozottVasarnapok + 1;
 
                                     }
                                 }
@@ -563,18 +563,18 @@ namespace Ber
 
                                 if (ZarMuszekBerPotlekok != null)
                                 {
-                                    ZarMuszekBer += ZarMuszekBerPotlekok.Sum(b => b.ORA ?? 0);
+                                    ZarMuszakPotlekOra += ZarMuszekBerPotlekok.Sum(b => b.ORA ?? 0);
                                     // A manual amount, when present, takes precedence over the
                                     // computed amount.
                                     ZarMuszosszeg += ZarMuszekBerPotlekok.Sum(b => b.KeziOsszeg ?? b.Osszeg ?? 0);
                                 }
 
-                                var ZarUgyekNelkBerPotlekok = Szf.SZBERPOT.Where(b => b.TavolletiDijbaSzamit == int.Parse((string)Allando.BerpotlekTavolletTipus.UgyeletKeszenlet2));
+                                var ZarUgyeletiBerPotlekok = Szf.SZBERPOT.Where(b => b.TavolletiDijbaSzamit == int.Parse((string)Allando.BerpotlekTavolletTipus.UgyeletKeszenlet2));
 
-                                if (ZarUgyekNelkBerPotlekok != null)
+                                if (ZarUgyeletiBerPotlekok != null)
                                 {
-                                    ZarUgyOra += ZarUgyekNelkBerPotlekok.Sum(b => b.ORA ?? 0);
-                                    ZarUgyOsszeg += ZarUgyekNelkBerPotlekok.Sum(b => b.KeziOsszeg ?? b.Osszeg ?? 0);
+                                    ZarUgyOra += ZarUgyeletiBerPotlekok.Sum(b => b.ORA ?? 0);
+                                    ZarUgyOsszeg += ZarUgyeletiBerPotlekok.Sum(b => b.KeziOsszeg ?? b.Osszeg ?? 0);
                                 }
 
                                 var ZarVasarosBerPotlekok = Szf.SZBERPOT.Where(b => b.TavolletiDijbaSzamit == int.Parse((string)Allando.BerpotlekTavolletTipus.VasarnapiPotlek4));
@@ -584,10 +584,10 @@ namespace Ber
                                     ZarVasOsszeg += ZarVasarosBerPotlekok.Sum(b => b.KeziOsszeg ?? b.Osszeg) ?? 0;
                                 }
 
-                                var ZarGepkezeloBerPotlekok = Szf.SZBERPOT.Where(b => b.TavolletiDijbaSzamit == int.Parse((string)Allando.BerpotlekTavolletTipus.EgyebPotlek3));
-                                if (ZarGepkezeloBerPotlekok != null)
+                                var ZarEgyebBerPotlekok = Szf.SZBERPOT.Where(b => b.TavolletiDijbaSzamit == int.Parse((string)Allando.BerpotlekTavolletTipus.EgyebPotlek3));
+                                if (ZarEgyebBerPotlekok != null)
                                 {
-                                    ZarEgyeb += ZarGepkezeloBerPotlekok.Sum(b => b.KeziOsszeg ?? b.Osszeg ?? 0);
+                                    ZarEgyeb += ZarEgyebBerPotlekok.Sum(b => b.KeziOsszeg ?? b.Osszeg ?? 0);
                                 }
                                 // If there are no performance-pay hours, worked hours are used as
                                 // the divisor base instead.
@@ -602,13 +602,13 @@ namespace Ber
                     else
                         if (szDB.JOGVISZONY.TavolletAdatok.FirstOrDefault(t => t.Idoszak == Datum) != null)
                         {
-                            Zaroljadozottnedd = Zaroljadozottnedd + 1;
+                            ZarFigyelembevettHonapok = ZarFigyelembevettHonapok + 1;
                             ZarMuszOra += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).LedolgozottOra;
-                            ZarMuszekBer += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).MuszakiEjszakaiPotlekOra;
+                            ZarMuszakPotlekOra += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).MuszakiEjszakaiPotlekOra;
                             ZarMuszosszeg += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).MuszakiEjszakaiPotlekOsszeg;
                             ZarVasOsszeg += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).VasarnapPotlekOsszeg;
                             ZarVasar += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).VasarnapPotlekNap;
-                            eviunnepnapokszama += (int)szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).VasarnapPotlekNap;
+                            ZarLedolgozottVasarnapok += (int)szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).VasarnapPotlekNap;
                             ZarUgyOra += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).UgyeletiKeszenletiPotlekOra;
                             ZarUgyOsszeg += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).UgyeletiKeszenletiPotlekOsszeg;
                             ZarTelj += szDB.JOGVISZONY.TavolletAdatok.First(t => t.Idoszak == Datum).TeljesitmenyberesOra;
@@ -635,15 +635,15 @@ namespace Ber
 
             // Shift supplement counts only if its hours reach 30% of the base. Example: 60 / 168 ≈
             // 0.36 qualifies.
-            if ((Osszesen != 0) && (ZarMuszekBer / Osszesen >= 0.3m))
+            if ((Osszesen != 0) && (ZarMuszakPotlekOra / Osszesen >= 0.3m))
                 MuszakEsEjaszakaiPotlekUtan = ZarMuszosszeg / Osszesen;
             else
                 MuszakEsEjaszakaiPotlekUtan = 0;
 
             // Standby counts only if its hours average at least 96 per counted month.
-            // Zaroljadozottnedd is at least 1 whenever ZarMuszOra is non-zero. If ZarMuszOra is
+            // ZarFigyelembevettHonapok is at least 1 whenever ZarMuszOra is non-zero. If ZarMuszOra is
             // zero, the && stops the condition before the division is reached.
-            if ((ZarMuszOra != 0) && (ZarUgyOra / Zaroljadozottnedd >= 96))
+            if ((ZarMuszOra != 0) && (ZarUgyOra / ZarFigyelembevettHonapok >= 96))
                 UgyeletiPotlekUtan = ZarUgyOsszeg / ZarMuszOra;
             else
                 UgyeletiPotlekUtan = 0;
@@ -654,7 +654,7 @@ namespace Ber
                 {
                     // Sunday supplement needs more than one third of the Sundays in the window.
                     // The division is integer division, so 26 Sundays gives a threshold of 8.
-                    if (eviunnepnapokszama > ZarMaxVasarnapszam / 3)
+                    if (ZarLedolgozottVasarnapok > ZarMaxVasarnapszam / 3)
                     {
                         VasarnapiPotlekUtan = (ZarVasOsszeg) / ZarMuszOra;
                     }

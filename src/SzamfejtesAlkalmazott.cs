@@ -374,11 +374,9 @@ namespace Ber
 
             decimal ElozoKedvezmeny = Kedvezmeny;
             Kedvezmeny = 0;
-            // Despite its name, this is the full count of calendar days in the period, not half of
-            // it.
-            decimal NaptariNapokFele = Segedeszkoz.NaptariNapokSzama(SzamfejtesKezdet, SzamfejtesVeg);            
+            decimal NaptariNapok = Segedeszkoz.NaptariNapokSzama(SzamfejtesKezdet, SzamfejtesVeg);            
             decimal NemFizTavNapSzama = NemFizetettTavolletNapokSzama(SzamfejtesKezdet, SzamfejtesVeg);           
-            decimal eredmeny = NaptariNapokFele - NemFizTavNapSzama;
+            decimal eredmeny = NaptariNapok - NemFizTavNapSzama;
             
             DateTime min = Fel1EvGyakorlat < Ig1 ? Fel1EvGyakorlat : Ig1;
             decimal Napok1Ev = (decimal)(((min ) - Tol1).Days) + 1;
