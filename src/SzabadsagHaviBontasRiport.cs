@@ -61,19 +61,19 @@ namespace Ber
         public override List<ReportDataSource> AdatForras()
         {
             DB.AlaptablakSzamfejtesekFrissitese();
-            var rpd = new ReportDataSource();
-            rpd.Name = AdatForrasNev;
+            var adatForras = new ReportDataSource();
+            adatForras.Name = AdatForrasNev;
 
             //Az alapadatok belépőparaméterként átadott lista lesz
             var jok = DB.Jogviszonyok(Szamfejtes.Tipus.Alkalmazott, csakAktivak);
-            var fd = new List<Object>();
+            var sorok = new List<Object>();
             foreach (JOGVISZONY jo in jok.OrderBy(jo => jo.SZEMELY.VEZNEV))
             {
                 #region a számfejtés szabadságsorainak summázása hónapok és távollét típusok szerint
                 // Day totals per payroll period and absence code, counting only current (AKTUALIS)
                 // payroll runs. Idoszak is matched against 1 to 12 below, so a period outside that
                 // range is summed here but appears in no month column.
-                var vegessz1 = (
+                var napokHavonta = (
                     from sz in jo.SZAMFEJT
                     where sz.AKTUALIS == true //Érvényes számfejtések
                     from tav in sz.SZTAVOL
@@ -88,7 +88,7 @@ namespace Ber
 
                 #region Szabadság-megváltás miatt kivett távollét
                 // Days paid out in cash instead of leave; a null sum becomes 0.
-                decimal pmn = jo.SZAMFEJT
+                decimal megvaltottNapok = jo.SZAMFEJT
                     .Where(sz => sz.AKTUALIS == true)
                     .SelectMany(sz => sz.SZNEMREND)
                     .Where(nr => nr.NEMRJELL == Allando.NemRendszJelleg.SzabadsagMegv5)
@@ -97,7 +97,7 @@ namespace Ber
                 #region Túlfizetett szabadság miatt elvont napokat is ki kell vonni
                 // Days withdrawn because more leave was taken than allowed; these offset the
                 // paid-out days.
-                decimal ppn = jo.SZAMFEJT
+                decimal tulvettNapok = jo.SZAMFEJT
                     .Where(sz => sz.AKTUALIS == true)
                     .SelectMany(sz => sz.SZNEMREND)
                     .Where(nr => nr.NEMRJELL == Allando.NemRendszJelleg.TulvettSzabadsag7)
@@ -108,7 +108,7 @@ namespace Ber
                 // Pro-rata entitlement from base, extra and carried-over leave between entry and
                 // exit dates; it is the same for every absence row of this relationship.
                 var idosszab = Segedeszkoz.IdoaranyosSzabadsag(jo.SZEMELY, jo.ALAPSZAB, jo.SZABGYER, jo.SzabadsagEgyebAranyositando, jo.SZABELEV, jo.SZABEGY, jo.BELEPES, jo.KILEPES);
-                var vegessz = (decimal)idosszab;
+                var osszesKiveheto = (decimal)idosszab;
                 #endregion
 
                 // With TavolletAzon at -1 every absence code is listed, sorted by name; otherwise
@@ -128,44 +128,43 @@ namespace Ber
                         // OsszesKiveheto and PenzbenMegvaltott are per relationship and repeat on
                         // every code row, so summing them across rows in the report multiplies
                         // them.
-                        var nf = new
+                        var sor = new
                         {
                             SzemelyNev = Segedeszkoz.TeljesNev(jo.SZEMELY, Segedeszkoz.NevTipus.Mostani),
                             KoltseghelyKod = jo.KTGHELY1 != null ? jo.KTGHELY1.Kod : "",
                             KoltseghelyNev = jo.KTGHELY1 != null ? jo.KTGHELY1.KTGNEV : "",
                             Adoazonosito = jo.SZEMELY.ADOAZON,
-                            OsszesKiveheto = (decimal)vegessz,
+                            OsszesKiveheto = osszesKiveheto,
                             Jogcim = tavok.NEV,
-                            Honap1 = vegessz1.FirstOrDefault(h => h.Idoszak == 1 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap2 = vegessz1.FirstOrDefault(h => h.Idoszak == 2 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap3 = vegessz1.FirstOrDefault(h => h.Idoszak == 3 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap4 = vegessz1.FirstOrDefault(h => h.Idoszak == 4 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap5 = vegessz1.FirstOrDefault(h => h.Idoszak == 5 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap6 = vegessz1.FirstOrDefault(h => h.Idoszak == 6 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap7 = vegessz1.FirstOrDefault(h => h.Idoszak == 7 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap8 = vegessz1.FirstOrDefault(h => h.Idoszak == 8 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap9 = vegessz1.FirstOrDefault(h => h.Idoszak == 9 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap10 = vegessz1.FirstOrDefault(h => h.Idoszak == 10 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap11 = vegessz1.FirstOrDefault(h => h.Idoszak == 11 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
-                            Honap12 = vegessz1.FirstOrDefault(h => h.Idoszak == 12 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap1 = napokHavonta.FirstOrDefault(h => h.Idoszak == 1 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap2 = napokHavonta.FirstOrDefault(h => h.Idoszak == 2 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap3 = napokHavonta.FirstOrDefault(h => h.Idoszak == 3 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap4 = napokHavonta.FirstOrDefault(h => h.Idoszak == 4 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap5 = napokHavonta.FirstOrDefault(h => h.Idoszak == 5 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap6 = napokHavonta.FirstOrDefault(h => h.Idoszak == 6 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap7 = napokHavonta.FirstOrDefault(h => h.Idoszak == 7 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap8 = napokHavonta.FirstOrDefault(h => h.Idoszak == 8 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap9 = napokHavonta.FirstOrDefault(h => h.Idoszak == 9 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap10 = napokHavonta.FirstOrDefault(h => h.Idoszak == 10 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap11 = napokHavonta.FirstOrDefault(h => h.Idoszak == 11 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
+                            Honap12 = napokHavonta.FirstOrDefault(h => h.Idoszak == 12 && h.TavolletKod == tavok.TAVOKAZ)?.Napok ?? 0,
 
-                            PenzbenMegvaltott = pmn - ppn,
+                            PenzbenMegvaltott = megvaltottNapok - tulvettNapok,
                             //A maradék csak a 'területi magyarázat nélküli' szabadsághoz kell
                             //A kivehető nap képlete hónapos 'maradék szabadság' riporthoz
-                            Maradek = vegessz - TavNap - pmn + ppn,
+                            Maradek = osszesKiveheto - TavNap - megvaltottNapok + tulvettNapok,
                             Kivet = TavNap,
                             TavolletAzon = TavolletAzon
                         };
                         // Maradek example: entitlement 20, 8 days of this code, 2 paid out, 1
                         // withdrawn gives 20 - 8 - 2 + 1 = 11. PenzbenMegvaltott here is 2 - 1 = 1.
-                        fd.Add(nf);
+                        sorok.Add(sor);
                     }
                 }
             }
 
-            rpd.Value = fd;
-            var asd = new List<ReportDataSource>() { rpd };
-            return asd;
+            adatForras.Value = sorok;
+            return new List<ReportDataSource>() { adatForras };
         }
 
     }

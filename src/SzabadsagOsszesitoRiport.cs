@@ -50,30 +50,30 @@ namespace Ber
             Microsoft.Reporting.WinForms.ReportDataSource MaradekSzabadsagAdatok = new Microsoft.Reporting.WinForms.ReportDataSource();
             MaradekSzabadsagAdatok.Name = AdatForrasNev;
 
-            var sz = Adatbazis.DB.Jogviszonyok(Szamfejtes.Tipus.Alkalmazott, csakAktivak);
+            var jogviszonyok = Adatbazis.DB.Jogviszonyok(Szamfejtes.Tipus.Alkalmazott, csakAktivak);
 
             var lst = new List<object>();
 
             // Rows are ordered by surname only. The order among people with the same surname is
             // not fixed here.
-            foreach (var jv in sz.OrderBy(jo => jo.SZEMELY.VEZNEV))
+            foreach (var jv in jogviszonyok.OrderBy(jo => jo.SZEMELY.VEZNEV))
             {
                 // Only paid-leave entries (code 17) from the current payroll records count as days
                 // taken.
-                var ikivet = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZTAVOL).Where(t => t.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab).Sum(x => x.NapokSzama);
-                var imeg    = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZNEMREND).Where(nr => nr.NEMRJELL == Allando.NemRendszJelleg.SzabadsagMegv5).Sum(nr => nr.NAPOK) ?? 0;
+                var kivettNapok = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZTAVOL).Where(t => t.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab).Sum(x => x.NapokSzama);
+                var megvaltottNapok    = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZNEMREND).Where(nr => nr.NEMRJELL == Allando.NemRendszJelleg.SzabadsagMegv5).Sum(nr => nr.NAPOK) ?? 0;
                 // The days recorded under TulvettSzabadsag7 are subtracted from the payout and
                 // added back to the remainder, so they offset the days paid out.
-                var iprobalt = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZNEMREND).Where(nr => nr.NEMRJELL == Allando.NemRendszJelleg.TulvettSzabadsag7).Sum(nr => nr.NAPOK) ?? 0;
+                var tulvettNapok = jv.SZAMFEJT.Where(szf => szf.AKTUALIS).SelectMany(szf => szf.SZNEMREND).Where(nr => nr.NEMRJELL == Allando.NemRendszJelleg.TulvettSzabadsag7).Sum(nr => nr.NAPOK) ?? 0;
 
-                var iaranyos = Segedeszkoz.IdoaranyosSzabadsag(jv.SZEMELY, jv.ALAPSZAB, jv.SZABGYER, jv.SzabadsagEgyebAranyositando, jv.SZABELEV, jv.SZABEGY, jv.BELEPES, jv.KILEPES);
+                var idoaranyos = Segedeszkoz.IdoaranyosSzabadsag(jv.SZEMELY, jv.ALAPSZAB, jv.SZABGYER, jv.SzabadsagEgyebAranyositando, jv.SZABELEV, jv.SZABEGY, jv.BELEPES, jv.KILEPES);
 
-                var ikoltId = jv.KTGHELY1;
+                var koltseghely = jv.KTGHELY1;
                 var szemelyNev = Segedeszkoz.TeljesNev(jv.SZEMELY, Segedeszkoz.NevTipus.Mostani);
                 // An employee without a cost centre gets an empty code and name. In the
                 // per-cost-centre layout, all such employees fall into one group.
-                var koltKod = ikoltId != null ? ikoltId.Kod : "";
-                var koltNev = ikoltId != null ? ikoltId.KTGNEV : "";
+                var koltKod = koltseghely != null ? koltseghely.Kod : "";
+                var koltNev = koltseghely != null ? koltseghely.KTGNEV : "";
                 var adoAzon = jv.SZEMELY.ADOAZON;
 
                 var uj = new
@@ -87,10 +87,10 @@ namespace Ber
                     GyermekUtan = jv.SZABGYER ?? 0,
                     Tanulmanyi = jv.SzabadsagEgyebAranyositando ?? 0,
                     Egyeb = jv.SZABEGY ?? 0,
-                    Idoaranyos = (decimal)iaranyos,
-                    Kivet = ikivet,
-                    PenzbenMegvaltott = imeg - iprobalt,
-                    Maradek = iaranyos - ikivet - imeg + iprobalt,
+                    Idoaranyos = (decimal)idoaranyos,
+                    Kivet = kivettNapok,
+                    PenzbenMegvaltott = megvaltottNapok - tulvettNapok,
+                    Maradek = idoaranyos - kivettNapok - megvaltottNapok + tulvettNapok,
                 };
                 lst.Add(uj);
             }

@@ -42,12 +42,12 @@ namespace Ber
             // Refreshes the base tables before reading, so the rows reflect the current payroll
             // runs.
             DB.AlaptablakSzamfejtesekFrissitese();
-            var rpd = new ReportDataSource();
-            rpd.Name = AdatForrasNev;
-            var flj = new FoglalkoztatasJellege();
+            var adatForras = new ReportDataSource();
+            adatForras.Name = AdatForrasNev;
+            var foglJellegek = new FoglalkoztatasJellege();
 
             //Az alapadatok belépőparamé4terként átadott lista lesz
-            var fd = new List<Object>();
+            var sorok = new List<Object>();
             // One row per employment relationship, not per person: someone with several
             // relationships appears several times, ordered by surname only.
             foreach (JOGVISZONY jo in DB.Szemelyek(false).SelectMany(sz => sz.JOGVISZONY).OrderBy(j => j.SZEMELY.VEZNEV))
@@ -57,16 +57,16 @@ namespace Ber
                 string taj = Segedeszkoz.TAJFormazas(jo.SZEMELY.TAJ);
                 string adoaz = jo.SZEMELY.ADOAZON;
                 string cim = Segedeszkoz.TeljesCim(jo.SZEMELY);
-                string foglj = flj.KeresSzoveg(jo.FoglalkozasJellege);
-                string befd = jo.BELEPES.toStringSpecHu();
-                string kifd = jo.KILEPES.toStringSpecHu();
+                string foglj = foglJellegek.KeresSzoveg(jo.FoglalkozasJellege);
+                string belepes = jo.BELEPES.toStringSpecHu();
+                string kilepes = jo.KILEPES.toStringSpecHu();
                 // A missing monthly or hourly wage is shown as 0 rather than left empty.
-                decimal hib = jo.HAVIBER ?? 0;
-                decimal orb = jo.ORABER ?? 0;
+                decimal haviBer = jo.HAVIBER ?? 0;
+                decimal oraBer = jo.ORABER ?? 0;
 
                 // Property names must stay identical to the report fields; renaming one silently
                 // blanks that column.
-                var nf = new
+                var sor = new
                 {
                     Azonosito = szid,
                     SzemelyNev = szn,
@@ -74,16 +74,15 @@ namespace Ber
                     Adoazonosito = adoaz,
                     Cim = cim,
                     FoglJelleg = foglj,
-                    Beleps = befd,
-                    Kilepes = kifd,
-                    Haviber = hib,
-                    Oraber = orb,
+                    Beleps = belepes,
+                    Kilepes = kilepes,
+                    Haviber = haviBer,
+                    Oraber = oraBer,
                 };
-                fd.Add(nf);
+                sorok.Add(sor);
             }
-            rpd.Value = fd;
-            var asd = new List<ReportDataSource>() { rpd };
-            return asd;
+            adatForras.Value = sorok;
+            return new List<ReportDataSource>() { adatForras };
         }
     }
 }
