@@ -19,28 +19,28 @@ namespace Ber
 			{
 				return false;
 			}
-			decimal Jozas = 0;
+			decimal kedvezmenyPlafon = 0;
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.TartosAllaskeresoKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 3)
 			{
 				return false;
 			}
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.TartosAllaskeresoKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 2)
 			{
-				Jozas = 50000;
+				kedvezmenyPlafon = 50000;
 			}
 			else
 			{
-				Jozas = 100000;
+				kedvezmenyPlafon = 100000;
 			}
 			// The cap scales with weekly hours against a 40-hour week. With a value of 20 from
 			// HetiMunkaidoAranyosit, 100000 becomes 50000.
-			Jozas = Jozas * HetiMunkaidoAranyosit() / 40;
+			kedvezmenyPlafon = kedvezmenyPlafon * HetiMunkaidoAranyosit() / 40;
 			// The allowance is 16% of the lower of gross base and cap. For a gross of 80000 and a
 			// cap of 100000 this gives 12800.
-			Kedvezmeny = Math.Min(BruttoAlap, Jozas) * 16 / 100;
+			Kedvezmeny = Math.Min(BruttoAlap, kedvezmenyPlafon) * 16 / 100;
 			Kedvezmeny = Kedvezmeny.Kerekit();
 			// Each allowance method that applies overwrites KIVAKedvAlap with its own base.
-			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, Jozas).Kerekit();
+			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, kedvezmenyPlafon).Kerekit();
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.TartosAllaskeresoKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 2)
 			{
 				szDB.KIVATartosAllaskereso3EvKedvOsszeg = Kedvezmeny;
@@ -58,7 +58,7 @@ namespace Ber
 			{
 				return false;
 			}
-			decimal Jozas = 0;
+			decimal kedvezmenyPlafon = 0;
 
 			// Applies only if the allowance period overlaps the payroll month. A missing end date
 			// counts as the far future.
@@ -70,25 +70,25 @@ namespace Ber
 			{
 				return false;
 			}
-			Jozas = 0;
+			kedvezmenyPlafon = 0;
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.GyedetKovetoKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 3)
 			{
 				return false;
 			}
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.GyedetKovetoKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 2)
 			{
-				Jozas = 50000;
+				kedvezmenyPlafon = 50000;
 			}
 			else
 			{
-				Jozas = 100000;
+				kedvezmenyPlafon = 100000;
 			}
 
-			Jozas = Jozas * HetiMunkaidoAranyosit() / 40;
-			Kedvezmeny = Math.Min(BruttoAlap, Jozas) * 16 / 100;
+			kedvezmenyPlafon = kedvezmenyPlafon * HetiMunkaidoAranyosit() / 40;
+			Kedvezmeny = Math.Min(BruttoAlap, kedvezmenyPlafon) * 16 / 100;
 			Kedvezmeny = Kedvezmeny.Kerekit();
 
-			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, Jozas).Kerekit();
+			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, kedvezmenyPlafon).Kerekit();
 
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.GyedetKovetoKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 2)
 			{
@@ -108,7 +108,7 @@ namespace Ber
 			{
 				return false;
 			}
-			decimal Jozas = 0;
+			decimal kedvezmenyPlafon = 0;
 
 			if ((szDB.GyedetKoveto3GYKedvDatumtol ?? szDB.Belepes) > SzamfejtesVeg)
 			{
@@ -118,25 +118,25 @@ namespace Ber
 			{
 				return false;
 			}
-			Jozas = 0;
+			kedvezmenyPlafon = 0;
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.GyedetKoveto3GYKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 3)
 			{
 				return false;
 			}
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.GyedetKoveto3GYKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 2)
 			{
-				Jozas = 50000;
+				kedvezmenyPlafon = 50000;
 			}
 			else
 			{
-				Jozas = 100000;
+				kedvezmenyPlafon = 100000;
 			}
 
-			Jozas = Jozas * HetiMunkaidoAranyosit() / 40;
-			Kedvezmeny = Math.Min(BruttoAlap, Jozas) * 16 / 100;
+			kedvezmenyPlafon = kedvezmenyPlafon * HetiMunkaidoAranyosit() / 40;
+			Kedvezmeny = Math.Min(BruttoAlap, kedvezmenyPlafon) * 16 / 100;
 			Kedvezmeny = Kedvezmeny.Kerekit();
 
-			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, Jozas).Kerekit();
+			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, kedvezmenyPlafon).Kerekit();
 
 			if (Segedeszkoz.MegkezdettEvKulonbseg(szDB.GyedetKoveto3GYKedvDatumtol ?? szDB.Belepes, szamfejtesKezdet) > 2)
 			{
@@ -162,13 +162,13 @@ namespace Ber
 				return false;
 			}
 
-			decimal Jozas = 50000;
+			decimal kedvezmenyPlafon = 50000;
 
-			Jozas = Jozas * HetiMunkaidoAranyosit() / 40;
-			Kedvezmeny = Math.Min(BruttoAlap, Jozas) * 16 / 100;
+			kedvezmenyPlafon = kedvezmenyPlafon * HetiMunkaidoAranyosit() / 40;
+			Kedvezmeny = Math.Min(BruttoAlap, kedvezmenyPlafon) * 16 / 100;
 			Kedvezmeny = Kedvezmeny.Kerekit();
 
-			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, Jozas).Kerekit();
+			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, kedvezmenyPlafon).Kerekit();
 
 			// The 25 test uses the month start, so an age of exactly 25 started years lands in the
 			// under-25 field.
@@ -191,13 +191,13 @@ namespace Ber
 			{
 				return false;
 			}
-			decimal Jozas = 50000;
+			decimal kedvezmenyPlafon = 50000;
 
-			Jozas = Jozas * HetiMunkaidoAranyosit() / 40;
-			Kedvezmeny = Math.Min(BruttoAlap, Jozas) * 16 / 100;
+			kedvezmenyPlafon = kedvezmenyPlafon * HetiMunkaidoAranyosit() / 40;
+			Kedvezmeny = Math.Min(BruttoAlap, kedvezmenyPlafon) * 16 / 100;
 			Kedvezmeny = Kedvezmeny.Kerekit();
 
-			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, Jozas).Kerekit();
+			szDB.KIVAKedvAlap = Math.Min(BruttoAlap, kedvezmenyPlafon).Kerekit();
 			szDB.KIVASzakkepzNemIgenyloMunkKedvOsszeg_ = Kedvezmeny;
 			return true;
 		}
@@ -231,9 +231,9 @@ namespace Ber
 		private bool FEOR9AzEgeszHonapban()
 		{
 			bool kell = true;
-			bool joginyugVanKesobbKeshobb = false;
-			var dat = szDB.JOGVISZONY.EMUNKAKOR.OrderBy(e => e.MEDDIG);
-			foreach (var Elem in dat)
+			bool vanKesobbiMunkakor = false;
+			var munkakorok = szDB.JOGVISZONY.EMUNKAKOR.OrderBy(e => e.MEDDIG);
+			foreach (var Elem in munkakorok)
 			{
 				if (Elem.MEDDIG < szamfejtesKezdet)
 				{
@@ -249,7 +249,7 @@ namespace Ber
 				}
 				else
 				{
-					joginyugVanKesobbKeshobb = true;
+					vanKesobbiMunkakor = true;
 					if (Elem.FEORSZAM.Length > 0 && Elem.FEORSZAM[0] != '9')
 					{
 						kell = false;
@@ -257,13 +257,13 @@ namespace Ber
 					}
 				}
 			}
-			if (joginyugVanKesobbKeshobb == false)
+			if (vanKesobbiMunkakor == false)
 			{
 				if (kell)
 				{
-					string fej;
-					fej = szDB.FEORSzam != "" ? szDB.FEORSzam : szDB.FEORSzamRegi;
-					if (fej.Length > 0 && fej[0] != '9')
+					string feor;
+					feor = szDB.FEORSzam != "" ? szDB.FEORSzam : szDB.FEORSzamRegi;
+					if (feor.Length > 0 && feor[0] != '9')
 					{
 						kell = false;
 					}
@@ -320,17 +320,17 @@ namespace Ber
 		{
 			// Advances are not pulled into a mid-month payroll.
 			if (szDB.HOKOZI) { return; }
-			var eloleg = Adatbazis.DB.AktualisSzamfejtesekJogviszony(
+			var elolegSzamfejtesek = Adatbazis.DB.AktualisSzamfejtesekJogviszony(
 										szDB.JOGAZON,
 										honap, honap,
 										true);
 			// Advance deductions sort from 1000000 in steps of 1000. Only non-zero amounts are
 			// added.
 			int Rendezo = 1000000;
-			foreach (var Eloleg in eloleg)
+			foreach (var eloleg in elolegSzamfejtesek)
 			{
 				SZLEVON szl = new SZLEVON();
-				var lev = Adatbazis.DB.DbForintBer.Levonas.FirstOrDefault(l => l.LEVAZON == Eloleg.BerelolegLevonasAzonosito);
+				var lev = Adatbazis.DB.DbForintBer.Levonas.FirstOrDefault(l => l.LEVAZON == eloleg.BerelolegLevonasAzonosito);
 				if (lev != null)
 				{
 					szl.LEVAZON = lev.LEVAZON;
@@ -341,7 +341,7 @@ namespace Ber
 					szl.NemKevesebbOregNyugdij = lev.KIFKORLAT ?? false;
 					szl.BruttoNettoKifiz = lev.BRUNET;
 					szl.AdatlapSor = lev.ADLAPSOR;
-					szl.LEVFT = Eloleg.KifizetedoOsszeg ?? 0;
+					szl.LEVFT = eloleg.KifizetedoOsszeg ?? 0;
 					szl.BerelolegLevonasa = true;
 
 					if (szl.LEVFT != 0)
@@ -349,13 +349,13 @@ namespace Ber
 						szDB.SZLEVON.Add(szl);
 					}
 				}
-				foreach (var ej in Eloleg.SZEJUT)
+				foreach (var ej in eloleg.SZEJUT)
 				{
 					var szej = (SZEJUT)ej.Clone();
 
 					szDB.SZEJUT.Add(szej);
 				}
-				foreach (var nr in Eloleg.SZNEMREND)
+				foreach (var nr in eloleg.SZNEMREND)
 				{
 					var sznr = (SZNEMREND)nr.Clone();
 

@@ -199,16 +199,16 @@ namespace Ber
             // Sums what other current, non-interim payrolls of the same person up to this month
             // already carried toward the 14 percent health-tax cap, excluding this payroll itself;
             // the pensioner part is rescaled by 1.6/11.1 before adding.
-            decimal eufizetesiklap = (from h in szfOsszevont select (decimal?)(h.TermEgeszsegBiztJarulekOsszeg + h.PenzbeliEgeszsegBiztJarulekOsszeg + h.EKHOTermEgbiztJarulekMaganszemelyOsszeg + (h.EKHONyugdijasOssszeg / 11.1M) * 1.6M + h.EHOMunkavallaloOsszeg + (h.EUSzolgaltatasiJarulekOsszeg ?? 0) + h.MashonnanHozott14SzEHOOsszeg)).Sum() ?? 0;
+            decimal korabbiEhoOsszeg = (from h in szfOsszevont select (decimal?)(h.TermEgeszsegBiztJarulekOsszeg + h.PenzbeliEgeszsegBiztJarulekOsszeg + h.EKHOTermEgbiztJarulekMaganszemelyOsszeg + (h.EKHONyugdijasOssszeg / 11.1M) * 1.6M + h.EHOMunkavallaloOsszeg + (h.EUSzolgaltatasiJarulekOsszeg ?? 0) + h.MashonnanHozott14SzEHOOsszeg)).Sum() ?? 0;
 
-      decimal cel14eho = eufizetesiklap + szDB.MashonnanHozott14SzEHOOsszeg;
+      decimal cel14eho = korabbiEhoOsszeg + szDB.MashonnanHozott14SzEHOOsszeg;
 
       decimal alap = ejut.KeziAdoAlap ?? ejut.AdoAlap;
-      decimal szjadeh = alap * 14 / 100;
+      decimal eho14 = alap * 14 / 100;
       // Amount by which earlier payments plus 14 percent of this base exceed the 450000 cap.
       // Example: earlier 400000, base 500000 gives 70000; 400000 + 70000 - 450000 = 20000 over the
       // cap.
-      decimal ossz14 = cel14eho + szjadeh - 450000;
+      decimal ossz14 = cel14eho + eho14 - 450000;
 
       ossz14 = ossz14.HaNegativLegyenNulla();
 
@@ -337,9 +337,9 @@ namespace Ber
       if (!szejut.EgyeniJarulekKoteles)
         return false;
 
-      decimal legalizs;
+      decimal jarulekAlapOsszesen;
 
-      decimal legalizp = 30450;
+      decimal jarulekHatar = 30450;
 
       Double nap;
 
@@ -349,16 +349,16 @@ namespace Ber
       {
         TimeSpan Ido = szamfejtesVeg - szamfejtesKezdet;
         nap = Ido.TotalDays + 1;
-        legalizp = 30450 * (decimal)nap / 30;
+        jarulekHatar = 30450 * (decimal)nap / 30;
       }
 
       var szfOsszevont = Adatbazis.DB.AktualisSzamfejtesekSzemely(szDB.JOGVISZONY.SZEMELYAZ, honap, honap);
 
       // The threshold is tested against all current payrolls of the person in this month, not just
       // this one, summing only items liable to individual contributions.
-      legalizs = szfOsszevont.SelectMany(s => s.SZEJUT).Where(s => s.EgyeniJarulekKoteles == true).Sum(k => (decimal?)(k.KeziAdoAlap ?? k.AdoAlap)) ?? 0;
+      jarulekAlapOsszesen = szfOsszevont.SelectMany(s => s.SZEJUT).Where(s => s.EgyeniJarulekKoteles == true).Sum(k => (decimal?)(k.KeziAdoAlap ?? k.AdoAlap)) ?? 0;
 
-      return (legalizs < legalizp);
+      return (jarulekAlapOsszesen < jarulekHatar);
     }
 
     private Boolean KellJarulekotFizetni()
