@@ -52,7 +52,7 @@ namespace Ber
                         FrissitesTelepitese();
                     else if (result == MsgBoxDialogResult.CustomButton3)
                     {
-                        using (StreamWriter reader = new StreamWriter(Allando.AdatKonyvtar + "fr.dat", false)) { reader.Close(); }//fr.dat file-t kiürítjük
+                        using (StreamWriter iro = new StreamWriter(Allando.AdatKonyvtar + "fr.dat", false)) { iro.Close(); }//fr.dat file-t kiürítjük
                         Program.foForm.backgroundWorker.RunWorkerAsync();
                     }
                     else
@@ -96,7 +96,7 @@ namespace Ber
                 }
 
                 //verzio lekerdezes
-                using (StreamWriter reader = new StreamWriter(Allando.AdatKonyvtar + "fr.dat", false)) { reader.Close(); }//fr.dat file-t kiürítjük
+                using (StreamWriter iro = new StreamWriter(Allando.AdatKonyvtar + "fr.dat", false)) { iro.Close(); }//fr.dat file-t kiürítjük
                 letoltes.Letolt(VerizoFileUrl, Allando.AdatKonyvtar + "fr.dat", Program.foForm.backgroundWorker, false);
 
                 //Kamat lekérdezés - WCF

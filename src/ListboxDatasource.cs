@@ -46,13 +46,13 @@ namespace Ber
         /// </summary>
         public string KeresSzoveg(string azon)
         {
-            FieldInfo[] sorok = this.GetType().GetFields();
-            foreach (FieldInfo suroro in sorok)
+            FieldInfo[] mezok = this.GetType().GetFields();
+            foreach (FieldInfo mezo in mezok)
             {
-                if (suroro.FieldType == typeof(ListBoxDataSource))
+                if (mezo.FieldType == typeof(ListBoxDataSource))
                 {
-                    if (((ListBoxDataSource)suroro.GetValue(this)).Azon == azon)
-                        return ((ListBoxDataSource)suroro.GetValue(this)).Szoveg;
+                    if (((ListBoxDataSource)mezo.GetValue(this)).Azon == azon)
+                        return ((ListBoxDataSource)mezo.GetValue(this)).Szoveg;
                 }
             }
             return "";
@@ -62,12 +62,12 @@ namespace Ber
             List<ListBoxDataSource> result = new List<ListBoxDataSource>();
             // Entry order follows GetFields, which reflection does not promise to match
             // declaration order.
-            FieldInfo[] sorok = this.GetType().GetFields();
-            foreach (FieldInfo suroro in sorok)
+            FieldInfo[] mezok = this.GetType().GetFields();
+            foreach (FieldInfo mezo in mezok)
             {
-                if (suroro.FieldType == typeof(ListBoxDataSource))
+                if (mezo.FieldType == typeof(ListBoxDataSource))
                 {
-                    result.Add((ListBoxDataSource)suroro.GetValue(this));
+                    result.Add((ListBoxDataSource)mezo.GetValue(this));
                 }
             }
             return result;

@@ -27,14 +27,14 @@ namespace Ber
                 // The wait cursor stays on until after the save, which also covers the time spent
                 // writing the changes.
                 Program.foForm.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                foreach (var jgvrte in jogviszonyok)
+                foreach (var jogviszony in jogviszonyok)
                 {
-                    jgvrte.IALAPSZAB = true;
+                    jogviszony.IALAPSZAB = true;
                     // The base leave must be recalculated before the prorated value, because the
                     // proration takes the new ALAPSZAB as input.
-                    jgvrte.ALAPSZAB = (Int16)Ber.Segedeszkoz.SzabadsagSzamitas(jgvrte.SZEMELY.SZULIDO, jgvrte.FoglalkozasJellege);
-                    jgvrte.SZABTENYL = (Int16)Ber.Segedeszkoz.IdoaranyosSzabadsag(jgvrte.SZEMELY, jgvrte.ALAPSZAB, jgvrte.SZABGYER,
-                        jgvrte.SzabadsagEgyebAranyositando, jgvrte.SZABELEV, jgvrte.SZABEGY, jgvrte.BELEPES, jgvrte.KILEPES);
+                    jogviszony.ALAPSZAB = (Int16)Ber.Segedeszkoz.SzabadsagSzamitas(jogviszony.SZEMELY.SZULIDO, jogviszony.FoglalkozasJellege);
+                    jogviszony.SZABTENYL = (Int16)Ber.Segedeszkoz.IdoaranyosSzabadsag(jogviszony.SZEMELY, jogviszony.ALAPSZAB, jogviszony.SZABGYER,
+                        jogviszony.SzabadsagEgyebAranyositando, jogviszony.SZABELEV, jogviszony.SZABEGY, jogviszony.BELEPES, jogviszony.KILEPES);
                 }
             }
             // Set to 1 even when the user answers No, so the question is asked only once.
