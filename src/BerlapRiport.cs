@@ -164,7 +164,7 @@ namespace Ber
             decimal tavolOs = sz.JOGVISZONY.SZAMFEJT.Where(r => r.AKTUALIS && r.IDOSZAK <= sz.IDOSZAK).SelectMany(szt => szt.SZTAVOL).Where(t => t.TAVOKAZ == (int)TAVOLKAZON_LEIRASA.Fizetett_szab).Sum(t => t.NapokSzama);
             // Adds days recorded as leave paid out, so leave settled in money also counts as
             // taken.
-            decimal eves_szab = sz.JOGVISZONY.SZAMFEJT.Where(r => r.AKTUALIS && r.IDOSZAK <= sz.IDOSZAK).SelectMany(szt => szt.SZNEMREND).Where(nr => nr.NEMRJELL == (string)Allando.NemRendszJelleg.SzabadsagMegv5).Sum(nr => nr.NAPOK) ?? 0;
+            decimal megvaltottSzab = sz.JOGVISZONY.SZAMFEJT.Where(r => r.AKTUALIS && r.IDOSZAK <= sz.IDOSZAK).SelectMany(szt => szt.SZNEMREND).Where(nr => nr.NEMRJELL == (string)Allando.NemRendszJelleg.SzabadsagMegv5).Sum(nr => nr.NAPOK) ?? 0;
             // Days recorded as over-taken leave are subtracted from the taken total and added back
             // to the available total, so the two adjustments mirror each other.
             decimal tulv_szab = sz.JOGVISZONY.SZAMFEJT.Where(r => r.AKTUALIS && r.IDOSZAK <= sz.IDOSZAK).SelectMany(szt => szt.SZNEMREND).Where(nr => nr.NEMRJELL == (string)Allando.NemRendszJelleg.TulvettSzabadsag7).Sum(nr => nr.NAPOK) ?? 0;
@@ -192,7 +192,7 @@ namespace Ber
             else if (sz.BerezesiForma == (string)Allando.BerezesiForma.Teljesitmeny3)
                 telj_er = sz.TeljesitmenyBer.toStringHu(0, 0) + " Ft";
 
-            string munkaido90szazalek = "";
+            string munkaidokeretSzoveg = "";
 
             if (Tipus == Szamfejtes.Tipus.Alkalmazott)
             {
@@ -221,7 +221,7 @@ namespace Ber
                             SzamfejtesAlkalmazott.TulorakSzama(keretho_kezdet, keretho_veg, out decimal os, out decimal eo, out decimal es, false, sz);
                             // The hours still to work are total minus done; this can go negative
                             // when more hours were worked than required.
-                            munkaido90szazalek = "Munkaidőkeret (" + szamfejtesiEv + "." + keretho_kezdet.Month.ToString("D2") + "-" + keretho_veg.Month.ToString("D2") + ". hó) órái: összes teljesítendő " + os.toStringHu(0, 2) + "; eddig teljesített " + eo.toStringHu(0, 2) + "; még teljesítendő " + (os - eo).toStringHu(0, 2) + ".";
+                            munkaidokeretSzoveg = "Munkaidőkeret (" + szamfejtesiEv + "." + keretho_kezdet.Month.ToString("D2") + "-" + keretho_veg.Month.ToString("D2") + ". hó) órái: összes teljesítendő " + os.toStringHu(0, 2) + "; eddig teljesített " + eo.toStringHu(0, 2) + "; még teljesítendő " + (os - eo).toStringHu(0, 2) + ".";
                         }
                     }
                 }
@@ -246,8 +246,8 @@ namespace Ber
                 KerekitesiKulonbozet = csaladiOsszeg,
                 Szamlaszam = Segedeszkoz.BankszamlaszamFormazas(sz.JOGVISZONY.SZEMELY.BANKSZ),
                 OsszesSzabadsag = (int)sz.OsszesLehetsegesSzabadsag,
-                KivettSzabadsag = tavolOs + eves_szab - tulv_szab,
-                KivehetoSzabadsag = sz.OsszesLehetsegesSzabadsag - tavolOs - eves_szab + tulv_szab,
+                KivettSzabadsag = tavolOs + megvaltottSzab - tulv_szab,
+                KivehetoSzabadsag = sz.OsszesLehetsegesSzabadsag - tavolOs - megvaltottSzab + tulv_szab,
                 LatszikSzabadsag = LatszikSzabadsag,
                 LatszikLedolgIdo = LatszikLedolgIdo,
                 Datum = Globalis.AktualisSzamfejtesiDatum.toStringSpecHu(),
@@ -255,7 +255,7 @@ namespace Ber
                 Kelt = (DB.vallalat.HELYSEG != "" ? DB.vallalat.HELYSEG + ", " : "") + Globalis.AktualisSzamfejtesiDatum.toStringSpecHu(),
                 SzamfejtesIdotartam = sz.SzamfejtesKezdet.toStringSpecHu() + " - " + sz.SzamfejtesVeg.toStringSpecHu(),
                 JogivszonyIdotartam = sz.JOGVISZONY.BELEPES.toStringSpecHu() + " - " + sz.JOGVISZONY.KILEPES.toStringSpecHu(),
-                Munkaidokeretszoveg = munkaido90szazalek
+                Munkaidokeretszoveg = munkaidokeretSzoveg
             });
             rdsDataSet.Value = adatok;
 

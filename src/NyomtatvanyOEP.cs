@@ -240,31 +240,31 @@ namespace Ber
             ny["tp_keltido"].Value = datumforma(Globalis.AktualisSzamfejtesiDatum);
             // Only absences of type 16 are collected, in period then start-day order, across all
             // payroll runs loaded in the constructor.
-            List<SZTAVOL> tavok_3 = szamfejtesek.SelectMany(s => s.SZTAVOL).Where(t => t.TAVOK.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag).OrderBy(t => t.SZAMFEJT.IDOSZAK).ThenBy(t => t.TOL).ToList();
+            List<SZTAVOL> betegszabadsagok = szamfejtesek.SelectMany(s => s.SZTAVOL).Where(t => t.TAVOK.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag).OrderBy(t => t.SZAMFEJT.IDOSZAK).ThenBy(t => t.TOL).ToList();
 
             
                                 
             // Only the first four sick-leave periods go on the main sheet; a list shorter than
             // four fills just as many rows.
-            for (int i = 0; i < (tavok_3.Count() < 4 ? tavok_3.Count() : 4); i++)
+            for (int i = 0; i < (betegszabadsagok.Count() < 4 ? betegszabadsagok.Count() : 4); i++)
             {
                 // The date is built from the payroll year, the period's month and its day; a
                 // missing start or end day falls back to day 1, and a day past the month's end
                 // makes the DateTime constructor throw.
-                ny["tp_betszab_kezd" + (i + 1).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, tavok_3[i].SZAMFEJT.IDOSZAK, tavok_3[i].TOL.GetValueOrDefault(1)));
-                ny["tp_betszab_veg" + (i + 1).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, tavok_3[i].SZAMFEJT.IDOSZAK, tavok_3[i].IG.GetValueOrDefault(1)));
+                ny["tp_betszab_kezd" + (i + 1).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, betegszabadsagok[i].SZAMFEJT.IDOSZAK, betegszabadsagok[i].TOL.GetValueOrDefault(1)));
+                ny["tp_betszab_veg" + (i + 1).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, betegszabadsagok[i].SZAMFEJT.IDOSZAK, betegszabadsagok[i].IG.GetValueOrDefault(1)));
             }
             // The day total covers every period, including those moved to the supplementary sheet;
             // with no periods the field stays empty.
-            ny["tp_betszab_ossznap"].Value = tavok_3.Count() > 0 ? tavok_3.Sum(t => t.NapokSzama).toStringNyomtatvany() : "";
+            ny["tp_betszab_ossznap"].Value = betegszabadsagok.Count() > 0 ? betegszabadsagok.Sum(t => t.NapokSzama).toStringNyomtatvany() : "";
 
-            ny["tp_betszab_potlap"].Value = tavok_3.Count() > 4 ? "X" : "";
+            ny["tp_betszab_potlap"].Value = betegszabadsagok.Count() > 4 ? "X" : "";
 
 
             // The supplementary header is filled when there are four or more periods, although the
             // supplementary flag above is set only for more than four, so exactly four fills the
             // header with no extra rows.
-            if (tavok_3.Count() >= 4)
+            if (betegszabadsagok.Count() >= 4)
             {
                 ny["betszabpotlap_teljes_nev"].Value = Segedeszkoz.TeljesNev(szemely);
                 ny["betszabpotlap_taj"].Value = szemely.TAJ;
@@ -274,10 +274,10 @@ namespace Ber
 
             // Periods from the fifth on go to the supplementary rows, numbered from 1 (index 4
             // becomes row 1).
-            for (int i = 4; i < tavok_3.Count(); i++)
+            for (int i = 4; i < betegszabadsagok.Count(); i++)
             {
-                ny["pot_betkezd" + (i - 3).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, tavok_3[i].SZAMFEJT.IDOSZAK, tavok_3[i].TOL.GetValueOrDefault(1)));
-                ny["pot_betveg" + (i - 3).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, tavok_3[i].SZAMFEJT.IDOSZAK, tavok_3[i].IG.GetValueOrDefault(1)));
+                ny["pot_betkezd" + (i - 3).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, betegszabadsagok[i].SZAMFEJT.IDOSZAK, betegszabadsagok[i].TOL.GetValueOrDefault(1)));
+                ny["pot_betveg" + (i - 3).ToString()].Value = datumforma(new DateTime(Globalis.SzamfejtesiEvInt, betegszabadsagok[i].SZAMFEJT.IDOSZAK, betegszabadsagok[i].IG.GetValueOrDefault(1)));
             }
 
             ny["tp_mult_ev"].ValueD = Globalis.SzamfejtesiEvInt - 1;

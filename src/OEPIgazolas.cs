@@ -116,23 +116,23 @@ namespace Ber
             {
                 // JovEllatott is a struct, so this is a copy; the changes below reach the list
                 // only through the write-back at the end of the loop body.
-                var MozgoSzamfejz = JovedelemmelEllatott[j];
+                var jovedelem = JovedelemmelEllatott[j];
                 int ho;
                 // The parse result is ignored: a non-numeric Ho leaves ho at 0, which then matches
                 // only the payrolls whose IDOSZAK is 0.
-                int.TryParse(MozgoSzamfejz.Ho, out ho);
+                int.TryParse(jovedelem.Ho, out ho);
                 List<SZAMFEJT> periodus = szamok.Where(s => s.IDOSZAK == ho).ToList();
                 // Release-time handling uses only the first payroll with employment type
                 // Alkalmazott2. If the period has none, the month is not marked.
-                SZAMFEJT karrend = periodus.FirstOrDefault(s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2);
+                SZAMFEJT alkalmazottSzamfejtes = periodus.FirstOrDefault(s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2);
                 //Túlóra jellegű bérpótlékok összege
                 var tuloraBerpotlekok = (decimal)periodus.SelectMany(s => s.SZBERPOT).Where(n => n.POTLEK.POTLJELL == Allando.BerpotlekJelleg.Tulora1).Sum(n => n.KeziOsszeg ?? n.Osszeg);
                 // The regular income is the health-insurance contribution base minus the
                 // non-regular parts. If the period has no payrolls, the sum is 0.
-                MozgoSzamfejz.RendszMost = periodus.Sum(s => s.PenzbeliEgeszsegBiztJarulekAlap - s.NemRendszeresJovedelemDijaEgBiztJarKoteles - s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres) ?? 0;
+                jovedelem.RendszMost = periodus.Sum(s => s.PenzbeliEgeszsegBiztJarulekAlap - s.NemRendszeresJovedelemDijaEgBiztJarKoteles - s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres) ?? 0;
                 // Overtime-type allowances are moved from the regular amount to the non-regular
                 // one on line 159. The two must stay in step so that the total does not change.
-                MozgoSzamfejz.RendszMost -= tuloraBerpotlekok;
+                jovedelem.RendszMost -= tuloraBerpotlekok;
                 // Only the first KATA-taxed payroll in the period is taken into account. Its fixed
                 // KATA amount adds a fixed sum to the regular income, and any other KATA amount
                 // adds nothing.
@@ -142,52 +142,52 @@ namespace Ber
                     {
                         if (sz.KATAOsszeg == 50000m)
                         {
-                            MozgoSzamfejz.RendszMost += 81300m;
+                            jovedelem.RendszMost += 81300m;
                         }
                         else if (sz.KATAOsszeg == 75000m)
                         {
-                            MozgoSzamfejz.RendszMost += 136250m;
+                            jovedelem.RendszMost += 136250m;
                         }
                         break;
                     }
                 }
 
-                MozgoSzamfejz.Felmentesi = "";
+                jovedelem.Felmentesi = "";
                 //ha előfordul felmentési időt tartalmazó számfejtés a periódusban, akkor a hónapot megjelöljük és a felmentési bért arányosítjuk
-                if (karrend != null)
+                if (alkalmazottSzamfejtes != null)
                 {
-                    if (karrend.FelmentesiIdoOsszesNapok != 0 || karrend.FelmentesiIdoTargyhoNapok != 0)
+                    if (alkalmazottSzamfejtes.FelmentesiIdoOsszesNapok != 0 || alkalmazottSzamfejtes.FelmentesiIdoTargyhoNapok != 0)
                     {
-                        MozgoSzamfejz.Felmentesi = "*";
-                        if (karrend.FelmentesiIdoOsszesNapok != 0)
+                        jovedelem.Felmentesi = "*";
+                        if (alkalmazottSzamfejtes.FelmentesiIdoOsszesNapok != 0)
                         {
                             // Only absences with TAVOKAZ 20 count towards the release pay. The
                             // EKHO income is taken off, and the result is floored at zero.
-                            felmentBerOsszesen = karrend.SZTAVOL.Where(szt => szt.TAVOKAZ == (int)Allando.TavolletTipus.FelmentesiIdo).Sum(szt => szt.OSSZEG) ?? 0;
-                            felmentBerOsszesen -= karrend.EKHOsJovedelem;
+                            felmentBerOsszesen = alkalmazottSzamfejtes.SZTAVOL.Where(szt => szt.TAVOKAZ == (int)Allando.TavolletTipus.FelmentesiIdo).Sum(szt => szt.OSSZEG) ?? 0;
+                            felmentBerOsszesen -= alkalmazottSzamfejtes.EKHOsJovedelem;
                             felmentBerOsszesen = felmentBerOsszesen.HaNegativLegyenNulla();
                             // The per-day amount is kept outside the loop, so a later month with
                             // only current-month release days reuses the rate from the last month
                             // that had total release days. If no such month came first, the rate
                             // is still 0 and nothing is added.
-                            felmentbérEgyNapra = felmentBerOsszesen / karrend.FelmentesiIdoOsszesNapok;
+                            felmentbérEgyNapra = felmentBerOsszesen / alkalmazottSzamfejtes.FelmentesiIdoOsszesNapok;
                             // Release days that fall outside the current month are removed at the
                             // daily rate. For example, 20000 over 10 total days with 4
                             // current-month days gives 2000 per day and a deduction of 6 × 2000 =
                             // 12000.
-                            decimal levonas = (karrend.FelmentesiIdoOsszesNapok - karrend.FelmentesiIdoTargyhoNapok) * felmentbérEgyNapra;
-                            MozgoSzamfejz.RendszMost -= levonas;
+                            decimal levonas = (alkalmazottSzamfejtes.FelmentesiIdoOsszesNapok - alkalmazottSzamfejtes.FelmentesiIdoTargyhoNapok) * felmentbérEgyNapra;
+                            jovedelem.RendszMost -= levonas;
                         }
                         else
                         {
-                            decimal hozzaadas = karrend.FelmentesiIdoTargyhoNapok * felmentbérEgyNapra;
-                            MozgoSzamfejz.RendszMost += hozzaadas;
+                            decimal hozzaadas = alkalmazottSzamfejtes.FelmentesiIdoTargyhoNapok * felmentbérEgyNapra;
+                            jovedelem.RendszMost += hozzaadas;
                         }
                     }
                 }
                 {
-                    MozgoSzamfejz.NemRendszMost = (periodus.Sum(s => s.NemRendszeresJovedelemDijaEgBiztJarKoteles + s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres) ?? 0) + tuloraBerpotlekok;
-                    JovedelemmelEllatott[j]=MozgoSzamfejz;
+                    jovedelem.NemRendszMost = (periodus.Sum(s => s.NemRendszeresJovedelemDijaEgBiztJarKoteles + s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres) ?? 0) + tuloraBerpotlekok;
+                    JovedelemmelEllatott[j]=jovedelem;
                 }
             }
             ReportDataSource jovedelemmelEllatott = new ReportDataSource();

@@ -326,9 +326,9 @@ namespace Ber
         {
             IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab);
             decimal ment =  new decimal(0);
-            foreach (SZTAVOL sorok in fizSzabTav)
+            foreach (SZTAVOL sor in fizSzabTav)
             {
-                ment = ment + sorok.NapokSzama;
+                ment = ment + sor.NapokSzama;
             }
             ment = ment + szDB.ElozolegKivettSzabadsagNapok;
             decimal tulvettSzaba = szDB.SZNEMREND.Where(sz => sz.NEMRJELL == Allando.NemRendszJelleg.TulvettSzabadsag7).Sum(sz => sz.NAPOK) ?? 0;
@@ -383,11 +383,11 @@ namespace Ber
             {
                 ret = (decimal)Segedeszkoz.Kerekit(10 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
             }
-            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag);
+            IEnumerable<SZTAVOL> betegSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag);
             decimal ment = new decimal(0);
-            foreach (SZTAVOL sorok in fizSzabTav)
+            foreach (SZTAVOL sor in betegSzabTav)
             {
-                ment = ment + sorok.NapokSzama;
+                ment = ment + sor.NapokSzama;
             }
             ment = ment + szDB.ElozolegKivettBetegszabadsagNapok + (int)(szDB.JOGVISZONY.HozottElozolegKivettBetegszabadsagNapok??0);
             ret = ret - ment - szDB.BetegszabadsagKorrekcioNap - szDB.ElozolegKivetBetegszabadsagKorrNapok;

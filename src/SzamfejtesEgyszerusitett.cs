@@ -70,27 +70,27 @@ namespace Ber
             // argument does not enter the result: the charge is the daily rate times the worked
             // days, with manually entered days taking precedence over the calculated count.
             // Example: casual work (1000 per day) over 4 days gives 4000.
-            decimal KozShazArany = 0;
+            decimal napiKozteher = 0;
             // Someone insured in another member state owes no charge here, so the result is zero
             // regardless of category.
             if (szDB.MasikTagallambanBiztositott == true)
             {
-                return KozShazArany;
+                return napiKozteher;
             }
             if (szDB.FOGMOD == Allando.FoglalkoztatasModja.MezogazdIdeny7 || szDB.FOGMOD == Allando.FoglalkoztatasModja.TurisztIdeny8)
             {
-                KozShazArany = 500;
+                napiKozteher = 500;
             }
             else if (szDB.FOGMOD == Allando.FoglalkoztatasModja.Alkalmi6)
             {
-                KozShazArany = 1000;
+                napiKozteher = 1000;
             }
             else if (szDB.FOGMOD == Allando.FoglalkoztatasModja.FilmipariStatiszta9)
             {
-                KozShazArany = 3000;
+                napiKozteher = 3000;
             }
             // A category outside the four listed leaves the rate at 0, so the charge is zero.
-            return KozShazArany * (szDB.KeziLedolgozottNapokSzama ?? (decimal)szDB.LedolgozottNapokSzama);
+            return napiKozteher * (szDB.KeziLedolgozottNapokSzama ?? (decimal)szDB.LedolgozottNapokSzama);
         }
 
         protected override decimal LedolgozottNapokSzama(bool mindigSzamol = false)
