@@ -40,7 +40,7 @@ namespace Ber
                 //Ellenőrzi, hogy volt-e előző frissítés letöltés. Ha igen, ezt elérhetővé teszi a felhasználó számára
                 long hossz = 0;
                 if (File.Exists(Allando.AdatKonyvtar + "fr.dat")) using (StreamReader reader = new StreamReader(Allando.AdatKonyvtar + "fr.dat"))
-                    hossz = (long)reader.BaseStream.Length;
+                    hossz = reader.BaseStream.Length;
 
                 if (hossz > 100)
                 {

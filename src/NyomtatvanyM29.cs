@@ -396,8 +396,8 @@ namespace Ber
                             if (adat.Varandos1TolDatum.Value.Month <= j)
                                 if (adat.Varandos1IgDatum.Value.Month >= j)
                                 {
-                                    A[j - 1] += (decimal)adat.Varoandos1MagazatSzam;
-                                    B[j - 1] += (decimal)adat.Varoandos1MagazatSzam;
+                                    A[j - 1] += adat.Varoandos1MagazatSzam;
+                                    B[j - 1] += adat.Varoandos1MagazatSzam;
                                 }
                 if (adat.Varoandos2MagazatSzam > 0)
                     if (adat.Varandos2TolDatum != null)
@@ -405,8 +405,8 @@ namespace Ber
                             if (adat.Varandos2TolDatum.Value.Month <= j)
                                 if (adat.Varandos2IgDatum.Value.Month >= j)
                                 {
-                                    A[j - 1] += (decimal)adat.Varoandos2MagazatSzam;
-                                    B[j - 1] += (decimal)adat.Varoandos2MagazatSzam;
+                                    A[j - 1] += adat.Varoandos2MagazatSzam;
+                                    B[j - 1] += adat.Varoandos2MagazatSzam;
                                 }
             }
 
@@ -711,10 +711,10 @@ namespace Ber
 
             if (adat.M29_VanOnk == true)
             {
-                szem["M29_onk_befiz_20"].ValueD_Ures = (decimal)adat.M29_onk_befiz_20;
-                szem["M29_onk_egbizt_befiz_20"].ValueD_Ures = (decimal)adat.M29_onk_egbizt_befiz_20;
-                szem["M29_onk_egbizt_lekot_10"].ValueD_Ures = (decimal)adat.M29_onk_egbizt_lekot_10;
-                szem["M29_onk_egbizt_prev_10"].ValueD_Ures = (decimal)adat.M29_onk_egbizt_prev_10;
+                szem["M29_onk_befiz_20"].ValueD_Ures = adat.M29_onk_befiz_20;
+                szem["M29_onk_egbizt_befiz_20"].ValueD_Ures = adat.M29_onk_egbizt_befiz_20;
+                szem["M29_onk_egbizt_lekot_10"].ValueD_Ures = adat.M29_onk_egbizt_lekot_10;
+                szem["M29_onk_egbizt_prev_10"].ValueD_Ures = adat.M29_onk_egbizt_prev_10;
                 szem["M29_onk_biztpenzt_egyut_osszeg"].ValueD_Ures = adat.M29_onk_befiz_20 + adat.M29_onk_egbizt_befiz_20 + adat.M29_onk_egbizt_lekot_10 + adat.M29_onk_egbizt_prev_10;
                 szem["M29_onk_osszevont_adoalap_osszeg"].ValueD_Ures = adat.M29_onk_osszevont_adoalap_osszeg; 
                 szem["M29_onk_penzterNeve"].Value = adat.M29_onk_penzterNeve;

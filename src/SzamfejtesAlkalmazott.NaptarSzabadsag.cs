@@ -337,8 +337,7 @@ namespace Ber
             megvTulvettSzaba = megvTulvettSzaba + szDB.ElozolegMegvaltottSzabadsagNapok;
             // Remaining leave equals entitlement minus taken days (code 17 and earlier) plus
             // overtaken days minus redeemed days; the result can be negative.
-            decimal kivehse = (szDB.OsszesLehetsegesSzabadsag - ment + tulvettSzaba - megvTulvettSzaba);
-            return kivehse;
+            return szDB.OsszesLehetsegesSzabadsag - ment + tulvettSzaba - megvTulvettSzaba;
         }
         private decimal KozfoglalkoztatottAtlagHaviTeljesitmenyber()
         {
@@ -377,11 +376,11 @@ namespace Ber
             // and rounded before the taken days are subtracted.
             if (szDB.FOGJEL != Allando.FoglalkoztatasJellege.SzakmunkasTanulo3)
             {
-                ret = (decimal)Segedeszkoz.Kerekit(15 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
+                ret = Segedeszkoz.Kerekit(15 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
             }
             else
             {
-                ret = (decimal)Segedeszkoz.Kerekit(10 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
+                ret = Segedeszkoz.Kerekit(10 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
             }
             IEnumerable<SZTAVOL> betegSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag);
             decimal ment = new decimal(0);

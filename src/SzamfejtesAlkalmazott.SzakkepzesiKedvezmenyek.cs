@@ -301,8 +301,8 @@ namespace Ber
                 // and unpaid absence calendars are rebuilt.
                 SzamfejtesKezdetEsVegMeghatarozasa();
                 NaptarMasolasa();
-                NaptarFrissit((byte)SzamfejtesNaptar.FizetettTavollet, -1);
-                NaptarFrissit((byte)SzamfejtesNaptar.NemFizetettTavollet, -1);
+                NaptarFrissit(SzamfejtesNaptar.FizetettTavollet, -1);
+                NaptarFrissit(SzamfejtesNaptar.NemFizetettTavollet, -1);
             }
         }
 

@@ -15,11 +15,9 @@ namespace Ber
             {
                 Adatbazis.DB.SaveDB();
                 
-                SZAMFEJT ctl = szDB;
-
                 // An already stored payment day is kept; the default is used only when KIFNAP is
                 // null.
-                ctl.KIFNAP = szDB.KIFNAP ?? this.KifizetesNapja();
+                szDB.KIFNAP = szDB.KIFNAP ?? this.KifizetesNapja();
                 szDB.NemFizTavolletNapokSzama = NemFizetettTavolletNapokSzama();
                 szDB.NemFizTavNapokAmiMunkanapCegesNaptarban = NemFizetettTavolletNapokSzamaAmiMunkanapCegesNaptarban();
                 szDB.NemFizTavNapokAmiMunkanapSzemelyesNaptarban = NemFizetettTavolletNapokSzamaAmiMunkanapSzemelyesNaptarban();
@@ -182,14 +180,14 @@ namespace Ber
                 decimal? Egyeb;
                 // The foreign-work allowance is computed on the consolidated tax base already
                 // reduced by the scholarship exemption.
-                KulfoldiMunkaSZJAKevezmeny(OsszevontAdoalap() - (decimal)szDB.OsztondijasAdomentesOsszeg, out Jogszabaly, out Egyeb);
+                KulfoldiMunkaSZJAKevezmeny(OsszevontAdoalap() - szDB.OsztondijasAdomentesOsszeg, out Jogszabaly, out Egyeb);
                 szDB.KulfoldonDolgozikAdomentesOsszeg = Egyeb.KerekitNull();
                 szDB.KulfoldonDolgozikAdokotelesOsszeg = Jogszabaly.KerekitNull();
 
-                decimal OsszevontAdoAlaphozHozzaadonkTermEgbiztJarEberLeszamitasaVagKulfKedvezmenyt = OsszevontAdoalap() - (decimal)szDB.OsztondijasAdomentesOsszeg;
+                decimal OsszevontAdoAlaphozHozzaadonkTermEgbiztJarEberLeszamitasaVagKulfKedvezmenyt = OsszevontAdoalap() - szDB.OsztondijasAdomentesOsszeg;
                 if (szDB.KulfoldonDolgozikAdomentesOsszeg != null)
                 {
-                    OsszevontAdoAlaphozHozzaadonkTermEgbiztJarEberLeszamitasaVagKulfKedvezmenyt = OsszevontAdoalap() - (decimal)szDB.OsztondijasAdomentesOsszeg - (decimal)szDB.KulfoldonDolgozikAdomentesOsszeg;
+                    OsszevontAdoAlaphozHozzaadonkTermEgbiztJarEberLeszamitasaVagKulfKedvezmenyt = OsszevontAdoalap() - szDB.OsztondijasAdomentesOsszeg - (decimal)szDB.KulfoldonDolgozikAdomentesOsszeg;
                 }
 
                 // The tax base is clamped at zero when the exemptions exceed it.
@@ -219,12 +217,12 @@ namespace Ber
 
                 // The apprentice exemption is computed on the tax base without the tax-base part
                 // of the other benefits.
-                szDB.SzakmunkasTanuloAdomentesOsszegSZJA = SzakmunkasTanuloAdomentesOsszeg(OsszevontAdoAlaphozHozzaadonkTermEgbiztJarEberLeszamitasaVagKulfKedvezmenyt - (decimal)szDB.EgyebJuttatasokDijaAdoAlap).Kerekit();
+                szDB.SzakmunkasTanuloAdomentesOsszegSZJA = SzakmunkasTanuloAdomentesOsszeg(OsszevontAdoAlaphozHozzaadonkTermEgbiztJarEberLeszamitasaVagKulfKedvezmenyt - szDB.EgyebJuttatasokDijaAdoAlap).Kerekit();
                 szDB.HallgatoiMunkSzerzAdomentesOsszegSZJA = HallgatoiMunkSzerzAdomentesOsszegSZJA(OsszevontAdoAlaphozHozzaadonkTermEgbiztJarEberLeszamitasaVagKulfKedvezmenyt).Kerekit();
 
                 // Tax base = consolidated base minus dependant allowance and the two exemptions;
                 // no clamp here, so it can be negative if the allowances exceed the base.
-                szDB.SZJAAlap = ((decimal)szDB.OsszevontAdoAlap - (decimal)szDB.EltartottKedvezmenyErteke - (decimal)szDB.SzakmunkasTanuloAdomentesOsszegSZJA - (decimal)szDB.HallgatoiMunkSzerzAdomentesOsszegSZJA);
+                szDB.SZJAAlap = (szDB.OsszevontAdoAlap - szDB.EltartottKedvezmenyErteke - szDB.SzakmunkasTanuloAdomentesOsszegSZJA - szDB.HallgatoiMunkSzerzAdomentesOsszegSZJA);
                 szDB.SZJAMerteke = SZJA(szDB.SZJAAlap).Kerekit();
 
                 // With payment mode NemN the tax base, tax and consolidated base are zeroed. The
@@ -236,16 +234,16 @@ namespace Ber
                     szDB.OsszevontAdoAlap = 0;
                 }               
 
-                szDB.EHO27SzakmunkasTanuloAlap = EHO27SzakmunkasTanuloAlap((decimal)szDB.SZJAAlap).Kerekit();                
-                szDB.EHO27SzakmunkasTanuloOsszeg = EHO27SzakmunkasTanulo((decimal)szDB.EHO27SzakmunkasTanuloAlap).Kerekit();
+                szDB.EHO27SzakmunkasTanuloAlap = EHO27SzakmunkasTanuloAlap(szDB.SZJAAlap).Kerekit();                
+                szDB.EHO27SzakmunkasTanuloOsszeg = EHO27SzakmunkasTanulo(szDB.EHO27SzakmunkasTanuloAlap).Kerekit();
 
-                szDB.EHO27HallgatoiSzerzAlap = EHO27HallgatoiSzerzAlap((decimal)szDB.SZJAAlap).Kerekit();
-                szDB.EHO27HallgatoiSzerzOsszeg = EHO27HallgatoiSzerz((decimal)szDB.EHO27HallgatoiSzerzAlap).Kerekit();
+                szDB.EHO27HallgatoiSzerzAlap = EHO27HallgatoiSzerzAlap(szDB.SZJAAlap).Kerekit();
+                szDB.EHO27HallgatoiSzerzOsszeg = EHO27HallgatoiSzerz(szDB.EHO27HallgatoiSzerzAlap).Kerekit();
 
                 szDB.SzemelyiKedvMerteke = SzemleyiKedvezmeny().Kerekit();
 
                 // The personal allowance reduces the tax, but never below zero.
-                szDB.SZJAMerteke -= (decimal)szDB.SzemelyiKedvMerteke;
+                szDB.SZJAMerteke -= szDB.SzemelyiKedvMerteke;
                 if (szDB.SZJAMerteke < 0)
                     szDB.SZJAMerteke = 0;
 
@@ -254,7 +252,7 @@ namespace Ber
                 TB = TBEllatasokJarulekaiTipusonkent();
 
                 szDB.MunkaeroPiaciJarulekAlap = MunkaeropiaciJarulekAlap().Kerekit();
-                szDB.MunkaeroPiaciJarulekOsszeg = MunkaeroPiaciJarulek((decimal)szDB.MunkaeroPiaciJarulekAlap).Kerekit();
+                szDB.MunkaeroPiaciJarulekOsszeg = MunkaeroPiaciJarulek(szDB.MunkaeroPiaciJarulekAlap).Kerekit();
 
                 szDB.EHOMunkavallaloOsszeg = 0;
 
@@ -297,7 +295,7 @@ namespace Ber
                 // Both deduction parts are taken off the net; the tax-base part comes from the
                 // first pass and the non-tax-base part from the second. Example: 300000 net, 20000
                 // and 5000 deducted gives 275000.
-                szDB.KifizetedoOsszeg = (((szDB.KifizetedoOsszeg - (decimal)szDB.LevonasokDijaNemAdoAlap) - (decimal)szDB.LevonasokDijaAdoAlap)).KerekitNull();
+                szDB.KifizetedoOsszeg = (((szDB.KifizetedoOsszeg - szDB.LevonasokDijaNemAdoAlap) - szDB.LevonasokDijaAdoAlap)).KerekitNull();
 
 
                 decimal SZJAMunkaltatoBerenKivuli = new decimal();

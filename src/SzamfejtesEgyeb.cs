@@ -525,8 +525,7 @@ namespace Ber
       if (OsszevontAdoAlap < 0) OsszevontAdoAlap = 0;
       szDB.OsszevontAdoAlap = OsszevontAdoAlap.Kerekit();
 
-      decimal ee = EltartottKedv(out decimal kedvoszeg);
-      decimal EltartottKedvezmenyErteke = ee.Kerekit();
+      decimal EltartottKedvezmenyErteke = EltartottKedv(out decimal kedvoszeg).Kerekit();
       szDB.EltartottKedvezmenyErteke = EltartottKedvezmenyErteke.Kerekit();
       szDB.EltartottKedvIgenybeNemVettErteke = 0;
       szDB.SZJAAlap = OsszevontAdoAlap - szDB.EltartottKedvezmenyErteke;
@@ -542,8 +541,7 @@ namespace Ber
         szDB.OsszevontAdoAlap = 0;
       }
 
-      decimal? sk = SzemleyiKedvezmeny();
-      decimal SzemelyiKedvMerteke = sk.Kerekit();
+      decimal SzemelyiKedvMerteke = SzemleyiKedvezmeny().Kerekit();
       szDB.SzemelyiKedvMerteke = SzemelyiKedvMerteke.Kerekit();
 
       // Personal allowance cannot push tax below zero.

@@ -90,7 +90,7 @@ namespace Ber
                 napiKozteher = 3000;
             }
             // A category outside the four listed leaves the rate at 0, so the charge is zero.
-            return napiKozteher * (szDB.KeziLedolgozottNapokSzama ?? (decimal)szDB.LedolgozottNapokSzama);
+            return napiKozteher * (szDB.KeziLedolgozottNapokSzama ?? szDB.LedolgozottNapokSzama);
         }
 
         protected override decimal LedolgozottNapokSzama(bool mindigSzamol = false)
