@@ -163,20 +163,20 @@ namespace Ber
                 {
                     // For apprentices the tax-exempt amount is taken off first, and only a nonzero
                     // remainder is reported as other income.
-                    decimal atlag = (ossz - sz.SzakmunkasTanuloAdomentesOsszegSZJA).Kerekit();
-                    if (atlag != 0)
+                    decimal adokoteles = (ossz - sz.SzakmunkasTanuloAdomentesOsszegSZJA).Kerekit();
+                    if (adokoteles != 0)
                     {
-                        szem["egyeb_jovedlem_bevetel"].ValueD += atlag;
+                        szem["egyeb_jovedlem_bevetel"].ValueD += adokoteles;
                         szem["egyeb_jovedlem_koltseg"].ValueD += 0;
-                        szem["egyeb_jovedlem_figyelembevett"].ValueD += atlag;
+                        szem["egyeb_jovedlem_figyelembevett"].ValueD += adokoteles;
                     }
                 }
                 else if (sz.HallgatoiMunkaszerzodes)
                 {
                     // For student contracts the remainder goes to wage income instead, and it is
                     // added even when it is zero.
-                    var beker = (ossz - sz.HallgatoiMunkSzerzAdomentesOsszegSZJA).Kerekit();
-                    szem["osszevont_adoalap_berjovedelem"].ValueD_Ures += beker;
+                    var adokoteles = (ossz - sz.HallgatoiMunkSzerzAdomentesOsszegSZJA).Kerekit();
+                    szem["osszevont_adoalap_berjovedelem"].ValueD_Ures += adokoteles;
                 }
                 else
                 {

@@ -282,8 +282,8 @@ namespace Ber
                 }
                 else if (tavolletAzon == (int)Allando.TavolletTipus.Betegszabadsag)
                 {
-                    decimal atalg = KozfoglalkoztatottAtlagHaviTeljesitmenyber();
-                    osszeg = (((szDB.HaviBer + atalg) / MunkaEsUnnepnapokSzamaTavollethez(SzamfejtesKezdet.Day, SzamfejtesVeg.Day, tavolletAzon))) * (nap ?? 0) * 70 / 100;
+                    decimal atlag = KozfoglalkoztatottAtlagHaviTeljesitmenyber();
+                    osszeg = (((szDB.HaviBer + atlag) / MunkaEsUnnepnapokSzamaTavollethez(SzamfejtesKezdet.Day, SzamfejtesVeg.Day, tavolletAzon))) * (nap ?? 0) * 70 / 100;
                 }
                 else if (tavolletAzon == 22)
                     osszeg = (1160 * (nap ?? 0)) * szDB.HETIMIDO / 40;
