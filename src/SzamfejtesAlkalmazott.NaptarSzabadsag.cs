@@ -22,7 +22,7 @@ namespace Ber
             }
             // Previously generated holiday absences (code 18) are removed and saved first, so
             // rerunning the method rebuilds them instead of duplicating them.
-            List<SZTAVOL> rendek = szDB.SZTAVOL.Where(sz => sz.TAVOKAZ == 18).ToList();
+            List<SZTAVOL> rendek = szDB.SZTAVOL.Where(sz => sz.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap).ToList();
             foreach (var rend in rendek.ToList())
             {
                 DB.DbForintBer.SZTAVOL.DeleteObject(rend);
@@ -67,7 +67,7 @@ namespace Ber
                         szDB.SZTAVOL.Add(sz);
                         sz.TOL = hanyasTol;
                         sz.IG = (short)(d - 1);
-                        sz.TAVOKAZ = 18;
+                        sz.TAVOKAZ = (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap;
                         sz.NapokSzama = (decimal)MunkaEsUnnepnapokSzamaTavollethez((int)(sz.TOL ?? 0), (int)(sz.IG ?? 0), sz.TAVOKAZ);
                         sz.OrakSzama = (sz.NapokSzama * NapiMunkaido());
                         sz.OSSZEG = TavolletiDij(sz.NapokSzama, null, sz.TAVOKAZ);
@@ -86,7 +86,7 @@ namespace Ber
                 szDB.SZTAVOL.Add(sz);
                 sz.TOL = hanyasTol;
                 sz.IG = (short)(SzamfejtesVeg.Day);
-                sz.TAVOKAZ = 18;
+                sz.TAVOKAZ = (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Munkaszuneti_nap;
                 sz.NapokSzama = (decimal)MunkaEsUnnepnapokSzamaTavollethez((int)(sz.TOL ?? 0), (int)(sz.IG ?? 0), sz.TAVOKAZ);
                 sz.OrakSzama = (sz.NapokSzama * NapiMunkaido());
                 sz.OSSZEG = TavolletiDij(sz.NapokSzama, null, sz.TAVOKAZ);
@@ -324,11 +324,11 @@ namespace Ber
         }
         public decimal FelhasznalhatoSzabadsag()
         {
-            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == 17);
+            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)BerSzamitasFuggvenyek.TAVOLKAZON_LEIRASA.Fizetett_szab);
             decimal ment =  new decimal(0);
-            foreach (SZTAVOL sorok in fizSzabTav)
+            foreach (SZTAVOL sor in fizSzabTav)
             {
-                ment = ment + sorok.NapokSzama;
+                ment = ment + sor.NapokSzama;
             }
             ment = ment + szDB.ElozolegKivettSzabadsagNapok;
             decimal tulvettSzaba = szDB.SZNEMREND.Where(sz => sz.NEMRJELL == Allando.NemRendszJelleg.TulvettSzabadsag7).Sum(sz => sz.NAPOK) ?? 0;
@@ -337,8 +337,7 @@ namespace Ber
             megvTulvettSzaba = megvTulvettSzaba + szDB.ElozolegMegvaltottSzabadsagNapok;
             // Remaining leave equals entitlement minus taken days (code 17 and earlier) plus
             // overtaken days minus redeemed days; the result can be negative.
-            decimal kivehse = (szDB.OsszesLehetsegesSzabadsag - ment + tulvettSzaba - megvTulvettSzaba);
-            return kivehse;
+            return szDB.OsszesLehetsegesSzabadsag - ment + tulvettSzaba - megvTulvettSzaba;
         }
         private decimal KozfoglalkoztatottAtlagHaviTeljesitmenyber()
         {
@@ -377,17 +376,17 @@ namespace Ber
             // and rounded before the taken days are subtracted.
             if (szDB.FOGJEL != Allando.FoglalkoztatasJellege.SzakmunkasTanulo3)
             {
-                ret = (decimal)Segedeszkoz.Kerekit(15 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
+                ret = Segedeszkoz.Kerekit(15 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
             }
             else
             {
-                ret = (decimal)Segedeszkoz.Kerekit(10 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
+                ret = Segedeszkoz.Kerekit(10 * Segedeszkoz.NaptariNapAranyEv(szDB.Belepes, Segedeszkoz.HonapVege(12)));
             }
-            IEnumerable<SZTAVOL> fizSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == 16);
+            IEnumerable<SZTAVOL> betegSzabTav = szDB.SZTAVOL.Where(ek => (ek.FIZETETT == true) && ek.TAVOKAZ == (int)Allando.TavolletTipus.Betegszabadsag);
             decimal ment = new decimal(0);
-            foreach (SZTAVOL sorok in fizSzabTav)
+            foreach (SZTAVOL sor in betegSzabTav)
             {
-                ment = ment + sorok.NapokSzama;
+                ment = ment + sor.NapokSzama;
             }
             ment = ment + szDB.ElozolegKivettBetegszabadsagNapok + (int)(szDB.JOGVISZONY.HozottElozolegKivettBetegszabadsagNapok??0);
             ret = ret - ment - szDB.BetegszabadsagKorrekcioNap - szDB.ElozolegKivetBetegszabadsagKorrNapok;

@@ -44,7 +44,7 @@ namespace Ber
 
                 // felmentés folytán történő kereset-kiegészítés, SZT20 a jogcim
 
-                SZTAVOL szt20 = sz.SZTAVOL.FirstOrDefault(t => t.TAVOKAZ == 20);
+                SZTAVOL szt20 = sz.SZTAVOL.FirstOrDefault(t => t.TAVOKAZ == (int)Allando.TavolletTipus.FelmentesiIdo);
                 decimal nap_mennyiseg_ossz = 0;
                 if (szt20 != null && sz.FelmentesiIdoOsszesNapok != 0)
                 {
@@ -253,7 +253,7 @@ namespace Ber
                     
                     //a felmentesi koteles jutalomhoz tartozo ellatás-nyujt. jarulek az utolso jognal borulhat
                     decimal marad = Szamfejtes.Nyugdijjarulek(sz.NemRendszeresJovedelemDijaNyugdijJarKotelesJutalom);
-                    szem["nyugdijjarulek_osszege_09"].ValueD = AranytSzamol(sz.NyugdijjJarulekOsszeg + marad + sz.CsaladiKedvNyugdijjarOsszeg, arany, utolso);
+                    szem["nyugdijjarulek_osszege_09"].ValueD = AranytSzamol(sz.NyugdijjJarulekOsszeg - marad + sz.CsaladiKedvNyugdijjarOsszeg, arany, utolso) + marad;
 
                     if (szem["csalad_jarkedv_igenybevetele_09"].Value == "I")
                     {
