@@ -302,7 +302,7 @@ namespace Ber.CustomControls
                 TavolletColumn.DisplayMember = "Szoveg";
                 foreach (TAVOK tavok in Adatbazis.DB.DbForintBer.TAVOK.Where(t => t.FIZETETT == false))
                 {
-                    TavolletColumn.Items.Add(new { Azon = tavok.TAVOKAZ, Szoveg = tavok.NEV });
+                    TavolletColumn.Items.Add(new am<int, string>(tavok.TAVOKAZ, tavok.NEV));
                 }
             }
 
