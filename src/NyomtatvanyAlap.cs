@@ -144,19 +144,22 @@ namespace Ber
 
             kerekites="";
 
-                // A zero amount returns before any rounding is computed. An existing row for this
-                // month is zeroed, so it adds nothing to later months' carry.
-                if(mostOsszeg==0)
-                {
-                    NyomtatvanyKerekites regi = Adatbazis.DB.DbForintBer.NyomtatvanyKerekites.FirstOrDefault(n =>
+                // At most one row per company, month, field and form is expected. Rerunning the
+                // same month overwrites it, so the carry stays correct.
+                NyomtatvanyKerekites ker = Adatbazis.DB.DbForintBer.NyomtatvanyKerekites.FirstOrDefault(n =>
                                     n.VAzon == vallalat.VAzon &&
                                     n.Idoszak == honap &&
                                     n.EAzon == elem.Akcio.EAzon &&
                                     n.Nyomtatvany == elem.Akcio.Nyomtatvany1);
-                    if (regi != null)
+
+                // A zero amount returns before any rounding is computed. An existing row for this
+                // month is zeroed, so it adds nothing to later months' carry.
+                if(mostOsszeg==0)
+                {
+                    if (ker != null)
                     {
-                        regi.PontosOsszeg = 0;
-                        regi.NyomtatvanyOsszeg = 0;
+                        ker.PontosOsszeg = 0;
+                        ker.NyomtatvanyOsszeg = 0;
                     }
                     if(KellNullaIs)
                     {
@@ -204,14 +207,6 @@ namespace Ber
                     }
                     
                 }
-
-                // At most one row per company, month, field and form is expected. Rerunning the
-                // same month overwrites it, so the carry stays correct.
-                NyomtatvanyKerekites ker = Adatbazis.DB.DbForintBer.NyomtatvanyKerekites.FirstOrDefault(n =>
-                                    n.VAzon == vallalat.VAzon &&
-                                    n.Idoszak == honap &&
-                                    n.EAzon == elem.Akcio.EAzon &&
-                                    n.Nyomtatvany == elem.Akcio.Nyomtatvany1);
 
                 if (ker == null)
                 {
