@@ -109,10 +109,12 @@ namespace Ber
 
         private bool JelszoEllenorzes(string beirtJelszo, byte[] adatbazisJelszo)
         {
-            //Bármely cryptoservice providert használhatunk a HASH kiszámításhoz... ezen mi SHA1-et választottunk...
+            //A korábban elmentett jelszó sózatlan SHA1 (20 bájt), a JelszoKodolas-é só + PBKDF2 (48 bájt)...
             SHA1 sha1 = new SHA1CryptoServiceProvider();
-            //A karaktereket beolvasva SHA1-el számold ki a HASH kódot...
-            byte[] hash = sha1.ComputeHash(System.Text.Encoding.ASCII.GetBytes(beirtJelszo));
+            //A karaktereket beolvasva az elmentett módon (és sóval) számold ki a HASH kódot...
+            byte[] hash = (adatbazisJelszo == null || adatbazisJelszo.Length != 48)
+                ? sha1.ComputeHash(System.Text.Encoding.ASCII.GetBytes(beirtJelszo))
+                : JelszoKodolas(beirtJelszo, adatbazisJelszo.Take(16).ToArray());
             //Ellenőrizzük, hogy megyegyezik-e az elmentett és a most kiszámított HASH kód...
             if (StructuralComparisons.StructuralEqualityComparer.Equals(adatbazisJelszo, hash))
                 return true;
@@ -120,13 +122,17 @@ namespace Ber
                 return false;
         }
 
-        public static byte[] JelszoKodolas(string beirtJelszo)
+        public static byte[] JelszoKodolas(string beirtJelszo, byte[] so = null)
         {
-            //Bármely cryptoservice providert használhatunk a HASH kiszámításhoz... ezen mi SHA1-et választottunk...
-            SHA1 sha1 = new SHA1CryptoServiceProvider();
-            //A karaktereket beolvasva SHA1-el számold ki a HASH kódot...
-            byte[] hash = sha1.ComputeHash(System.Text.Encoding.ASCII.GetBytes(beirtJelszo));
-            return hash;
+            //Új jelszóhoz véletlen 16 bájtos sót veszünk, ellenőrzéskor az elmentettet...
+            if (so == null)
+            {
+                so = new byte[16];
+                new RNGCryptoServiceProvider().GetBytes(so);
+            }
+            //A karakterek UTF-8 bájtjaiból sóval, PBKDF2-vel (SHA256, 10000 kör) számold ki a HASH kódot, elé írva a sót...
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(Encoding.UTF8.GetBytes(beirtJelszo), so, 10000, HashAlgorithmName.SHA256))
+                return so.Concat(pbkdf2.GetBytes(32)).ToArray();
         }
 
         public bool Admin()

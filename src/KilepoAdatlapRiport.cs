@@ -476,8 +476,9 @@ namespace Ber
                     case 168:
                         MezoErtekek[egyebJuta.AdatlapSor + "-A"] += egyebJuta.Osszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-B"] += egyebJuta.Adoalap;
-                        // The payroll record's tax is added once for each row group of that
-                        // record, so two such rows on one record both receive it.
+                        // The payroll record's tax is worked out from its first item alone, so
+                        // only that item's row receives it.
+                        if (egyebJuta.AdatlapSor != egyebJuta.Szamfejtes.SZEJUT.First().AdatlapSor) break;
                         MezoErtekek[egyebJuta.AdatlapSor + "-C"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_ + egyebJuta.Szamfejtes.SZJALenemvonhatoOsszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-D"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_;
                         break;
@@ -485,6 +486,7 @@ namespace Ber
                     case 173:
                         MezoErtekek[egyebJuta.AdatlapSor + "-A"] += egyebJuta.Osszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-B"] += egyebJuta.Adoalap;
+                        if (egyebJuta.AdatlapSor != egyebJuta.Szamfejtes.SZEJUT.First().AdatlapSor) break;
                         MezoErtekek[egyebJuta.AdatlapSor + "-C"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_ + egyebJuta.Szamfejtes.SZJALenemvonhatoOsszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-D"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_;
                         break;
@@ -492,6 +494,7 @@ namespace Ber
                     case 167:
                         MezoErtekek[egyebJuta.AdatlapSor + "-A"] += egyebJuta.Osszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-B"] += egyebJuta.Adoalap;
+                        if (egyebJuta.AdatlapSor != egyebJuta.Szamfejtes.SZEJUT.First().AdatlapSor) break;
                         MezoErtekek[egyebJuta.AdatlapSor + "-C"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_ + egyebJuta.Szamfejtes.SZJALenemvonhatoOsszeg;
                         // For row 167 the other dividend advance tax is subtracted from column D
                         // unless the deductible flag is set.

@@ -42,17 +42,17 @@ namespace Ber
                                                                     SZJA = grouping.Sum(g => g.SZJAMerteke) ?? 0
                                                                 }).Where(g => g.AdatlapSor != "" && g.AdatlapSor != null).ToList();
 
+            // The run's separate tax is worked out from its first item alone, so it goes to that
+            // item's line only.
+            string adoSor = sz.SZEJUT.Select(e => e.AdatlapSor).FirstOrDefault();
             szem["osztalek_brutto_osszeg"].ValueD_Ures += Pobj.Where(e => e.AdatlapSor == "167").Sum(e => e.Osszeg).Kerekit();
             // The tax lines are written only when the gross amount on the sheet is non-zero and
-            // this payroll run has an item on line 167. A zero gross from an earlier run therefore
-            // adds no tax.
+            // this payroll run's tax belongs to line 167. A zero gross from an earlier run
+            // therefore adds no tax.
             if (szem["osztalek_brutto_osszeg"].ValueD != 0)
             {
-                if (Pobj.Where(e => e.AdatlapSor == "167").Count() != 0)
+                if (adoSor == "167")
                 {
-                    // All four separately taxed blocks take the same NemOsszevonandoSZJA_ figures,
-                    // so they add correct amounts only when a single type is paid in one payroll
-                    // run.
                     szem["osztalek_SZJA"].ValueD +=
                         (sz.NemOsszevonandoSZJA_ + sz.SZJALenemvonhatoOsszeg).Kerekit();
                     // The dividend advance tax paid elsewhere is subtracted here, but only when
@@ -67,7 +67,7 @@ namespace Ber
 
             if (szem["privatizacio_brutto_osszeg"].ValueD != 0)
             {
-                if (Pobj.Where(e => e.AdatlapSor == "168").Count() != 0)
+                if (adoSor == "168")
                 {
                     // Tax base is summed only for privatisation and exchange gains; dividends and
                     // withdrawn business income have no base field on this sheet.
@@ -79,7 +79,7 @@ namespace Ber
             szem["vallakozasbol_kivont_brutto_osszeg"].ValueD_Ures += Pobj.Where(e => e.AdatlapSor == "173").Sum(e => e.Osszeg).Kerekit();
             if (szem["vallakozasbol_kivont_brutto_osszeg"].ValueD != 0)
             {
-                if (Pobj.Where(e => e.AdatlapSor == "173").Count() != 0)
+                if (adoSor == "173")
                 {
                     szem["vallakozasbol_kivont_ado"].ValueD += (sz.NemOsszevonandoSZJA_ + sz.SZJALenemvonhatoOsszeg).Kerekit();
                     szem["vallakozasbol_kivont_levont_ado"].ValueD += (sz.NemOsszevonandoSZJA_).Kerekit();
@@ -88,7 +88,7 @@ namespace Ber
             szem["arfolyam_nyer_brutto_osszeg"].ValueD_Ures += Pobj.Where(e => e.AdatlapSor == "165").Sum(e => e.Osszeg).Kerekit();
             if (szem["arfolyam_nyer_brutto_osszeg"].ValueD != 0)
             {
-                if (Pobj.Where(e => e.AdatlapSor == "165").Count() != 0)
+                if (adoSor == "165")
                 {
                     szem["arfolyam_nyer_ado_alapja"].ValueD += Pobj.Where(e => e.AdatlapSor == "165").Sum(e => e.Adoalap).Kerekit();
                     szem["arfolyam_nyer_ado"].ValueD += (sz.NemOsszevonandoSZJA_ + sz.SZJALenemvonhatoOsszeg).Kerekit();

@@ -746,7 +746,7 @@ namespace Ber
                     szem["adozo_szlszam_elso8"].Value = adat.M29_nyugszerz_adozoSzmalaszam.Left(8);
                 if (adat.M29_nyugszerz_adozoSzmalaszam.Length > 8 && adat.M29_nyugszerz_adozoSzmalaszam.Length <= 16)
                 {
-                    szem["adozo_szlaszam_masodik16"].Value = adat.M29_nyugszerz_adozoSzmalaszam.Substring(8, 8);
+                    szem["adozo_szlaszam_masodik16"].Value = adat.M29_nyugszerz_adozoSzmalaszam.Substring(8);
                 }
                 else if (adat.M29_nyugszerz_adozoSzmalaszam.Length == 24)    //  A 16 karaktert át tudja írni a 24 karaktert pedig nem
                 {

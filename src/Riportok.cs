@@ -192,7 +192,7 @@ namespace Ber
 			decimal F13 = MezoErtekek["606001"] + MezoErtekek["608001"] + MezoErtekek["609001"] + MezoErtekek["607001"];
 			decimal F14 = MezoErtekek["E38"];
 			decimal F15 = MezoErtekek["602001"] + MezoErtekek["602002"];
-			Mezok["F16"] = "";
+			MezoErtekek["F16"] = MezoErtekek["603001"];
             decimal F17 = MezoErtekek["604001"] + MezoErtekek["604003"] + MezoErtekek["604004"] + MezoErtekek["604002"];
             decimal F18 = MezoErtekek["601303"] + MezoErtekek["601113"];
             // Balance line: F11 plus F18, minus the deductions F12, F13, F15, F16 and F17. F19 is

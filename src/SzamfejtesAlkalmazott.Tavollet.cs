@@ -151,13 +151,12 @@ namespace Ber
                 PropertyInfo[] pis = typeof(NORA).GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
 
-                for (int i = 0; i < 31; i++)
+                for (int i = 1; i <= 31; i++)
                 {
-                    // For each day index, the first non-null property whose name contains the
-                    // index is taken. A name containing "1" also matches "10" or "11", so the
-                    // property order decides which value is added.
+                    // For each day of the month, the first non-null property whose name holds
+                    // that day's number as its digits is taken.
                     var pi = pis.FirstOrDefault(p =>
-                        p.GetValue(szDB.NORA, null) != null && p.Name.Contains(i + ""));
+                        p.GetValue(szDB.NORA, null) != null && new string(p.Name.Where(char.IsDigit).ToArray()) == i + "");
                     if (pi != null)
                     {
                         decimal napiOra = (decimal?)pi.GetValue(szDB.NORA, null) ?? 0;

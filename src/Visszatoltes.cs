@@ -521,10 +521,10 @@ namespace Ber
                         if (cLap.NORA != null)
                         {
                             NORA cloneNORA = (NORA)cLap.NORA.Clone();
-                            // NORA is keyed by its run. It is given the clone's key and added
-                            // directly to the context rather than through a collection.
-                            cloneNORA.SZAMFAZON = cloneSZAMFEJT.SZAMFAZON;
+                            // NORA is keyed by its run. It is added directly to the context and
+                            // linked to the clone, which gets its new key only at save.
                             Adatbazis.DB.DbForintBer.AddToNORA(cloneNORA);
+                            cloneSZAMFEJT.NORA = cloneNORA;
                         }
 
                         foreach (var nLap in cLap.SZBERPOT)

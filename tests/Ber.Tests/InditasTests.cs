@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,6 +36,27 @@ namespace Ber.Tests
                 Assert.Empty(valaszolo.Szovegek);
                 Assert.True(Globalis.Tulajdonos.Demo);
             }
+        }
+
+        /// <summary>
+        /// A password is checked with its accents; one stored the earlier way (unsalted SHA1 of the ASCII text)
+        /// still logs in
+        /// </summary>
+        [Fact]
+        public void BelepesAzElmentettJelszoval()
+        {
+            AdatbazisTests.UjAdatbazis();
+            Adatbazis.DB.DbForintBer.AddToFelhasznalo(new Felhasznalo { FelhasznaloNev = "admin", SzemelyNev = "",
+                Jelszo = FelhasznaloKezelo.JelszoKodolas("árvíztűrő"), JogosultsagCsoport = (string)Allando.FelhasznaloCsoport.Adminisztrator1 });
+            Adatbazis.DB.DbForintBer.AddToFelhasznalo(new Felhasznalo { FelhasznaloNev = "regi", SzemelyNev = "",
+                Jelszo = new SHA1CryptoServiceProvider().ComputeHash(Encoding.ASCII.GetBytes("jelszo")) });
+            Adatbazis.DB.SaveDB(false, true);
+            Globalis.Tulajdonos = new Tulajdonos();
+            FelhasznaloKezelo felhasznalo = new FelhasznaloKezelo();
+            Assert.False(felhasznalo.Belepes("admin", "?rv?zt?r?"));
+            Assert.True(felhasznalo.Belepes("admin", "árvíztűrő"));
+            Assert.Equal(FelhasznaloKezelo.JogosultsagCsoportok.Adminisztrator, felhasznalo.Csoport);
+            Assert.True(felhasznalo.Belepes("regi", "jelszo"));
         }
 
         [Fact]

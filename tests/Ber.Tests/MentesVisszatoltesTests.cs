@@ -27,19 +27,20 @@ namespace Ber.Tests
         }
 
         /// <summary>
-        /// Two companies (0002 first, so the backup's renumbered keys meet live ones), a pay supplement on the
-        /// employment and a user, saved to a zip in a new folder through the Adatmentés menu (DEMO: every company
-        /// is ticked)
+        /// Two companies (0002 first, with a payroll, so the backup's renumbered keys meet live ones), a pay supplement and a
+        /// payroll with its hour record on the employment and a user, saved to a zip in a new folder through the
+        /// Adatmentés menu (DEMO: every company is ticked)
         /// </summary>
         private static string Mentes()
         {
             AdatbazisTests.UjAdatbazis();
             VALLAL masik = new VALLAL { VAzon = "0002", VNEV = "Másik Bt." };
             masik.SZEMELY.Add(new SZEMELY { VEZNEV = "Nagy" });
-            masik.SZEMELY.First().JOGVISZONY.Add(new JOGVISZONY { BELEPES = new DateTime(2013, 2, 1) });
+            masik.SZEMELY.First().JOGVISZONY.Add(new JOGVISZONY { BELEPES = new DateTime(2013, 2, 1), SZAMFEJT = { new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3 } } });
             Adatbazis.DB.DbForintBer.AddToVALLAL(masik);
             JOGVISZONY jogviszony = AdatbazisTests.CegSzemelyJogviszony(new DateTime(1980, 5, 1), new DateTime(2014, 1, 1));
             jogviszony.JOGPOTLEK.Add(new JOGPOTLEK { POTLEK = new POTLEK { POTAZON = 5, POTNEV = "Műszakpótlék", POTMOD = "3" }, POTMERT = 10 });
+            jogviszony.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, NORA = new NORA() });
             Felhasznalo felhasznalo = new Felhasznalo { FelhasznaloNev = "admin" };
             felhasznalo.FelhasznaloCege.Add(new FelhasznaloCege { VAzon = "0001" });
             Adatbazis.DB.DbForintBer.AddToFelhasznalo(felhasznalo);
@@ -121,6 +122,8 @@ namespace Ber.Tests
             Adatbazis.DB.AdatbazisContextReset(ref Adatbazis.DB.DbForintBer, true);
             Assert.Equal("Műszakpótlék", Adatbazis.DB.DbForintBer.POTLEK.Single(p => p.POTAZON == 6).POTNEV);
             Assert.Equal(6, Adatbazis.DB.DbForintBer.JOGPOTLEK.Single().POTAZON);
+            // The payroll's hour record comes back with its payroll, whose backup key is a live key of the other company.
+            Assert.NotNull(Adatbazis.DB.DbForintBer.VALLAL.Single(v => v.VAzon == "0001").SZEMELY.Single().JOGVISZONY.Single().SZAMFEJT.Single().NORA);
             Directory.Delete(Path.GetDirectoryName(zip), true);
         }
     }

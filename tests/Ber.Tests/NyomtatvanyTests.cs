@@ -114,7 +114,8 @@ namespace Ber.Tests
         public void NyomtatvanyM29AMunkaltatoiAdomegallapitashoz()
         {
             SZEMELY szemely = Szemely();
-            szemely.SzemelySZJAAdat.Add(new SzemelySZJAAdat { MunkaltatoiElszamolas = true, CsKedvMegoszt1Adoazon = "", CsKedvMegoszt2Adoazon = "" });
+            szemely.SzemelySZJAAdat.Add(new SzemelySZJAAdat { MunkaltatoiElszamolas = true, CsKedvMegoszt1Adoazon = "", CsKedvMegoszt2Adoazon = "",
+                M29_nyugszerz_adozoSzmalaszam = "117730051234" });
             szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "3-B", SzamErtek = 500 });
             szemely.SZJAAdatlapAdat.Add(new SZJAAdatlapAdat { Cimke = "3-D", SzamErtek = 500 });
             // A person who did not choose the employer's assessment gets no sheet.
@@ -124,6 +125,7 @@ namespace Ber.Tests
             Mezo("14M29A", "maganszemelyek_szama", "0A0001C002A", "N", 6);
             Mezo("14M29M", "adoazonosito_jel", "0A0001C001A");
             Mezo("14M29M", "D3", "0B0001D003A", "N", 15);
+            Mezo("14M29M", "adozo_szlaszam_masodik16", "0E0001C002A");
             Adatbazis.DB.SaveDB(false, true);
 
             var szovegek = new List<string>();
@@ -136,6 +138,8 @@ namespace Ber.Tests
             Assert.Equal("8123456789", Mezok(nyomtatvanyok[1])["0A0001C001A"]);
             // Line 3 column D goes with a column B amount too.
             Assert.Equal("500", Mezok(nyomtatvanyok[1])["0B0001D003A"]);
+            // A 12-digit account number: its last 4 digits after the first 8.
+            Assert.Equal("1234", Mezok(nyomtatvanyok[1])["0E0001C002A"]);
             Assert.Contains("A nyomtatvány elkészült", szovegek.Last());
         }
 

@@ -84,6 +84,8 @@ namespace Ber.Tests
             SZAMFEJT sz = MarciusiSzamfejtes();
             sz.NemOsszevonandoSZJA_ = 16000;
             sz.SZEJUT.Add(new SZEJUT { AdatlapSor = "167", OSSZEG = 100000, EGYEBAZ = 1 });
+            // A privatisation item of the same run: the run's tax, worked out from its first item, counts once
+            sz.SZEJUT.Add(new SZEJUT { AdatlapSor = "168", OSSZEG = 50000, EGYEBAZ = 1 });
             // The same person's simplified employment in the month comes after the dividend's payroll
             JOGVISZONY egyszerusitett = new JOGVISZONY { BELEPES = new DateTime(2014, 3, 10), FoglalkozasJellege = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6 };
             sz.JOGVISZONY.SZEMELY.JOGVISZONY.Add(egyszerusitett);
@@ -91,12 +93,14 @@ namespace Ber.Tests
                 VallalatTipus = Allando.VallalkozasTipusa.Tarsas1, SzamfejtesKezdet = new DateTime(2014, 3, 10), SzamfejtesVeg = new DateTime(2014, 3, 10) });
             Mezo("1408M", "osztalek_brutto_osszeg", "0D0001C001A");
             Mezo("1408M", "kulon_adozo_osszeg_osszesen", "0D0001C002A");
+            Mezo("1408M", "kulon_adozo_ado_osszesen", "0D0001C003A");
             Adatbazis.DB.SaveDB(false, true);
 
             var mezok = Keszit(FoForm.MenuNyomtatvany08)["1408M"];
 
             Assert.Equal("100000", mezok["0D0001C001A"]);
-            Assert.Equal("100000", mezok["0D0001C002A"]);
+            Assert.Equal("150000", mezok["0D0001C002A"]);
+            Assert.Equal("16000", mezok["0D0001C003A"]);
         }
 
         [Fact]

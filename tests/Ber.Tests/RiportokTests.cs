@@ -84,12 +84,14 @@ namespace Ber.Tests
         }
 
         /// <summary>
-        /// Sick pay 601003 and 601109: the 1% refund counts each once, one third of the sick pay is taken off
+        /// Sick pay 601003 and 601109: the 1% refund counts each once, one third of the sick pay is taken off;
+        /// a 603001 amount is taken off in E46 and in the balance line F19 alike
         /// </summary>
         [Fact]
         public void TBKifizetohelyiElszamolasKitoltve()
         {
-            Adatok("601003", 30000m, "601109", 10000m);
+            Adatok("601003", 30000m, "601109", 10000m).SZTBEL.Add(new SZTBEL { TBELLATAS = new TBELLATAS { ELLAZON = 30, BEVKOD = "603001" }, ELLATAS = 5000m });
+            Adatbazis.DB.SaveDB(false, true);
             using (DialogusValaszolo valaszolo = new DialogusValaszolo("OK"))
             {
                 Program.foForm.MenuKivalasztas("", FoForm.MenuTBKifizetohelyi);
@@ -103,9 +105,11 @@ namespace Ber.Tests
                 Assert.Contains("601201: 400", sorok);
                 Assert.Contains("602001: 10 000", sorok);
                 Assert.Contains("E30: 40 400", sorok);
-                Assert.Contains("E46: 30 400", sorok);
+                Assert.Contains("E46: 25 400", sorok);
                 Assert.Contains("601001: ", sorok);
-                Assert.Contains("F16: 0", sorok);
+                Assert.Contains("F12: 0", sorok);
+                Assert.Contains("F16: 5 000", sorok);
+                Assert.Contains("F19: 25 400", sorok);
                 form.Close();
             }
         }
@@ -217,6 +221,9 @@ namespace Ber.Tests
             szamfejt.SZEJUT.Add(new SZEJUT { EGYEBAZ = 1, AdatlapSor = "2", OSSZEG = 50000, AdoAlap = 45000 });
             szamfejt.JOGVISZONY.KILEPES = new DateTime(2014, 3, 31);
             szamfejt.JOGVISZONY.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.BizNelkulB5;
+            // Another run with a dividend and a privatisation item: its tax, worked out from its first item, counts once
+            szamfejt.JOGVISZONY.SZAMFEJT.Add(new SZAMFEJT { AKTUALIS = true, IDOSZAK = 3, NemOsszevonandoSZJA_ = 16000,
+                SZEJUT = { new SZEJUT { EGYEBAZ = 1, AdatlapSor = "167", OSSZEG = 100000 }, new SZEJUT { EGYEBAZ = 1, AdatlapSor = "168", OSSZEG = 50000 } } });
             Adatbazis.DB.SaveDB(false, true);
             string[] sorok = RTFSorok(FoForm.MenuKilepoAdatlap, "OK");
             Assert.Contains("NEV: Kovács Árpád", sorok);
@@ -228,6 +235,7 @@ namespace Ber.Tests
             Assert.Contains("17-D: 245 000", sorok);
             Assert.Contains("29-B: 39 200", sorok);
             Assert.Contains("55-B: 32 000", sorok);
+            Assert.Contains("176-C: 16 000", sorok);
             Assert.Contains("KORABBI_JOV: ", sorok);
         }
     
