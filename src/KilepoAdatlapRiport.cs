@@ -441,6 +441,9 @@ namespace Ber
             {
                 i = 0;
                 int.TryParse(egyebJuta.AdatlapSor, out i);
+                // The payroll record's tax is worked out from its first item alone, so only that
+                // item's row receives it.
+                string adoSor = egyebJuta.Szamfejtes.SZEJUT.First().AdatlapSor;
                 switch (i)
                 {
                     case 2:
@@ -476,9 +479,7 @@ namespace Ber
                     case 168:
                         MezoErtekek[egyebJuta.AdatlapSor + "-A"] += egyebJuta.Osszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-B"] += egyebJuta.Adoalap;
-                        // The payroll record's tax is worked out from its first item alone, so
-                        // only that item's row receives it.
-                        if (egyebJuta.AdatlapSor != egyebJuta.Szamfejtes.SZEJUT.First().AdatlapSor) break;
+                        if (egyebJuta.AdatlapSor != adoSor) break;
                         MezoErtekek[egyebJuta.AdatlapSor + "-C"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_ + egyebJuta.Szamfejtes.SZJALenemvonhatoOsszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-D"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_;
                         break;
@@ -486,7 +487,7 @@ namespace Ber
                     case 173:
                         MezoErtekek[egyebJuta.AdatlapSor + "-A"] += egyebJuta.Osszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-B"] += egyebJuta.Adoalap;
-                        if (egyebJuta.AdatlapSor != egyebJuta.Szamfejtes.SZEJUT.First().AdatlapSor) break;
+                        if (egyebJuta.AdatlapSor != adoSor) break;
                         MezoErtekek[egyebJuta.AdatlapSor + "-C"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_ + egyebJuta.Szamfejtes.SZJALenemvonhatoOsszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-D"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_;
                         break;
@@ -494,7 +495,7 @@ namespace Ber
                     case 167:
                         MezoErtekek[egyebJuta.AdatlapSor + "-A"] += egyebJuta.Osszeg;
                         MezoErtekek[egyebJuta.AdatlapSor + "-B"] += egyebJuta.Adoalap;
-                        if (egyebJuta.AdatlapSor != egyebJuta.Szamfejtes.SZEJUT.First().AdatlapSor) break;
+                        if (egyebJuta.AdatlapSor != adoSor) break;
                         MezoErtekek[egyebJuta.AdatlapSor + "-C"] += egyebJuta.Szamfejtes.NemOsszevonandoSZJA_ + egyebJuta.Szamfejtes.SZJALenemvonhatoOsszeg;
                         // For row 167 the other dividend advance tax is subtracted from column D
                         // unless the deductible flag is set.
